@@ -1,0 +1,218 @@
+using System;
+using System.Windows.Forms;
+using InputSimulatorStuff;
+using System.Management;
+using System.Data.OleDb;
+using WMPLib;
+
+namespace TypingSpeed
+{
+    public partial class frmletterPractice : Form
+    {
+        private void frmletterPractice_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Clears every score and layout check whenever this window closes, by any route, so
+            // the next practice starts from zero and does not carry over the last letter's
+            // results. Keep this list in step with the one in buttonexit_Click.
+            totalword = 0; correct = 0; incorrect = 0; untypewords = 0; parajustify = ""; refn = ""; hbold = ""; hunderline = ""; halign = ""; dat = "";
+            recp = ""; saluion = ""; bodytabs = ""; aliaa = ""; subb = ""; subal = ""; refb = ""; refal = ""; syn = ""; syni = ""; enclosures = "";
+            title1 = ""; title2 = ""; sburef = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; persolinfotab = ""; persolinfobold = "";
+            indentindent = ""; alia = "";  tablebold = ""; tableexists = ""; addresstabindent = ""; underlinehead = ""; line3align = ""; linthreebold = ""; rectab = ""; SubHead5 = ""; rectabHead = ""; subb5 = ""; subal5 = "";
+            // Clipboard.Clear empties the whole system clipboard, not only text copied from this
+            // window.
+            paragraph = ""; throwcar = 0; throwcarr = 0; sburef5 = ""; Clipboard.Clear();tcstyle = "";checkstrat = "";
+            // frmMailing and frmletters members are reached through the type name, so they outlive
+            // this window and must be reset here.
+            frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
+            frmletters.ansimg = "";frmletters.queimg = "";imagenames = "";frmletters.exercise = "";
+            // OpenForms finds forms by Name and gives null when none is open, so either parent may
+            // be missing.
+            Form frmmain1 = Application.OpenForms["frmmain"];
+            Form frmletter1 = Application.OpenForms["frmletters"];
+            if (frmmain1 != null)
+            {
+                // Only a minimised parent is restored, so a window the trainee left open keeps its
+                // size and place.
+                if (frmmain1.WindowState == FormWindowState.Minimized)
+                {
+                    ShowWindow(frmmain1.Handle, 9);
+                }
+                if (frmletter1 != null)
+                {
+                    if (frmletter1.WindowState == FormWindowState.Minimized)
+                    {
+                        ShowWindow(frmletter1.Handle, 9);
+                    }
+                }
+            }
+            else
+            {
+                if (frmletter1 != null && frmletter1.WindowState == FormWindowState.Minimized)
+                {
+                    ShowWindow(frmletter1.Handle, 9);
+                }
+            }
+        }
+
+        private void addressLine2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void firstNameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void addressLine1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Opens the mail-merge options only when none is open, so there is a single instance; an
+        /// open one is left as it is.
+        /// </summary>
+        private void button2_Click_1(object sender, EventArgs e)
+        {
+            Form frmm = Application.OpenForms["frmmailoptions"];
+            if (frmm != null)
+            {
+
+            }
+            else
+            {
+                frmmailoptions fmm = new frmmailoptions();
+                fmm.Show();
+            }
+        }
+
+       
+        /// <summary>
+        /// Copies the session's counts and formatting checks onto the result sheet, with the counts
+        /// passed as text.
+        /// </summary>
+        protected void button_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Button clickedButton = sender as Button;
+                int wrongword = totalword - typeword;
+                frmletterResult result = new frmletterResult();
+                result.totlword = Convert.ToString(totalword);
+                result.rightword = Convert.ToString(correct);
+                result.wrongword = Convert.ToString(incorrect);
+                result.untypeword = Convert.ToString(untypewords);
+                result.parajustify = parajustify;
+                result.Alignment1 = refn;
+                result.bold = hbold;
+                result.underline = hunderline;
+                result.Alignment = halign;
+                result.tab = dat;
+                result.recali = recp;
+                result.salual = saluion;
+                result.bodytabs = bodytabs;
+                // This is an exact string match, so for any wpmc other than "30" or "50", ali is
+                // not set here.
+                if (frmlogin.wpmc == "30")
+                {
+                    result.ali = alia;
+                }
+                else if (frmlogin.wpmc == "50")
+                {
+                    result.ali = aliaa;
+                }
+                result.subbol = subb; 
+                result.sunal = subal;
+                result.Refbol = refb;
+                result.Refal = refal;
+                result.synal = syn;
+                result.synala = syni;
+                result.enslosure = enclosures;
+                result.firstr = title1;
+                result.secondr = title2;
+                result.subref = sburef;
+                result.tbheadalign = tableheadal;
+                result.tbheadb = tableheadb;
+                result.dateindent = dateindent;
+                result.persolinfotab = persolinfotab;
+                result.persolinfobold = persolinfobold;
+                result.indentindent = indentindent;
+                result.tablebold = tablebold;
+                result.tbexist = tableexists;
+                result.addtabindent = addresstabindent;
+                result.underlinetbhead = underlinehead;
+                result.line3align = line3align;
+                result.linthreebold = linthreebold;
+                result.rectab = rectab;
+                result.HeadAli5 = SubHead5;
+                result.rectabHead = rectabHead;
+                result.subb5 = subb5;
+                result.subal5 = subal5;
+                result.sburef5 = sburef5;
+                result.tcstyle = tcstyle;
+                // ShowDialog blocks until the sheet is closed, so the exit handler cannot clear
+                // these values while the sheet is showing.
+                result.ShowDialog();
+            }
+            catch (Exception)
+            { }
+        }
+
+        /// <summary>
+        /// Close raises FormClosed, which clears the same fields and restores the parents a second
+        /// time. The minimised checks make that repeat do nothing. Only this path also drops
+        /// getwordApp.
+        /// </summary>
+        protected void buttonexit_Click(object sender, EventArgs e)
+        {
+            totalword = 0; correct = 0; incorrect = 0; untypewords = 0; parajustify = ""; refn = ""; hbold = ""; hunderline = ""; halign = ""; dat = "";
+            recp = ""; saluion = ""; bodytabs = ""; aliaa = ""; subb = ""; subal = ""; refb = ""; refal = ""; syn = ""; alia = ""; syni = ""; enclosures = ""; title1 = ""; title2 = "";
+            sburef = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; persolinfotab = ""; persolinfobold = "";
+            indentindent = "";tablebold="";tableexists="";addresstabindent="";underlinehead="";line3align="";linthreebold="";rectab=""; SubHead5 = ""; rectabHead = ""; subb5 = ""; subal5 = ""; sburef5 = ""; Clipboard.Clear();
+            paragraph = ""; throwcar = 0; throwcarr = 0; tcstyle = ""; checkstrat = "";
+            frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
+            getwordApp = null; frmletters.ansimg = ""; frmletters.queimg = ""; imagenames = ""; frmletters.exercise = "";
+            Form frmmain1 = Application.OpenForms["frmmain"];
+            Form frmletter1 = Application.OpenForms["frmletters"];
+            if (frmmain1 != null)
+            {
+                Close();
+                if (frmmain1.WindowState == FormWindowState.Minimized)
+                {
+                    ShowWindow(frmmain1.Handle, 9);
+                }
+                if (frmletter1 != null)
+                {
+                    if (frmletter1.WindowState == FormWindowState.Minimized)
+                    {
+                        ShowWindow(frmletter1.Handle, 9);
+                    }
+                }
+            }
+            else
+            {
+                Close();
+                if (frmletter1 != null && frmletter1.WindowState == FormWindowState.Minimized)
+                {
+                    ShowWindow(frmletter1.Handle, 9);
+                }
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+           
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void timer1_Tick(object ssender, EventArgs e)
+        {
+           
+        }
+    }
+}

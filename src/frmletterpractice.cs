@@ -1,0 +1,203 @@
+using System;
+using System.ComponentModel;
+using System.Data.OleDb;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+namespace TypingSpeed
+{
+    public partial class frmletterPractice : Form
+    {
+        OleDbConnection con = new OleDbConnection(Program.con());
+        /// <summary>
+        /// Field initializers run before the constructor body, so both Word instances are started
+        /// as soon as the form is constructed, even if they are never used.
+        /// </summary>
+        Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
+        Microsoft.Office.Interop.Word.Document wordDoc = null;
+        int counter = 0;
+        Microsoft.Office.Interop.Word.Application wordAppp = new Microsoft.Office.Interop.Word.Application();
+        int n = 0;
+        double formattingmarksfont = 0;
+        double formattingmarksalign = 0;
+        string parajustify = "";
+        int justify = 0;
+        int justify1 = 0;
+        string SubHead5 = "";
+        string title1 = "Incorrect";
+        string title2 = "Incorrect";
+        string OneTitle = "";
+        string OneFN = "";
+        string OneLN = "";
+        string TwoTitle = "";
+        string TwoFN = "";
+        string TwoLN = "";
+        private int correct = 0;
+
+        private int incorrect = 0;
+
+        int untypewords = 0;
+        int totalword = 0;
+        int typeword = 0;
+
+        int bodyw = 0;
+        int bodyw1 = 0;
+        int bodytab = 0;
+        int bodytab1 = 0;
+        int rl = 0;
+        int syns = 0;
+        int synis = 0;
+        int enclosure = 0;
+
+
+        string hbold = "";
+        string halign = "";
+        string alia = "";
+        string saluion = "";
+        string hunderline = "";
+        string refn = "";
+        string dat = "";
+        string recp = "";
+        string refb = "";
+        string refal = "";
+        string subb = "";
+        string subal = "";
+        string bodytabs = "";
+        string syn = "";
+        string syni = "";
+        string enclosures = "";
+        string untypewordsfinal = "";
+        string paragraph = "";
+        int throwcar = 0;
+        int throwcarr = 0;
+
+
+        string richtextboxans = "";
+        string richtextboxque = "";
+
+        string title = "";
+        string firstname = "";
+        string secondname = "";
+
+        string title1data = "";
+        string firstname1 = "";
+        string secondname1 = "";
+
+        private double marks = 0.0;
+        string rectab = "";
+        string aliaa = "";
+        string rectabHead = "";
+        string subb5 = "";
+        string subal5 = "";
+        string sburef5 = "";
+        string tcstyle = "";
+        int rt1 = 0;
+        int rt2 = 0;
+        int rt3 = 0;
+        int rr = 0;
+        int dd = 0;
+        int checkindentbold = 0;
+        int countwords = 0;
+
+        int bodyw2 = 0;
+        int synis1 = 0;
+        int syns1 = 0;
+
+        int bodyw3 = 0;
+        int synis2 = 0;
+        int syns2 = 0;
+        string persolinfobold = "";
+        string persolinfotab = "";
+        string underlinehead = "";
+        string tableexist1 = "";
+        string tableexist2 = "";
+        string tableexists = "";
+        string addresstabindent = "";
+        string sburef = "";
+        string tableheadb = "";
+        string dateindent = "";
+        string tableheadal = "";
+        string indentindent = "";
+        string tablebold = "";
+        int totuner = 0;
+        int countuder = 0;
+        string linthreebold = "";
+        string line3align = "";
+        public frmletterPractice()
+        {
+            InitializeComponent();
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            int width = screen.Width;
+            int height = screen.Height;
+            height1 = height;
+            // Always evaluates to 15, so the form opens as a 15-pixel strip across the full screen
+            // width; the full screen height is kept in height1.
+            int height2 = screen.Height - screen.Height + 15;
+            this.Size = new System.Drawing.Size(width, height2);
+            w = (Screen.PrimaryScreen.WorkingArea.Width / 2);
+            lbl_name.Text = "Demo";
+            // A test length passed in from frmletters is used once and then cleared, so the next
+            // practice screen falls back to 30 minutes.
+            if (frmletters.leetertime == "")
+            {
+                ddlminute.Text = "30";
+            }
+            else
+            {
+                ddlminute.Text = frmletters.leetertime;
+                frmletters.leetertime = "";
+            }
+
+            // Countdown is held in seconds; for example, 30 minutes gives 1800. Non-numeric text
+            // here makes Convert.ToInt32 throw.
+            t = Convert.ToInt32(ddlminute.Text) * 60;
+            timer1.Start();
+            ddlminute.ForeColor = Color.Green;
+            g = 0;
+
+            // Speed levels other than "40", "30" and "50" leave every exercise button as the
+            // designer set it. At "30", button4 is not changed.
+            if (frmlogin.wpmc == "40")
+            {
+                btn_mailing.Visible = true;
+                button3.Visible = true;
+                button2.Visible = true;
+                button4.Visible = false;
+            }
+
+            if (frmlogin.wpmc == "30")
+            {
+
+                btn_mailing.Visible = false;
+                button3.Visible = false;
+                button2.Visible = false;
+            }
+
+            if (frmlogin.wpmc == "50")
+            {
+
+                button4.Visible = false;
+
+                btn_mailing.Visible = false;
+                button3.Visible = true;
+                button2.Visible = false;
+                button4.Visible = false;
+            }
+        }
+        /// <summary>
+        /// These initializers also run before the constructor, even though they appear after it.
+        /// Each instruction screen is created once, with this form.
+        /// </summary>
+        int co = 1;
+        LetterInstruction li = new LetterInstruction();
+        frmInstruction40Block block = new frmInstruction40Block();
+        frmInstruction40Indent indent = new frmInstruction40Indent();
+        frm50LetterInstruction liififty = new frm50LetterInstruction();
+        dbimg d = new dbimg();
+        frmLetter40Image ms = new frmLetter40Image();
+
+        MailMargeInstruction mail = new MailMargeInstruction();
+        private System.ComponentModel.IContainer components = null;
+    }
+}
