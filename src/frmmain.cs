@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+
+namespace TypingSpeed
+{
+    public partial class frmmain : Form
+    {
+        /// <summary>
+        /// Letter type chosen at 40 wpm ("Block" or "Indent"), and the exam being taken ("" in
+        /// practice, "Exam1" or "Exam2"); the letter and exam forms read them.
+        /// </summary>
+        public static string lettername = "";
+        public static string examname = "";
+
+        public frmmain()
+        {
+            InitializeComponent();
+            lblwelcome.Text = frmlogin.wpmc + " wpm, " + frmlogin.lang;
+            cmblettertype.SelectedIndex = 0;
+            lbllettertype.Visible = cmblettertype.Visible = frmlogin.wpmc == "40";
+        }
+
+        private void btnletter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnstatement_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnexam1letter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnexam2letter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnexam1mcq_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnexam2mcq_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btntyping_Click(object sender, EventArgs e)
+        {
+            new frmTypingPractice().Show();
+        }
+
+        private void btnvideos_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}
