@@ -3,8 +3,6 @@ using Microsoft.Office.Interop.Word;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Text;
-using WMPLib;
-using AxWMPLib;
 using System.Drawing.Drawing2D;
 using System.Reflection;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using InputSimulatorStuff;
 using System.Management;
 using System.Data.OleDb;
-using WMPLib;
 
 namespace TypingSpeed
 {

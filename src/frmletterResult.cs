@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using InputSimulatorStuff;
 using System.Runtime.InteropServices;
-using B83.Win32;
 using System.IO;
 
 

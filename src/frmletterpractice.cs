@@ -199,5 +199,23 @@ namespace TypingSpeed
 
         MailMargeInstruction mail = new MailMargeInstruction();
         private System.ComponentModel.IContainer components = null;
+
+        OleDbCommand cmd;
+        string filename = "", imagename = "", ParaHeadEnclo = "";
+        Microsoft.Office.Interop.Word.Application getwordApp;
+        Microsoft.Office.Interop.Word.Document getWordDoc, wordDocc;
+        IntPtr handle;
+        frmletterform flf;
+        waitwindow ww;
+        int w, height1, t, g;
+        object oMissing = System.Reflection.Missing.Value;
+        /// <summary>
+        /// Letter type of the record (StylePara: "Block" or "Indent"), read by the result sheet; the
+        /// picture name frmletterform shows; "Start" while a practice is open.
+        /// </summary>
+        public static string getstyle = "", imagenames = "", checkstrat = "";
+
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern int ShowWindow(IntPtr hWnd, int nCmdShow);
     }
 }
