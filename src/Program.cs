@@ -15,5 +15,13 @@ namespace TypingSpeed
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new frmlogin());
         }
+
+        /// <summary>
+        /// The connection string of the exercise database, a file in the working folder.
+        /// </summary>
+        public static string con()
+        {
+            return "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=TypingSpeed.accdb";
+        }
     }
 }
