@@ -6,3 +6,12 @@ run=${1:?usage: prepare.sh WORKDIR}
 mkdir -p "$run"
 cp "$data/lesson1.txt" "$run/"
 [ -f "$run/TypingSpeed.accdb" ] || sqlite3 "$run/TypingSpeed.accdb" < "$data/schema.sql"
+# The files folder: blank letter templates (copied by frmletters into VALTETRAFiles) and the sample
+# model letters, under the three spellings the code gives its Windows path.
+mkdir -p "$run/files"
+for n in 1 2 3 4 5 6 7 8 9 10; do cp "$data/word/VALTETRALetter.docx" "$run/files/VALTETRALetter$n.docx"; done
+cp "$data/word/VALTETRALetter.docx" "$run/files/demoo1.docx"
+cp "$data/word/"[A-Z][0-9]*.docx "$run/files/"
+for name in 'C:\Universal Typing Master(1.8.1)\files' 'C:\Universal Typing Master(1.8.1)\files\' 'C:\\Universal Typing Master(1.8.1)\\files'; do
+  ln -sfn files "$run/$name"
+done

@@ -21,6 +21,8 @@ namespace TypingSpeed
             // rdr is assigned only inside the 30, 40 and 50 wpm branches. Any other wpmc value
             // runs no query and leaves filename, imagename, getstyle and ParaHeadEnclo unchanged.
             System.Data.OleDb.OleDbDataReader rdr;
+            // A practice is open: frmLetter40Image starts no second one until Exit clears this.
+            checkstrat = "Start";
 
 
             // frmletterPractice Loading
@@ -205,12 +207,12 @@ namespace TypingSpeed
                     foreach (var item in filesName)
                     {
                         string givenFileName = item;
-                        // The window is the 10 characters that end 5 before the end of the full
+                        // The window is the 15 characters that end 5 before the end of the full
                         // path, which is the file name when it has a 5-character extension.
                         // "...\VALTETRALetter1.docx" gives "VALTETRALetter1". "...\VALTETRALetter1.doc" gives
-                        // "\VALTETRALetter", and "...\VALTETRALetter10.docx" gives "TMLetter10", so neither
+                        // "\VALTETRALetter", and "...\VALTETRALetter10.docx" gives "ALTETRALetter10", so neither
                         // of those matches. Only file names of exactly this shape are picked up.
-                        string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                        string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                         if (givenFileName.Contains(compareName) && compareName == selectedName)
                         {
@@ -235,7 +237,7 @@ namespace TypingSpeed
                         foreach (var item in filesName)
                         {
                             string givenFileName = item;
-                            string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                            string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                             if (givenFileName.Contains(compareName) && compareName == selectedName)
                             {
@@ -334,7 +336,7 @@ namespace TypingSpeed
                         foreach (var item in filesName)
                         {
                             string givenFileName = item;
-                            string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                            string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                             if (givenFileName.Contains(compareName) && compareName == selectedName)
                             {
@@ -358,7 +360,7 @@ namespace TypingSpeed
                             foreach (var item in filesName)
                             {
                                 string givenFileName = item;
-                                string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                 if (givenFileName.Contains(compareName) && compareName == selectedName)
                                 {
@@ -428,7 +430,7 @@ namespace TypingSpeed
                             foreach (var item in filesName)
                             {
                                 string givenFileName = item;
-                                string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                 if (givenFileName.Contains(compareName) && compareName == selectedName)
                                 {
@@ -449,7 +451,7 @@ namespace TypingSpeed
                                 foreach (var item in filesName)
                                 {
                                     string givenFileName = item;
-                                    string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                    string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                     if (givenFileName.Contains(compareName) && compareName == selectedName)
                                     {
@@ -486,6 +488,7 @@ namespace TypingSpeed
                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                 wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate2, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                 getwordApp = wordApp;
+                                getWordDoc = wordDoc;
                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                 wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                 wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -495,6 +498,7 @@ namespace TypingSpeed
                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                 wordDoc = wordApp.Documents.Open(ref NewTemplate2, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                 getwordApp = wordApp;
+                                getWordDoc = wordDoc;
                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                 wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                 wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -515,7 +519,7 @@ namespace TypingSpeed
                                 foreach (var item in filesName)
                                 {
                                     string givenFileName = item;
-                                    string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                    string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                     if (givenFileName.Contains(compareName) && compareName == selectedName)
                                     {
@@ -536,7 +540,7 @@ namespace TypingSpeed
                                     foreach (var item in filesName)
                                     {
                                         string givenFileName = item;
-                                        string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                        string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                         if (givenFileName.Contains(compareName) && compareName == selectedName)
                                         {
@@ -571,6 +575,7 @@ namespace TypingSpeed
                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                     wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate3, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                     getwordApp = wordApp;
+                                    getWordDoc = wordDoc;
                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                     wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                     wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -580,6 +585,7 @@ namespace TypingSpeed
                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                     wordDoc = wordApp.Documents.Open(ref NewTemplate3, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                     getwordApp = wordApp;
+                                    getWordDoc = wordDoc;
                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                     wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                     wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -600,7 +606,7 @@ namespace TypingSpeed
                                     foreach (var item in filesName)
                                     {
                                         string givenFileName = item;
-                                        string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                        string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                         if (givenFileName.Contains(compareName) && compareName == selectedName)
                                         {
@@ -621,7 +627,7 @@ namespace TypingSpeed
                                         foreach (var item in filesName)
                                         {
                                             string givenFileName = item;
-                                            string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                            string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                             if (givenFileName.Contains(compareName) && compareName == selectedName)
                                             {
@@ -656,6 +662,7 @@ namespace TypingSpeed
                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                         wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate4, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                         getwordApp = wordApp;
+                                        getWordDoc = wordDoc;
                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                         wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                         wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -665,6 +672,7 @@ namespace TypingSpeed
                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                         wordDoc = wordApp.Documents.Open(ref NewTemplate4, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                         getwordApp = wordApp;
+                                        getWordDoc = wordDoc;
                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                         wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                         wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -685,7 +693,7 @@ namespace TypingSpeed
                                         foreach (var item in filesName)
                                         {
                                             string givenFileName = item;
-                                            string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                            string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                             if (givenFileName.Contains(compareName) && compareName == selectedName)
                                             {
@@ -706,7 +714,7 @@ namespace TypingSpeed
                                             foreach (var item in filesName)
                                             {
                                                 string givenFileName = item;
-                                                string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                 if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                 {
@@ -741,6 +749,7 @@ namespace TypingSpeed
                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                             wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate5, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                             getwordApp = wordApp;
+                                            getWordDoc = wordDoc;
                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                             wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                             wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -750,6 +759,7 @@ namespace TypingSpeed
                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                             wordDoc = wordApp.Documents.Open(ref NewTemplate5, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                             getwordApp = wordApp;
+                                            getWordDoc = wordDoc;
                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                             wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                             wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -770,7 +780,7 @@ namespace TypingSpeed
                                             foreach (var item in filesName)
                                             {
                                                 string givenFileName = item;
-                                                string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                 if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                 {
@@ -791,7 +801,7 @@ namespace TypingSpeed
                                                 foreach (var item in filesName)
                                                 {
                                                     string givenFileName = item;
-                                                    string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                    string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                     if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                     {
@@ -826,6 +836,7 @@ namespace TypingSpeed
                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                 wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate6, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                 getwordApp = wordApp;
+                                                getWordDoc = wordDoc;
                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -835,6 +846,7 @@ namespace TypingSpeed
                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                 wordDoc = wordApp.Documents.Open(ref NewTemplate6, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                 getwordApp = wordApp;
+                                                getWordDoc = wordDoc;
                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -855,7 +867,7 @@ namespace TypingSpeed
                                                 foreach (var item in filesName)
                                                 {
                                                     string givenFileName = item;
-                                                    string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                    string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                     if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                     {
@@ -876,7 +888,7 @@ namespace TypingSpeed
                                                     foreach (var item in filesName)
                                                     {
                                                         string givenFileName = item;
-                                                        string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                        string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                         if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                         {
@@ -912,6 +924,7 @@ namespace TypingSpeed
                                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                     wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate7, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                     getwordApp = wordApp;
+                                                    getWordDoc = wordDoc;
                                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                     wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                     wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -921,6 +934,7 @@ namespace TypingSpeed
                                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                     wordDoc = wordApp.Documents.Open(ref NewTemplate7, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                     getwordApp = wordApp;
+                                                    getWordDoc = wordDoc;
                                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                     wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                     wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -941,7 +955,7 @@ namespace TypingSpeed
                                                     foreach (var item in filesName)
                                                     {
                                                         string givenFileName = item;
-                                                        string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                        string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                         if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                         {
@@ -962,7 +976,7 @@ namespace TypingSpeed
                                                         foreach (var item in filesName)
                                                         {
                                                             string givenFileName = item;
-                                                            string selectedName = givenFileName.Substring(givenFileName.Length - 15, 10);
+                                                            string selectedName = givenFileName.Substring(givenFileName.Length - 20, 15);
 
                                                             if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                             {
@@ -997,6 +1011,7 @@ namespace TypingSpeed
                                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                         wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate8, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                         getwordApp = wordApp;
+                                                        getWordDoc = wordDoc;
                                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                         wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                         wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -1006,6 +1021,7 @@ namespace TypingSpeed
                                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                         wordDoc = wordApp.Documents.Open(ref NewTemplate8, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                         getwordApp = wordApp;
+                                                        getWordDoc = wordDoc;
                                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                         wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                         wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -1031,7 +1047,7 @@ namespace TypingSpeed
                                                             // This name is one character longer, so the window
                                                             // widens to 11 characters and still ends 5 from the
                                                             // end. "...\VALTETRALetter10.docx" gives "VALTETRALetter10".
-                                                            string selectedName = givenFileName.Substring(givenFileName.Length - 16, 11);
+                                                            string selectedName = givenFileName.Substring(givenFileName.Length - 21, 16);
 
                                                             if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                             {
@@ -1052,7 +1068,7 @@ namespace TypingSpeed
                                                             foreach (var item in filesName)
                                                             {
                                                                 string givenFileName = item;
-                                                                string selectedName = givenFileName.Substring(givenFileName.Length - 16, 11);
+                                                                string selectedName = givenFileName.Substring(givenFileName.Length - 21, 16);
 
                                                                 if (givenFileName.Contains(compareName) && compareName == selectedName)
                                                                 {
@@ -1087,6 +1103,7 @@ namespace TypingSpeed
                                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                             wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate9, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                             getwordApp = wordApp;
+                                                            getWordDoc = wordDoc;
                                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                             wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                             wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -1096,6 +1113,7 @@ namespace TypingSpeed
                                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                             wordDoc = wordApp.Documents.Open(ref NewTemplate9, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                             getwordApp = wordApp;
+                                                            getWordDoc = wordDoc;
                                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                             wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                             wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -1179,6 +1197,7 @@ namespace TypingSpeed
                                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                                 wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate10, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                                 getwordApp = wordApp;
+                                                                getWordDoc = wordDoc;
                                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;
@@ -1188,6 +1207,7 @@ namespace TypingSpeed
                                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                                                                 wordDoc = wordApp.Documents.Open(ref NewTemplate10, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
                                                                 getwordApp = wordApp;
+                                                                getWordDoc = wordDoc;
                                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
                                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.LineSpacingRule = Microsoft.Office.Interop.Word.WdLineSpacing.wdLineSpaceSingle;
                                                                 wordApp.ActiveWindow.Selection.ParagraphFormat.SpaceAfter = 0f;

@@ -52,10 +52,9 @@ namespace TypingSpeed
                     String f = filename;
                     foreach (string file in allfiles)
                     {
-                        // Only the last 15 characters are compared, which is exactly the length of
-                        // a name like VALTETRALetter1.docx, so a listed name of any other length can
-                        // never equal this.
-                        string lastfile = file.Substring(file.Length - 15, 15);
+                        // The file name is compared, so the blank templates are never taken for
+                        // the model letter.
+                        string lastfile = Path.GetFileName(file);
                         // This is a plain substring test on the full path, so the chosen name also
                         // matches when it appears in the folder part or inside a longer file name.
                         if (file.Contains(f))
@@ -83,7 +82,7 @@ namespace TypingSpeed
                         {
                             if (file.Contains(f2))
                             {
-                                string lastfile = file.Substring(file.Length - 15, 15);
+                                string lastfile = Path.GetFileName(file);
                                 if (lastfile == "VALTETRALetter1.docx" || lastfile == "VALTETRALetter2.docx" || lastfile == "demoo1.docx" || lastfile == "VALTETRALetter3.docx" || lastfile == "VALTETRALetter4.docx" || lastfile == "VALTETRALetter5.docx" || lastfile == "VALTETRALetter6.docx" || lastfile == "VALTETRALetter7.docx" || lastfile == "VALTETRALetter8.docx" || lastfile == "VALTETRALetter9.docx" || lastfile == "VALTETRALetter10.docx")
                                 { }
                                 else
@@ -108,7 +107,7 @@ namespace TypingSpeed
                         foreach (string file in allfiles2)
                         {
 
-                            string lastfile = file.Substring(file.Length - 15, 15);
+                            string lastfile = Path.GetFileName(file);
                             if (file.Contains(f2))
                             {
                                 if (lastfile == "VALTETRALetter1.docx" || lastfile == "VALTETRALetter2.docx" || lastfile == "demoo1.docx" || lastfile == "VALTETRALetter3.docx" || lastfile == "VALTETRALetter4.docx" || lastfile == "VALTETRALetter5.docx" || lastfile == "VALTETRALetter6.docx" || lastfile == "VALTETRALetter7.docx" || lastfile == "VALTETRALetter8.docx" || lastfile == "VALTETRALetter9.docx" || lastfile == "VALTETRALetter10.docx")
@@ -132,7 +131,7 @@ namespace TypingSpeed
 
                             if (file.Contains(f))
                             {
-                                string lastfile = file.Substring(file.Length - 15, 15);
+                                string lastfile = Path.GetFileName(file);
                                 if (lastfile == "VALTETRALetter1.docx" || lastfile == "VALTETRALetter2.docx" || lastfile == "demoo1.docx" || lastfile == "VALTETRALetter3.docx" || lastfile == "VALTETRALetter4.docx" || lastfile == "VALTETRALetter5.docx" || lastfile == "VALTETRALetter6.docx" || lastfile == "VALTETRALetter7.docx" || lastfile == "VALTETRALetter8.docx" || lastfile == "VALTETRALetter9.docx" || lastfile == "VALTETRALetter10.docx")
                                 { }
                                 else

@@ -23,6 +23,8 @@ namespace TypingSpeed
             // this window and must be reset here.
             frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
             frmletters.ansimg = "";frmletters.queimg = "";imagenames = "";frmletters.exercise = "";
+            // The question picture opened with the practice goes with it.
+            if (flf != null) flf.Close();
             // OpenForms finds forms by Name and gives null when none is open, so either parent may
             // be missing.
             Form frmmain1 = Application.OpenForms["frmmain"];

@@ -22,6 +22,9 @@ namespace TypingSpeed
 
         private void btnletter_Click(object sender, EventArgs e)
         {
+            lettername = frmlogin.wpmc == "40" ? cmblettertype.Text : "";
+            examname = "";
+            new frmletters().Show();
         }
 
         private void btnstatement_Click(object sender, EventArgs e)
@@ -30,10 +33,14 @@ namespace TypingSpeed
 
         private void btnexam1letter_Click(object sender, EventArgs e)
         {
+            examname = "Exam1";
+            new frmletterPractice().Show();
         }
 
         private void btnexam2letter_Click(object sender, EventArgs e)
         {
+            examname = "Exam2";
+            new frmletterPractice().Show();
         }
 
         private void btnexam1mcq_Click(object sender, EventArgs e)
