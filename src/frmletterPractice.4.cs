@@ -210,9 +210,19 @@ namespace TypingSpeed
 
         }
 
+        /// <summary>
+        /// Counts the time limit down each second and shows the minutes left; at zero the letter is
+        /// submitted.
+        /// </summary>
         private void timer1_Tick(object ssender, EventArgs e)
         {
-           
+            t--;
+            ddlminute.Text = Convert.ToString((t + 59) / 60);
+            if (t <= 0)
+            {
+                timer1.Stop();
+                btn_submit_Click(btn_submit, e);
+            }
         }
     }
 }

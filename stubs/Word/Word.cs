@@ -18,6 +18,8 @@ namespace Microsoft.Office.Interop.Word
     public enum WdAlertLevel { wdAlertsAll = -1, wdAlertsMessageBox = -2, wdAlertsNone = 0 }
     public enum WdWindowState { wdWindowStateNormal = 0, wdWindowStateMaximize = 1, wdWindowStateMinimize = 2 }
     public enum WdLineSpacing { wdLineSpaceSingle = 0, wdLineSpace1pt5 = 1, wdLineSpaceDouble = 2 }
+    public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphRight = 2, wdAlignParagraphJustify = 3 }
+    public enum WdUnderline { wdUnderlineNone = 0, wdUnderlineSingle = 1, wdUnderlineWords = 2, wdUnderlineDouble = 3, wdUndefined = 9999999 }
 
     public interface _Application
     {
@@ -178,6 +180,22 @@ namespace Microsoft.Office.Interop.Word
 
         public PageSetup PageSetup { get; private set; }
 
+        public Range Content { get { return new Range(this, Body); } }
+        /// <summary>Every paragraph, those in tables too, in document order.</summary>
+        public Paragraphs Paragraphs { get { return new Paragraphs(Body.Descendants<W.Paragraph>().Select(p => new Paragraph(this, p))); } }
+        public Tables Tables { get { return new Tables(Body.Descendants<W.Table>().Select(t => new Table(this, t))); } }
+
+        /// <summary>Font size in points where a run sets none: the document defaults, else 10.</summary>
+        internal float DefaultSize
+        {
+            get
+            {
+                StyleDefinitionsPart styles = pkg.MainDocumentPart.StyleDefinitionsPart;
+                W.FontSize sz = styles == null || styles.Styles == null ? null : styles.Styles.Descendants<W.RunPropertiesDefault>().SelectMany(d => d.Descendants<W.FontSize>()).FirstOrDefault();
+                return sz == null ? 10f : float.Parse(sz.Val.Value) / 2;
+            }
+        }
+
         public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
             if (SaveChanges is bool && (bool)SaveChanges) Save();
@@ -201,12 +219,120 @@ namespace Microsoft.Office.Interop.Word
         public float PageWidth { get { return Size().Width.Value / 20f; } set { Size().Width = (uint)(value * 20); } }
     }
 
+    /// <summary>A 1-based collection, as the interop collections are.</summary>
+    public class Items<T> : IEnumerable
+    {
+        readonly List<T> list;
+        internal Items(IEnumerable<T> items) { list = items.ToList(); }
+        public int Count { get { return list.Count; } }
+        public T this[int index] { get { return list[index - 1]; } }
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
+    }
+    public class Paragraphs : Items<Paragraph> { internal Paragraphs(IEnumerable<Paragraph> p) : base(p) { } }
+    public class Tables : Items<Table> { internal Tables(IEnumerable<Table> t) : base(t) { } }
+    public class Rows : Items<Row> { internal Rows(IEnumerable<Row> r) : base(r) { } }
+
+    public class Paragraph
+    {
+        readonly W.Paragraph p;
+        internal Paragraph(Document doc, W.Paragraph p) { this.p = p; Range = new Range(doc, p); }
+        public Range Range { get; private set; }
+        public WdParagraphAlignment Alignment
+        {
+            get
+            {
+                W.Justification j = p.ParagraphProperties == null ? null : p.ParagraphProperties.Justification;
+                switch (j == null || j.Val == null ? "left" : j.Val.InnerText)
+                {
+                    case "center": return WdParagraphAlignment.wdAlignParagraphCenter;
+                    case "right": case "end": return WdParagraphAlignment.wdAlignParagraphRight;
+                    case "both": case "distribute": return WdParagraphAlignment.wdAlignParagraphJustify;
+                    default: return WdParagraphAlignment.wdAlignParagraphLeft;
+                }
+            }
+        }
+        W.Indentation Ind { get { return p.ParagraphProperties == null ? null : p.ParagraphProperties.Indentation; } }
+        static float Points(DocumentFormat.OpenXml.StringValue twips) { return twips == null ? 0f : float.Parse(twips.Value) / 20; }
+        /// <summary>Points.</summary>
+        public float LeftIndent { get { return Ind == null ? 0f : Points(Ind.Left ?? Ind.Start); } }
+        public float FirstLineIndent { get { return Ind == null ? 0f : Points(Ind.FirstLine) - Points(Ind.Hanging); } }
+    }
+
+    public class Table
+    {
+        internal Table(Document doc, W.Table t) { Range = new Range(doc, t); Rows = new Rows(t.Elements<W.TableRow>().Select(r => new Row(doc, r))); }
+        public Range Range { get; private set; }
+        public Rows Rows { get; private set; }
+    }
+
+    public class Row
+    {
+        internal Row(Document doc, W.TableRow r) { Range = new Range(doc, r); }
+        public Range Range { get; private set; }
+    }
+
+    /// <summary>Direct formatting of the text runs of a range; wdUndefined (9999999) where they differ.</summary>
+    public class Font
+    {
+        const int Undefined = 9999999;
+        readonly List<W.RunProperties> runs;
+        readonly float size;
+        internal Font(IEnumerable<W.Run> runs, float defaultSize)
+        {
+            this.runs = runs.Where(r => r.Elements<W.Text>().Any(t => t.Text.Trim() != "")).Select(r => r.RunProperties ?? new W.RunProperties()).ToList();
+            size = defaultSize;
+        }
+        float One(Func<W.RunProperties, float> value, float none)
+        {
+            List<float> v = runs.Select(value).Distinct().ToList();
+            return v.Count == 0 ? none : v.Count == 1 ? v[0] : Undefined;
+        }
+        /// <summary>-1 (True) or 0 (False).</summary>
+        public int Bold { get { return (int)One(r => r.Bold != null && (r.Bold.Val == null || r.Bold.Val.Value) ? -1 : 0, 0); } }
+        public WdUnderline Underline
+        {
+            get
+            {
+                return (WdUnderline)One(r => r.Underline == null ? 0 : r.Underline.Val == null ? 1 :
+                    (int)(r.Underline.Val.InnerText == "none" ? WdUnderline.wdUnderlineNone : r.Underline.Val.InnerText == "words" ? WdUnderline.wdUnderlineWords
+                    : r.Underline.Val.InnerText == "double" ? WdUnderline.wdUnderlineDouble : WdUnderline.wdUnderlineSingle), 0);
+            }
+        }
+        public float Size { get { return One(r => r.FontSize == null ? size : float.Parse(r.FontSize.Val.Value) / 2, size); } }
+    }
+
     /// <summary>A part of a document: a story, a run of text or a paragraph mark.</summary>
     public class Range
     {
         readonly Document doc;
         readonly OpenXmlElement el;
         internal Range(Document doc, OpenXmlElement el) { this.doc = doc; this.el = el; }
+
+        /// <summary>The text: a tab is "\t" and each paragraph ends with "\r".</summary>
+        public string Text { get { return TextOf(el); } }
+        static string TextOf(OpenXmlElement e)
+        {
+            if (e is W.Text) return ((W.Text)e).Text;
+            if (e is W.TabChar) return "\t";
+            string s = string.Concat(e.ChildElements.Select(TextOf));
+            return e is W.Paragraph ? s + "\r" : s;
+        }
+
+        /// <summary>Character position of the range's first paragraph in the document.</summary>
+        public int Start
+        {
+            get
+            {
+                W.Paragraph first = el as W.Paragraph ?? el.Descendants<W.Paragraph>().FirstOrDefault();
+                W.Body body = el as W.Body ?? el.Ancestors<W.Body>().First();
+                return body.Descendants<W.Paragraph>().TakeWhile(p => p != first).Sum(p => TextOf(p).Length);
+            }
+        }
+
+        public Font Font { get { return new Font(el.Descendants<W.Run>(), doc.DefaultSize); } }
+
+        /// <summary>The tables the range is in or holds.</summary>
+        public Tables Tables { get { return new Tables(el.Ancestors<W.Table>().Concat(el.Descendants<W.Table>()).Select(t => new Table(doc, t))); } }
 
         /// <summary>Each text run of the range and each paragraph mark but the story's last, in document order.</summary>
         public IEnumerable Words

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Wordprocessing;
 using Xunit;
 
 namespace TypingSpeed.Tests
@@ -12,22 +13,28 @@ namespace TypingSpeed.Tests
     {
         const string Copies = "C:\\Universal Typing Master(1.8.1)\\VALTETRAFiles";
 
-        public void Dispose() { Work.CloseAll(); frmletters.exercise = ""; frmmain.examname = ""; frmletterPractice.checkstrat = ""; }
+        public void Dispose() { Work.CloseAll(); frmletters.exercise = ""; frmmain.examname = ""; frmletterPractice.checkstrat = ""; frmMailing.firstname1 = frmMailing.firstname2 = ""; }
 
-        /// <summary>Runs the action, answering the message box it shows; gives the box's text (null when none).</summary>
-        static string MessageOf(Action act)
+        /// <summary>Runs the action while a timer waits for the dialog it opens, reads it and closes it.</summary>
+        static void WithDialog(Action act, string type, Action<Form> read)
         {
-            string text = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type);
                 if (box == null) return;
-                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                timer.Stop();
+                read(box);
                 box.Close();
             };
             timer.Start();
             try { act(); } finally { timer.Dispose(); }
+        }
+
+        static string MessageOf(Action act)
+        {
+            string text = null;
+            WithDialog(act, "MessageBoxForm", box => text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
             return text;
         }
 
@@ -43,6 +50,85 @@ namespace TypingSpeed.Tests
         static string Body(string file)
         {
             using (WordprocessingDocument d = WordprocessingDocument.Open(file, false)) return d.MainDocumentPart.Document.Body.InnerText;
+        }
+
+        /// <summary>
+        /// Starts the practice of the exercise, puts the letter (a model edited, or nothing) in the
+        /// copy as the trainee's editor would, submits and reads the result sheet: the rows marked
+        /// Incorrect, the counts and the marks.
+        /// </summary>
+        static string[] Submit(string wpm, string lang, string lettertype, string exercise, string model, Action<Body> edit)
+        {
+            Letters(wpm, lang, lettertype).Close();
+            frmletters.exercise = exercise;
+            frmletterPractice practice = new frmletterPractice();
+            practice.Show();
+            if (model != null)
+            {
+                string copy = Path.Combine(Copies, "VALTETRALetter1.docx");
+                File.Copy(Path.Combine("files", model), copy, true);
+                using (WordprocessingDocument d = WordprocessingDocument.Open(copy, true)) edit(d.MainDocumentPart.Document.Body);
+            }
+            string[] seen = null;
+            WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r =>
+                seen = Work.Get<DataGridView>(r, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(row => (string)row.Cells[1].Value == "Incorrect")
+                    .Select(row => ((string)row.Cells[0].Value).Trim()).Concat(new[] { Work.Get<Label>(r, "label14").Text, Work.Get<Label>(r, "lblmarks").Text }).ToArray());
+            return seen;
+        }
+
+        static readonly Action<Body> AsIs = b => { };
+
+        [Theory]
+        [InlineData("30", "English", "", "Letter 1", "E30Letter1.docx")]
+        [InlineData("30", "Marathi", "", "Letter 1", "M30Letter1.docx")]
+        [InlineData("40", "English", "Block", "Letter 1", "E40BLetter1.docx")]
+        [InlineData("40", "English", "Indent", "Letter 2", "E40ILetter1.docx")]
+        [InlineData("50", "English", "", "Letter 1", "E50Letter1.docx")]
+        public void ALetterTypedAsTheModelHasEveryCheckCorrectAndFullMarks(string wpm, string lang, string lettertype, string exercise, string model)
+        {
+            frmMailing.firstname1 = "Mr. Ramesh Patil"; frmMailing.Add1 = "15, Shivaji Nagar"; frmMailing.AddSec1 = "Pune - 411005";
+            frmMailing.firstname2 = "Mr. Suresh Kale"; frmMailing.Add2 = "22, Camp Road"; frmMailing.AddSec2 = "Mumbai - 400001";
+            string[] seen = Submit(wpm, lang, lettertype, exercise, model, AsIs);
+            Assert.Equal(2, seen.Length);
+            Assert.StartsWith("No. Of Incorrect Words : 0 ", seen[0]);
+            Assert.Equal(wpm == "50" ? "20 /20" : "15 /15", seen[1]);
+        }
+
+        [Fact]
+        public void HeadingNotBoldTwoWordsChangedAndNoEnclosureAreMarkedSo()
+        {
+            string[] seen = Submit("30", "English", "", "Letter 1", "E30Letter1.docx", b =>
+            {
+                b.Elements<Paragraph>().First().Descendants<Bold>().ToList().ForEach(x => x.Remove());
+                Text t = b.Descendants<Text>().First(x => x.Text.Contains("current account in your branch"));
+                t.Text = t.Text.Replace("current", "curent").Replace("branch", "brunch");
+                b.Elements<Paragraph>().Last().Remove();
+            });
+            Assert.Equal(new[] { "1.3]Check Bold Style of Heading", "1.1]Check The Alignments of Enclosure" }, seen.Take(2));
+            Assert.StartsWith("No. Of Incorrect Words : 2 ", seen[2]);
+            Assert.Equal("11 /15", seen[3]);
+        }
+
+        [Fact]
+        public void TheTimeLimitCountsDownAndSubmitsAtZero()
+        {
+            Work.Login("30", "English");
+            frmletterPractice practice = new frmletterPractice();
+            Work.Set(practice, "t", 61);
+            Work.Click(practice, "timer1_Tick");
+            Assert.Equal("1", Work.Get<ComboBox>(practice, "ddlminute").Text);
+            Work.Set(practice, "t", 1);
+            bool submitted = false;
+            WithDialog(() => Work.Click(practice, "timer1_Tick"), "frmletterResult", r => submitted = true);
+            Assert.True(submitted);
+            Assert.False(Work.Get<Timer>(practice, "timer1").Enabled);
+        }
+
+        [Fact]
+        public void AnEmptyCopyScoresNothing()
+        {
+            string[] seen = Submit("40", "English", "Block", "Letter 1", null, AsIs);
+            Assert.Equal("0 /15", seen.Last());
         }
 
         [Theory]
