@@ -182,6 +182,19 @@ namespace TypingSpeed.Tests
             Assert.True(flf.IsDisposed);
         }
 
+        [Fact]
+        public void AnExamLetterIsTheExamsRecordInTheExamLayout()
+        {
+            Letters("40", "English", "Block").Close();
+            frmmain.examname = "Exam2";
+            frmletterPractice practice = new frmletterPractice();
+            practice.Show();
+            Assert.Equal("E40ILetter1.docx", Work.Get<string>(practice, "filename"));
+            Assert.Equal("Indent", frmletterPractice.getstyle);
+            Assert.False(Work.Get<Button>(practice, "button2").Visible);
+            Assert.False(Work.Get<Panel>(Work.Get<frmletterform>(practice, "flf"), "panel3").Visible);
+        }
+
         [Theory]
         [InlineData("30", "", "13 /15")]
         [InlineData("40", "Block", "13 /15")]
