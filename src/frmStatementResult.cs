@@ -201,13 +201,15 @@ namespace TypingSpeed
 
         }
         /// <summary>
-        /// The grid has exactly two columns, Attributes and correct_incorrect. Their widths add up
-        /// to 600 + 130 = 730, which fits the 793-wide grid.
+        /// The grid shows two columns, Attributes and correct_incorrect. Their widths add up
+        /// to 600 + 130 = 730, which fits the 793-wide grid. The section header rows pass a third
+        /// value, which goes to a hidden third column.
         /// </summary>
         private void datagridviewsize()
         {
             dataGridView1.Columns[0].Width = 600; //making the size of colum 1. 
             dataGridView1.Columns[1].Width = 130; //making the size of colum 2. 
+            dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { Visible = false });
         
         }
 
@@ -290,7 +292,7 @@ namespace TypingSpeed
                     if (markst == "Correct")
                     { marks += 1; }
 
-                    if (subborder1 == "Correct" && subborder == "Correct" && subborder2 == "Correct")
+                    if (subborder1 == "Correct" && subborder2 == "Correct")
                     { marks += 1; }
                 }
                 else
@@ -307,17 +309,17 @@ namespace TypingSpeed
                     if (markst == "Correct")
                     { marks += 1; }
 
-                    if (subborder1 == "Correct" && subborder == "Correct" && subborder2 == "Correct")
+                    if (subborder1 == "Correct" && subborder2 == "Correct")
                     { marks += 1; }
 
-                    if (wrongword == "0" && rightword == "0")
-                    {
-                        marks = 0;
-                    }
                     // Each wrong word costs 0.5. For example, 3 wrong words give 5 - 1.5 = 3.5, so
                     // all five groups correct scores 8.5 /10.
                     double db = Convert.ToDouble(Convert.ToDouble(wrongword) / 2);
                     marks = marks + (5 - db);
+                    if (wrongword == "0" && rightword == "0")
+                    {
+                        marks = 0;
+                    }
                 }
                 #endregion
                 // Convert.ToString uses the current culture. A half mark therefore shows with the
@@ -446,7 +448,7 @@ namespace TypingSpeed
                     else
                     {
                         marks = 0;
-                        if (subbold == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subbold == "Correct" && subfontsize == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
                         { marks = marks + 0.5; }
 
                         if (subh2 == "Correct" && subh1 == "Correct")
@@ -475,6 +477,10 @@ namespace TypingSpeed
 
                         if (markst4 == "Correct")
                         { marks = marks + 0.5; }
+                        // Same word part as level 30. For example, 6 wrong words add 5 - 3 = 2 to
+                        // the format marks.
+                        double db = Convert.ToDouble(Convert.ToDouble(wrongword) / 2);
+                        marks = marks + (5 - db);
                         if (wrongword != "0")
                         {
                             if (rightword == "0")
@@ -482,10 +488,6 @@ namespace TypingSpeed
                                 marks = 0;
                             }
                         }
-                        // Same word part as level 30. For example, 6 wrong words add 5 - 3 = 2 to
-                        // the format marks.
-                        double db = Convert.ToDouble(Convert.ToDouble(wrongword) / 2);
-                        marks = marks + (5 - db);
                     }
                     #endregion
                     label5.Text = Convert.ToString(marks) + " /10";
