@@ -26,6 +26,7 @@ namespace TypingSpeed
 
         private void btnstatement_Click(object sender, EventArgs e)
         {
+            new frmStatements().Show();
         }
 
         private void btnexam1letter_Click(object sender, EventArgs e)
