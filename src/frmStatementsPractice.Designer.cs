@@ -46,7 +46,7 @@ namespace TypingSpeed
             // lbl_name
             // 
             this.lbl_name.AutoSize = true;
-            this.lbl_name.Location = new System.Drawing.Point(170, 8);
+            this.lbl_name.Location = new System.Drawing.Point(370, 8);
             this.lbl_name.Name = "lbl_name";
             this.lbl_name.Text = "Demo";
             // 
@@ -55,7 +55,7 @@ namespace TypingSpeed
             this.btn_submit.BackColor = System.Drawing.SystemColors.HotTrack;
             this.btn_submit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_submit.ForeColor = System.Drawing.Color.White;
-            this.btn_submit.Location = new System.Drawing.Point(800, 2);
+            this.btn_submit.Location = new System.Drawing.Point(170, 2);
             this.btn_submit.Name = "btn_submit";
             this.btn_submit.Size = new System.Drawing.Size(90, 26);
             this.btn_submit.Text = "Submit";
@@ -64,7 +64,7 @@ namespace TypingSpeed
             // 
             // buttonexit
             // 
-            this.buttonexit.Location = new System.Drawing.Point(900, 2);
+            this.buttonexit.Location = new System.Drawing.Point(270, 2);
             this.buttonexit.Name = "buttonexit";
             this.buttonexit.Size = new System.Drawing.Size(90, 26);
             this.buttonexit.Text = "Exit";
