@@ -3061,14 +3061,14 @@ namespace TypingSpeed.ExamModule
                     // Set before the restore below, so that re-checking an option writes into
                     // ansid25.
                     lablidis = 25;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans25 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans25 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     // An empty c or d hides that option. uncheck() made all four visible just
                     // before.
                     if (radioButton3.Text == "")
@@ -3166,14 +3166,14 @@ namespace TypingSpeed.ExamModule
                     uncheck();
                     // Set before the restore so re-checking writes into ansid24.
                     lablidis = 24;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans24 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans24 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
                         radioButton3.Visible = false;
@@ -3264,14 +3264,14 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans23 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans23 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     // Assigned here after the captions rather than straight after uncheck().
                     // Setting a caption raises no CheckedChanged, so it only needs to come before
                     // the restore below.
@@ -3366,14 +3366,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 22;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans22 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans22 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
                         radioButton3.Visible = false;
@@ -3465,14 +3465,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 21;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans21 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans21 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
                         radioButton3.Visible = false;
@@ -3564,14 +3564,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 20;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans20 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans20 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -3664,14 +3664,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 19;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans19 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans19 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -3764,14 +3764,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 18;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans18 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans18 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -3864,14 +3864,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 17;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans17 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans17 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -3964,14 +3964,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 16;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans16 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans16 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4065,14 +4065,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 15;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans15 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans15 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4165,14 +4165,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 14;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans14 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans14 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4265,14 +4265,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 13;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans13 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans13 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4365,14 +4365,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 12;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans12 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans12 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4465,14 +4465,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 11;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans11 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans11 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4565,14 +4565,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 10;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans10 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans10 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4665,14 +4665,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 9;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans9 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans9 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4765,14 +4765,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 8;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans8 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans8 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4865,14 +4865,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 7;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans7 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans7 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -4965,14 +4965,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 6;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans6 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans6 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -5065,14 +5065,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 5;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans5 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans5 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -5165,14 +5165,14 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     lablidis = 4;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans4 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans4 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -5264,14 +5264,14 @@ namespace TypingSpeed.ExamModule
                     uncheck();
                     label1.Text = "Que " + i.ToString();
                     lablidis = 3;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans3 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans3 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -5364,14 +5364,14 @@ namespace TypingSpeed.ExamModule
                     uncheck();
                     label1.Text = "Que " + i.ToString();
                     lablidis = 2;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans2 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans2 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     if (radioButton3.Text == "")
                     {
 
@@ -5462,8 +5462,8 @@ namespace TypingSpeed.ExamModule
 
 
 
-            // Only the pass where i equals 1 does any work. If no rows were loaded, the loop body
-            // never runs and the screen keeps whatever it showed.
+            // Only the pass where i equals 1 does any work; question i is row i - 1 of the table.
+            // If no rows were loaded, the loop body never runs and the screen keeps whatever it showed.
             for (int i = 1; i <= ds.Tables[0].Rows.Count; i++)
             {
 
@@ -5476,14 +5476,14 @@ namespace TypingSpeed.ExamModule
                     // Must be set before the restore below. From here on, CheckedChanged writes
                     // into ansid1.
                     lablidis = 1;
-                    englishque = ds.Tables[0].Rows[i]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i]["questionM"].ToString();
-                    hindique = ds.Tables[0].Rows[i]["questionH"].ToString();
-                    radioButton1.Text = ds.Tables[0].Rows[i]["a"].ToString();
-                    radioButton2.Text = ds.Tables[0].Rows[i]["b"].ToString();
-                    radioButton3.Text = ds.Tables[0].Rows[i]["c"].ToString();
-                    radioButton4.Text = ds.Tables[0].Rows[i]["d"].ToString();
-                    ans1 = ds.Tables[0].Rows[i]["ans"].ToString();
+                    englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
+                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
+                    radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
+                    radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
+                    radioButton3.Text = ds.Tables[0].Rows[i - 1]["c"].ToString();
+                    radioButton4.Text = ds.Tables[0].Rows[i - 1]["d"].ToString();
+                    ans1 = ds.Tables[0].Rows[i - 1]["ans"].ToString();
                     // An empty c or d makes a two- or three-option question. uncheck() shows all
                     // four again for the next question.
                     if (radioButton3.Text == "")
