@@ -38,10 +38,14 @@ namespace TypingSpeed
 
         private void btnexam1mcq_Click(object sender, EventArgs e)
         {
+            examname = "Exam1";
+            new ExamModule.frmMCQExam().Show();
         }
 
         private void btnexam2mcq_Click(object sender, EventArgs e)
         {
+            examname = "Exam2";
+            new ExamModule.frmMCQExam().Show();
         }
 
         private void btntyping_Click(object sender, EventArgs e)
@@ -51,6 +55,7 @@ namespace TypingSpeed
 
         private void btnvideos_Click(object sender, EventArgs e)
         {
+            new frmAboutVALTETRA1().Show();
         }
     }
 }
