@@ -33,3 +33,13 @@ INSERT INTO tbMcqQuestionsexam (questionE, questionM, questionH, a, b, c, d, ans
 ('In Excel, which sign starts a formula?', 'एक्सेलमध्ये सूत्र कोणत्या चिन्हाने सुरू होते?', 'एक्सेल में सूत्र किस चिह्न से शुरू होता है?', '#', '@', '=', '$', '=', '30', 'Exam1'),
 ('Which Excel function adds up a range of numbers?', 'एक्सेलमध्ये संख्यांची बेरीज करणारे फंक्शन कोणते?', 'एक्सेल में संख्याओं का योग करने वाला फ़ंक्शन कौन सा है?', 'AVERAGE', 'COUNT', 'MAX', 'SUM', 'SUM', '30', 'Exam1'),
 ('Which key starts a new paragraph?', 'नवीन परिच्छेद सुरू करण्यासाठी कोणती की दाबतात?', 'नया अनुच्छेद शुरू करने के लिए कौन सी कुंजी दबाते हैं?', 'Tab', 'Shift', 'Enter', 'Esc', 'Enter', '30', 'Exam1');
+-- Sample letter exercises (sub 'Word'): model letters in data/word/, laid in the files folder by data/prepare.sh.
+INSERT INTO tb_wordExcel (exercise, sub, Lang, wpm, Lettertype, imagename, imgaenameanswer, filename, StylePara, ParaHeadEnclo, ExamName, EType) VALUES
+  ('Letter 1', 'Word', 'English', '30', '', 'ELetter9', '', 'E30Letter1.docx', 'Indent', '', '', 'Letter'),
+  ('Letter 1', 'Word', 'Marathi', '30', '', 'MLetter6', '', 'M30Letter1.docx', 'Indent', '', '', 'Letter'),
+  ('Letter 1', 'Word', 'English', '40', 'Business', '40ELetter1', '40ELetterAns1', 'E40BLetter1.docx', 'Block', '', '', 'Letter'),
+  ('Letter 2', 'Word', 'English', '40', 'Personal', '40ELetter2', '40ELetterAns2', 'E40ILetter1.docx', 'Indent', '', '', 'Letter'),
+  ('Letter 1', 'Word', 'English', '50', '', '_50letterque', 'letter50_1', 'E50Letter1.docx', 'Indent', '', '', 'Letter'),
+  ('', 'Word', 'English', '30', '', 'ELetter10', '', 'E30Letter1.docx', 'Indent', '', 'Exam1', 'Letter'),
+  ('', 'Word', 'English', '40', 'Business', '40ELetter3', '', 'E40BLetter1.docx', 'Block', '', 'Exam1', 'Letter'),
+  ('', 'Word', 'English', '40', 'Personal', '40ELetter4', '', 'E40ILetter1.docx', 'Indent', '', 'Exam2', 'Letter');
