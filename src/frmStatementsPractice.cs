@@ -65,7 +65,8 @@ namespace TypingSpeed
             {
             }
             imagenamess = imagename;
-            // MERGE: flf = new frmletterform(); flf.Show();
+            flf = new frmletterform();
+            flf.Show();
             // The copies are tried in order; the first one no other program holds is laid anew
             // from its blank template and opened.
             for (int i = 1; i <= 11 && workbook == null; i++)

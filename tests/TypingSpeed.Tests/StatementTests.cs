@@ -28,6 +28,8 @@ namespace TypingSpeed.Tests
             Work.Get<ListBox>(list, "lb_exercise").SelectedIndex = 0;
             Work.Click(list, "btn_start_Click");
             Form practice = Application.OpenForms["frmStatementsPractice"];
+            // The statement's picture is shown beside the strip.
+            Assert.NotEqual("", Work.Get<string>(Application.OpenForms["frmletterform"], "imagen"));
             string copy = Work.Get<Microsoft.Office.Interop.Excel.Workbook>(practice, "workbook").FullName;
             File.Copy(Path.Combine(Files, model), copy, true);
             if (edit != null)
