@@ -15,3 +15,6 @@ cp "$data/word/"[A-Z][0-9]*.docx "$run/files/"
 for name in 'C:\Universal Typing Master(1.8.1)\files' 'C:\Universal Typing Master(1.8.1)\files\' 'C:\\Universal Typing Master(1.8.1)\\files'; do
   ln -sfn files "$run/$name"
 done
+# Statement exercises: the model workbooks and the blank VALTETRAExcel1..11 templates in the files folder.
+cp "$data"/excel/Statement*.xlsx "$run/files/"
+for i in $(seq 1 11); do cp "$data/excel/VALTETRAExcel.xlsx" "$run/files/VALTETRAExcel$i.xlsx"; done

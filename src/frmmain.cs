@@ -29,6 +29,7 @@ namespace TypingSpeed
 
         private void btnstatement_Click(object sender, EventArgs e)
         {
+            new frmStatements().Show();
         }
 
         private void btnexam1letter_Click(object sender, EventArgs e)
@@ -45,10 +46,14 @@ namespace TypingSpeed
 
         private void btnexam1mcq_Click(object sender, EventArgs e)
         {
+            examname = "Exam1";
+            new ExamModule.frmMCQExam().Show();
         }
 
         private void btnexam2mcq_Click(object sender, EventArgs e)
         {
+            examname = "Exam2";
+            new ExamModule.frmMCQExam().Show();
         }
 
         private void btntyping_Click(object sender, EventArgs e)
@@ -58,6 +63,7 @@ namespace TypingSpeed
 
         private void btnvideos_Click(object sender, EventArgs e)
         {
+            new frmAboutVALTETRA1().Show();
         }
     }
 }
