@@ -149,6 +149,7 @@ namespace Microsoft.Office.Interop.Word
             byte[] bytes = File.ReadAllBytes(path);
             data.Write(bytes, 0, bytes.Length);
             pkg = WordprocessingDocument.Open(data, true);
+            if (pkg.MainDocumentPart == null || pkg.MainDocumentPart.Document == null) throw new InvalidDataException(path + " is not a Word document.");
             FileInfo f = new FileInfo(path);
             stamp = f.LastWriteTimeUtc;
             length = f.Length;

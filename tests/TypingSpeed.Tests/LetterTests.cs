@@ -42,6 +42,7 @@ namespace TypingSpeed.Tests
         {
             Work.Login(wpm, lang);
             frmmain.lettername = lettername;
+            frmmain.examname = "";
             frmletters letters = new frmletters();
             letters.Show();
             return letters;
