@@ -235,14 +235,14 @@ namespace TypingSpeed
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // The increment comes before the connectivity check, so the bar advances on offline
-            // ticks too. A step whose value passes while offline is not revisited.
+            // The increment comes before the connectivity check; an offline tick sets the bar back
+            // to 0 below.
             progressBar1.Increment(5);
             try
             {
                 // The probe only has to open. If it fails, the exception reaches the outer catch,
-                // the message box appears, and the timer keeps ticking, so every offline tick
-                // shows the message again.
+                // which stops the timer and shows the message once, so Download All can be tried
+                // again.
                 using (var client = new WebClient())
                 using (var s = client.OpenRead("http://clients3.google.com/generate_204"))
                 {
@@ -563,8 +563,9 @@ namespace TypingSpeed
             }
             catch (Exception)
             {
-                // Giving the box a TopMost owner form keeps the message above other windows while
-                // the timer keeps firing.
+                timer1.Stop();
+                progressBar1.Value = 0;
+                // Giving the box a TopMost owner form keeps the message above other windows.
                 MessageBox.Show(new Form { TopMost = true }, "Internet Connection Required For Download Videos.", "TopMost", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }

@@ -209,8 +209,10 @@ namespace TypingSpeed.ExamModule
                 label2.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
             }
 
-            // Reset before the first question is shown.
+            // Reset before the first question is shown, so no answer is kept from another exam.
             totalmarks = 0;
+            ansid1 = ansid2 = ansid3 = ansid4 = ansid5 = ansid6 = ansid7 = ansid8 = ansid9 = ansid10 = ansid11 = ansid12 = ansid13 = "";
+            ansid14 = ansid15 = ansid16 = ansid17 = ansid18 = ansid19 = ansid20 = ansid21 = ansid22 = ansid23 = ansid24 = ansid25 = "";
                 // Shows question 1 using the load event's sender and args. No option is checked
                 // yet, so nothing turns green.
                 lblbtn1_Click(sender, e);

@@ -67,6 +67,20 @@ namespace TypingSpeed.Tests
             Assert.True(Work.Get<RadioButton>(exam, "radioButton4").Visible);
         }
 
+        [Fact]
+        public void TheOtherMcqExamStartsWithNoAnswerChosen()
+        {
+            Work.Login("30", "English");
+            Form exam = OpenFromMenu("btnexam1mcq_Click", "frmMCQExam");
+            Work.Get<RadioButton>(exam, "radioButton1").Checked = true;
+            Work.Click(exam, "button1_Click");
+            exam.Close();
+            exam = OpenFromMenu("btnexam2mcq_Click", "frmMCQExam");
+            Assert.Equal("Que 1", Work.Get<Label>(exam, "label1").Text);
+            foreach (string option in new[] { "radioButton1", "radioButton2", "radioButton3", "radioButton4" })
+                Assert.False(Work.Get<RadioButton>(exam, option).Checked);
+        }
+
         static string Status(Form videos, string name)
         {
             foreach (DataGridViewRow row in Work.Get<DataGridView>(videos, "dataGridView1").Rows)
