@@ -18,3 +18,8 @@ done
 # Statement exercises: the model workbooks and the blank VALTETRAExcel1..11 templates in the files folder.
 cp "$data"/excel/Statement*.xlsx "$run/files/"
 for i in $(seq 1 11); do cp "$data/excel/VALTETRAExcel.xlsx" "$run/files/VALTETRAExcel$i.xlsx"; done
+# The copies folder the trainee types into, with the blank copies, as the install lays it out;
+# frmletters and frmStatements fill in any that go missing.
+copies='C:\Universal Typing Master(1.8.1)\VALTETRAFiles'
+mkdir -p "$run/$copies"
+for f in "$run"/files/VALTETRA*.* "$run/files/demoo1.docx"; do cp -n "$f" "$run/$copies/"; done

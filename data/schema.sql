@@ -33,6 +33,12 @@ INSERT INTO tbMcqQuestionsexam (questionE, questionM, questionH, a, b, c, d, ans
 ('In Excel, which sign starts a formula?', 'एक्सेलमध्ये सूत्र कोणत्या चिन्हाने सुरू होते?', 'एक्सेल में सूत्र किस चिह्न से शुरू होता है?', '#', '@', '=', '$', '=', '30', 'Exam1'),
 ('Which Excel function adds up a range of numbers?', 'एक्सेलमध्ये संख्यांची बेरीज करणारे फंक्शन कोणते?', 'एक्सेल में संख्याओं का योग करने वाला फ़ंक्शन कौन सा है?', 'AVERAGE', 'COUNT', 'MAX', 'SUM', 'SUM', '30', 'Exam1'),
 ('Which key starts a new paragraph?', 'नवीन परिच्छेद सुरू करण्यासाठी कोणती की दाबतात?', 'नया अनुच्छेद शुरू करने के लिए कौन सी कुंजी दबाते हैं?', 'Tab', 'Shift', 'Enter', 'Esc', 'Enter', '30', 'Exam1');
+-- The same 25 questions for every other exam the menu offers: Exam2 at 30, both exams at 40 and 50.
+INSERT INTO tbMcqQuestionsexam (questionE, questionM, questionH, a, b, c, d, ans, wpmc, ExamName)
+  SELECT q.questionE, q.questionM, q.questionH, q.a, q.b, q.c, q.d, q.ans, e.wpmc, e.ExamName
+  FROM (SELECT '30' AS wpmc, 'Exam2' AS ExamName UNION ALL SELECT '40', 'Exam1' UNION ALL SELECT '40', 'Exam2'
+        UNION ALL SELECT '50', 'Exam1' UNION ALL SELECT '50', 'Exam2') e, tbMcqQuestionsexam q
+  WHERE q.wpmc = '30' AND q.ExamName = 'Exam1' ORDER BY e.wpmc, e.ExamName, q.rowid;
 -- Sample letter exercises (sub 'Word'): model letters in data/word/, laid in the files folder by data/prepare.sh.
 INSERT INTO tb_wordExcel (exercise, sub, Lang, wpm, Lettertype, imagename, imgaenameanswer, filename, StylePara, ParaHeadEnclo, ExamName, EType) VALUES
   ('Letter 1', 'Word', 'English', '30', '', 'ELetter9', '', 'E30Letter1.docx', 'Indent', '', '', 'Letter'),
@@ -41,6 +47,7 @@ INSERT INTO tb_wordExcel (exercise, sub, Lang, wpm, Lettertype, imagename, imgae
   ('Letter 2', 'Word', 'English', '40', 'Personal', '40ELetter2', '40ELetterAns2', 'E40ILetter1.docx', 'Indent', '', '', 'Letter'),
   ('Letter 1', 'Word', 'English', '50', '', '_50letterque', 'letter50_1', 'E50Letter1.docx', 'Indent', '', '', 'Letter'),
   ('', 'Word', 'English', '30', '', 'ELetter10', '', 'E30Letter1.docx', 'Indent', '', 'Exam1', 'Letter'),
+  ('', 'Word', 'English', '30', '', 'ELetter11', '', 'E30Letter1.docx', 'Indent', '', 'Exam2', 'Letter'),
   ('', 'Word', 'English', '40', 'Business', '40ELetter3', '', 'E40BLetter1.docx', 'Block', '', 'Exam1', 'Letter'),
   ('', 'Word', 'English', '40', 'Personal', '40ELetter4', '', 'E40ILetter1.docx', 'Indent', '', 'Exam2', 'Letter');
 -- Statement exercises (sub 'Excel'): the model workbook files\<filename>, the picture frmletterform shows.

@@ -17,9 +17,9 @@ namespace TypingSpeed
         string a = "";
         /// <summary>
         /// Page toggle for two-page answers. It is only ever 0 or 1: 0 means the next click shows
-        /// page one, 1 means it shows page two.
+        /// page one, 1 means it shows page two. The window opens on page one, so it starts at 1.
         /// </summary>
-        int p = 0;
+        int p = 1;
 
         /// <summary>
         /// Picks the question and answer images from the keys set on frmletters. The keys are read
@@ -399,9 +399,9 @@ namespace TypingSpeed
 
         /// <summary>
         /// Flips the answer box between page one and page two for the answer keys listed here. For
-        /// any other key nothing matches and the image stays as it is. The first click shows page
-        /// one, which the constructor has already shown, and sets p to 1. The second click shows
-        /// page two and sets p back to 0, and so on.
+        /// any other key nothing matches and the image stays as it is. The constructor has shown
+        /// page one, so the first click shows page two and sets p to 0, the second shows page one
+        /// and sets p back to 1, and so on.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {

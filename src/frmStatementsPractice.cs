@@ -119,10 +119,15 @@ namespace TypingSpeed
         }
 
         /// <summary>
-        /// Marks the typed sheet against the model sheet (see checks.md) and shows the result sheet.
+        /// Marks the typed sheet against the model sheet and shows the result sheet. The words of the
+        /// used cells, row by row, are lined up with the model's (frmletterPractice.LineUp). Each
+        /// row of the sheet names a part (subject, figures in rupees, column heading, body, the
+        /// formula results) and an attribute: "Correct" when the trainee typed into that part and
+        /// each of its cells has the model's value.
         /// </summary>
         private void btn_submit_Click(object sender, EventArgs e)
         {
+            timer1.Stop();
             if (workbook == null)
                 return;
             Excel.Workbook model;
@@ -159,15 +164,17 @@ namespace TypingSpeed
 
             frmStatementResult result = new frmStatementResult();
             List<string> want = Words(ms), typed = Words(ts);
+            bool[] inLine = frmletterPractice.LineUp(want, typed);
             int correct = 0;
             List<string> wrong = new List<string>();
-            for (int i = 0; i < Math.Max(want.Count, typed.Count); i++)
+            for (int i = 0; i < typed.Count; i++)
             {
-                if (i < want.Count && i < typed.Count && want[i] == typed[i]) correct++;
-                else if (i < typed.Count) wrong.Add(typed[i]);
+                if (inLine[i]) correct++;
+                else wrong.Add(typed[i]);
             }
             result.rightword = Convert.ToString(correct);
-            result.wrongword = Convert.ToString(Math.Max(want.Count, typed.Count) - correct);
+            // The typed words outside the line-up, and the model's words left untyped.
+            result.wrongword = Convert.ToString(wrong.Count + want.Count - correct);
             result.incorrectwprd = string.Join(", ", wrong);
 
             List<int[]> cells = part(new[] { subject }, false);

@@ -930,7 +930,7 @@ namespace TypingSpeed
                 {
                 }
                 else if (this.imno == 0)
-                    this.imno = 3;
+                    this.imno = 2;
                 else
                     --this.imno;
                 if (this.imno == 1)

@@ -18,6 +18,8 @@ namespace TypingSpeed
             lblwelcome.Text = frmlogin.wpmc + " wpm, " + frmlogin.lang;
             cmblettertype.SelectedIndex = 0;
             lbllettertype.Visible = cmblettertype.Visible = frmlogin.wpmc == "40";
+            // The letter practice has an exam letter at 30 and 40 wpm only.
+            btnexam1letter.Visible = btnexam2letter.Visible = frmlogin.wpmc == "30" || frmlogin.wpmc == "40";
         }
 
         private void btnletter_Click(object sender, EventArgs e)

@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
@@ -13,7 +17,7 @@ namespace TypingSpeed.Tests
     {
         const string Copies = "C:\\Universal Typing Master(1.8.1)\\VALTETRAFiles";
 
-        public void Dispose() { Work.CloseAll(); frmletters.exercise = ""; frmmain.examname = ""; frmletterPractice.checkstrat = ""; frmMailing.firstname1 = frmMailing.firstname2 = ""; }
+        public void Dispose() { Work.CloseAll(); frmletters.exercise = frmletters.queimg = frmletters.ansimg = ""; frmmain.examname = ""; frmletterPractice.checkstrat = ""; frmMailing.firstname1 = frmMailing.firstname2 = ""; }
 
         /// <summary>Runs the action while a timer waits for the dialog it opens, reads it and closes it.</summary>
         static void WithDialog(Action act, string type, Action<Form> read)
@@ -58,10 +62,11 @@ namespace TypingSpeed.Tests
         /// copy as the trainee's editor would, submits and reads the result sheet: the rows marked
         /// Incorrect, the counts and the marks.
         /// </summary>
-        static string[] Submit(string wpm, string lang, string lettertype, string exercise, string model, Action<Body> edit)
+        static string[] Submit(string wpm, string lang, string lettertype, string exercise, string model, Action<Body> edit, string exam = "")
         {
             Letters(wpm, lang, lettertype).Close();
             frmletters.exercise = exercise;
+            frmmain.examname = exam;
             frmletterPractice practice = new frmletterPractice();
             practice.Show();
             if (model != null)
@@ -79,17 +84,25 @@ namespace TypingSpeed.Tests
 
         static readonly Action<Body> AsIs = b => { };
 
-        [Theory]
-        [InlineData("30", "English", "", "Letter 1", "E30Letter1.docx")]
-        [InlineData("30", "Marathi", "", "Letter 1", "M30Letter1.docx")]
-        [InlineData("40", "English", "Block", "Letter 1", "E40BLetter1.docx")]
-        [InlineData("40", "English", "Indent", "Letter 2", "E40ILetter1.docx")]
-        [InlineData("50", "English", "", "Letter 1", "E50Letter1.docx")]
-        public void ALetterTypedAsTheModelHasEveryCheckCorrectAndFullMarks(string wpm, string lang, string lettertype, string exercise, string model)
+        /// <summary>The two recipients of the 40 wpm model letters, entered in Mail Merge Options.</summary>
+        static void Mailing()
         {
             frmMailing.firstname1 = "Mr. Ramesh Patil"; frmMailing.Add1 = "15, Shivaji Nagar"; frmMailing.AddSec1 = "Pune - 411005";
             frmMailing.firstname2 = "Mr. Suresh Kale"; frmMailing.Add2 = "22, Camp Road"; frmMailing.AddSec2 = "Mumbai - 400001";
-            string[] seen = Submit(wpm, lang, lettertype, exercise, model, AsIs);
+        }
+
+        [Theory]
+        [InlineData("30", "English", "", "Letter 1", "E30Letter1.docx", "")]
+        [InlineData("30", "Marathi", "", "Letter 1", "M30Letter1.docx", "")]
+        [InlineData("40", "English", "Block", "Letter 1", "E40BLetter1.docx", "")]
+        [InlineData("40", "English", "Indent", "Letter 2", "E40ILetter1.docx", "")]
+        [InlineData("50", "English", "", "Letter 1", "E50Letter1.docx", "")]
+        // In an exam the recipients are those typed after "To", as Mail Merge Options is hidden.
+        [InlineData("40", "English", "Block", "", "E40BLetter1.docx", "Exam1")]
+        public void ALetterTypedAsTheModelHasEveryCheckCorrectAndFullMarks(string wpm, string lang, string lettertype, string exercise, string model, string exam)
+        {
+            if (exam == "") Mailing();
+            string[] seen = Submit(wpm, lang, lettertype, exercise, model, AsIs, exam);
             Assert.Equal(2, seen.Length);
             Assert.StartsWith("No. Of Incorrect Words : 0 ", seen[0]);
             Assert.Equal(wpm == "50" ? "20 /20" : "15 /15", seen[1]);
@@ -107,7 +120,8 @@ namespace TypingSpeed.Tests
             });
             Assert.Equal(new[] { "1.3]Check Bold Style of Heading", "1.1]Check The Alignments of Enclosure" }, seen.Take(2));
             Assert.StartsWith("No. Of Incorrect Words : 2 ", seen[2]);
-            Assert.Equal("11 /15", seen[3]);
+            // Each changed word is one typed word outside the line-up and one model word untyped.
+            Assert.Equal("10 /15", seen[3]);
         }
 
         [Fact]
@@ -125,11 +139,117 @@ namespace TypingSpeed.Tests
             Assert.False(Work.Get<Timer>(practice, "timer1").Enabled);
         }
 
-        [Fact]
-        public void AnEmptyCopyScoresNothing()
+        [Theory]
+        [InlineData("30", "", "Letter 1", "0 /15")]
+        [InlineData("40", "Block", "Letter 1", "0 /15")]
+        [InlineData("50", "", "Letter 1", "0 /20")]
+        public void AnEmptyCopyScoresNothing(string wpm, string lettertype, string exercise, string marks)
         {
-            string[] seen = Submit("40", "English", "Block", "Letter 1", null, AsIs);
-            Assert.Equal("0 /15", seen.Last());
+            // The recipients entered in Mail Merge Options are no typing of the letter.
+            Mailing();
+            string[] seen = Submit(wpm, "English", lettertype, exercise, null, AsIs);
+            Assert.Equal(marks, seen.Last());
+        }
+
+        [Fact]
+        public void AWordLeftOutCostsThatWordOnly()
+        {
+            string[] seen = Submit("50", "English", "", "Letter 1", "E50Letter1.docx", b =>
+            {
+                Text t = b.Descendants<Text>().First(x => x.Text.Contains("Station "));
+                t.Text = t.Text.Replace("Station ", "");
+            });
+            // The model has 104 words.
+            Assert.Equal("No. Of Incorrect Words : 0     No. Of Correct Words : 103", seen[0]);
+            Assert.Equal("19.5 /20", seen[1]);
+        }
+
+        [Fact]
+        public void AnExtraLineTurnsOnlyItsOwnPartIncorrect()
+        {
+            Mailing();
+            string[] seen = Submit("40", "English", "Indent", "Letter 2", "E40ILetter1.docx", b =>
+            {
+                Paragraph to = b.Elements<Paragraph>().First(p => p.InnerText.StartsWith("To"));
+                to.InsertAfterSelf(new Paragraph(new Run(new Text("Sir"))));
+            });
+            Assert.Equal(new[] { "1.2]Tab Used For Recipients" }, seen.Take(seen.Length - 2));
+            Assert.Equal("14.5 /15", seen.Last());
+        }
+
+        [Fact]
+        public void AnExamLetterWithNoRecordForItIsMarkedWithoutEndingTheProgram()
+        {
+            string[] seen = Submit("30", "Marathi", "", "", "E50Letter1.docx", AsIs, "Exam2");
+            Assert.NotNull(seen);
+        }
+
+        [Fact]
+        public void SubmitByHandStopsTheTimeLimit()
+        {
+            Letters("30", "English", "").Close();
+            frmletters.exercise = "Letter 1";
+            frmletterPractice practice = new frmletterPractice();
+            practice.Show();
+            Timer limit = Work.Get<Timer>(practice, "timer1");
+            Assert.True(limit.Enabled);
+            WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r => { });
+            Assert.False(limit.Enabled);
+        }
+
+        /// <summary>
+        /// While it is in use, each picture the forms ask for carries its resource name as its Tag,
+        /// so a test can tell which page a window shows.
+        /// </summary>
+        class NamedPictures : ResourceManager, IDisposable
+        {
+            static readonly FieldInfo Manager = typeof(frmlogin).Assembly.GetType("TypingSpeed.Properties.Resources").GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            readonly object before = Manager.GetValue(null);
+
+            public NamedPictures() { Manager.SetValue(null, this); }
+
+            public override object GetObject(string name, CultureInfo culture) { return new Bitmap(1, 1) { Tag = name }; }
+
+            public void Dispose() { Manager.SetValue(null, before); }
+        }
+
+        static List<string> Pages(object form, string handler, PictureBox box, int clicks)
+        {
+            List<string> pages = new List<string>();
+            for (int i = 0; i < clicks; i++)
+            {
+                Work.Click(form, handler);
+                pages.Add((string)box.Image.Tag);
+            }
+            return pages;
+        }
+
+        [Fact]
+        public void PreviousAt50StepsBackThroughTheInstructionPages()
+        {
+            using (new NamedPictures())
+            {
+                frmletters letters = Letters("50", "English", "");
+                PictureBox box = Work.Get<PictureBox>(letters, "pictureBox1");
+                List<string> pages = Pages(letters, "button1_Click_1", box, 5);
+                pages.AddRange(Pages(letters, "button2_Click", box, 3));
+                Assert.Equal(new[] { "50-2letter", "50-3letter", "50-1letter", "50-2letter", "50-3letter", "50-2letter", "50-1letter", "50-1letter" }, pages);
+            }
+        }
+
+        [Fact]
+        public void TheFirstNextOfATwoPageAnswerShowsPageTwo()
+        {
+            using (new NamedPictures())
+            {
+                Work.Login("50", "English");
+                frmletters.queimg = "_50letterque";
+                frmletters.ansimg = "letter50_1";
+                frmLetter40Image answer = new frmLetter40Image();
+                PictureBox box = Work.Get<PictureBox>(answer, "pictureBox2");
+                Assert.Equal("letter50-1", box.Image.Tag);
+                Assert.Equal(new[] { "letter50-2", "letter50-1", "letter50-2" }, Pages(answer, "button1_Click", box, 3));
+            }
         }
 
         [Theory]

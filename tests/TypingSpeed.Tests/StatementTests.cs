@@ -48,6 +48,7 @@ namespace TypingSpeed.Tests
             };
             timer.Start();
             Work.Click(practice, "btn_submit_Click");
+            Assert.False(Work.Get<Timer>(practice, "timer1").Enabled);
             return seen;
         }
 
@@ -84,9 +85,10 @@ namespace TypingSpeed.Tests
             Assert.Equal("Not Used", row("For Question No. 1  Formula"));
             Assert.Equal("Correct", row("Question No. 2 :"));
             Assert.Equal("Correct", row("Bold style of Subject"));
-            Assert.Contains("No. of Incorrect Words : 1", seen.Item3);
-            // Subject group, question 1 and one wrong word each cost half a mark.
-            Assert.Equal("8.5 /10", seen.Item2);
+            // The wrong figure is a typed word outside the line-up and a model word left untyped.
+            Assert.Contains("No. of Incorrect Words : 2", seen.Item3);
+            // Subject group, question 1 and each of the two words cost half a mark.
+            Assert.Equal("8 /10", seen.Item2);
         }
 
         /// <summary>The result sheet's marks when every check is Correct but the one named.</summary>
