@@ -52,6 +52,17 @@ namespace TypingSpeed.Tests
             return letters;
         }
 
+        /// <summary>The letter list opened and closed, as the trainee does, then the practice of the exercise or exam.</summary>
+        static frmletterPractice Practice(string wpm, string lang, string lettertype, string exercise, string exam = "")
+        {
+            Letters(wpm, lang, lettertype).Close();
+            frmletters.exercise = exercise;
+            frmmain.examname = exam;
+            frmletterPractice practice = new frmletterPractice();
+            practice.Show();
+            return practice;
+        }
+
         static string Body(string file)
         {
             using (WordprocessingDocument d = WordprocessingDocument.Open(file, false)) return d.MainDocumentPart.Document.Body.InnerText;
@@ -64,11 +75,7 @@ namespace TypingSpeed.Tests
         /// </summary>
         static string[] Submit(string wpm, string lang, string lettertype, string exercise, string model, Action<Body> edit, string exam = "")
         {
-            Letters(wpm, lang, lettertype).Close();
-            frmletters.exercise = exercise;
-            frmmain.examname = exam;
-            frmletterPractice practice = new frmletterPractice();
-            practice.Show();
+            frmletterPractice practice = Practice(wpm, lang, lettertype, exercise, exam);
             if (model != null)
             {
                 string copy = Path.Combine(Copies, "VALTETRALetter1.docx");
@@ -187,10 +194,7 @@ namespace TypingSpeed.Tests
         [Fact]
         public void SubmitByHandStopsTheTimeLimit()
         {
-            Letters("30", "English", "").Close();
-            frmletters.exercise = "Letter 1";
-            frmletterPractice practice = new frmletterPractice();
-            practice.Show();
+            frmletterPractice practice = Practice("30", "English", "", "Letter 1");
             Timer limit = Work.Get<Timer>(practice, "timer1");
             Assert.True(limit.Enabled);
             WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r => { });
@@ -306,10 +310,7 @@ namespace TypingSpeed.Tests
         [Fact]
         public void AnExamLetterIsTheExamsRecordInTheExamLayout()
         {
-            Letters("40", "English", "Block").Close();
-            frmmain.examname = "Exam2";
-            frmletterPractice practice = new frmletterPractice();
-            practice.Show();
+            frmletterPractice practice = Practice("40", "English", "Block", "", "Exam2");
             Assert.Equal("E40ILetter1.docx", Work.Get<string>(practice, "filename"));
             Assert.Equal("Indent", frmletterPractice.getstyle);
             Assert.False(Work.Get<Button>(practice, "button2").Visible);
