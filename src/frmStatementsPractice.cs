@@ -173,8 +173,8 @@ namespace TypingSpeed
                 else wrong.Add(typed[i]);
             }
             result.rightword = Convert.ToString(correct);
-            // The typed words outside the line-up, and the model's words left untyped.
-            result.wrongword = Convert.ToString(wrong.Count + want.Count - correct);
+            // The typed words outside the line-up, and the model's words beyond the typed count.
+            result.wrongword = Convert.ToString(wrong.Count + Math.Max(0, want.Count - typed.Count));
             result.incorrectwprd = string.Join(", ", wrong);
 
             List<int[]> cells = part(new[] { subject }, false);

@@ -50,8 +50,7 @@ namespace TypingSpeed
 
         /// <summary>
         /// Lines the typed words up with the model's words (their longest common subsequence): true
-        /// for each typed word in it, false for a typed word outside it. The model's words outside
-        /// it are the untyped ones.
+        /// for each typed word in it, false for a typed word outside it.
         /// </summary>
         internal static bool[] LineUp(IList<string> model, IList<string> typed)
         {
@@ -232,7 +231,7 @@ namespace TypingSpeed
                     correct++;
             incorrect = typeword - correct;
             // With no word typed all three counts are 0, which the result sheet marks 0.
-            untypewords = typeword == 0 ? 0 : totalword - correct;
+            untypewords = typeword == 0 ? 0 : totalword - typeword;
 
             Dictionary<string, List<WordParagraph>> m = Parts(model), t = Parts(typed);
             bool forty = frmlogin.wpmc == "40";

@@ -127,8 +127,8 @@ namespace TypingSpeed.Tests
             });
             Assert.Equal(new[] { "1.3]Check Bold Style of Heading", "1.1]Check The Alignments of Enclosure" }, seen.Take(2));
             Assert.StartsWith("No. Of Incorrect Words : 2 ", seen[2]);
-            // Each changed word is one typed word outside the line-up and one model word untyped.
-            Assert.Equal("10 /15", seen[3]);
+            // Each changed word is one typed word outside the line-up and costs half a mark.
+            Assert.Equal("11 /15", seen[3]);
         }
 
         [Fact]

@@ -85,10 +85,24 @@ namespace TypingSpeed.Tests
             Assert.Equal("Not Used", row("For Question No. 1  Formula"));
             Assert.Equal("Correct", row("Question No. 2 :"));
             Assert.Equal("Correct", row("Bold style of Subject"));
-            // The wrong figure is a typed word outside the line-up and a model word left untyped.
+            // The wrong figure is one typed word outside the line-up.
+            Assert.Contains("No. of Incorrect Words : 1", seen.Item3);
+            // Subject group, question 1 and the word cost half a mark each.
+            Assert.Equal("8.5 /10", seen.Item2);
+        }
+
+        [Fact]
+        public void AMisspeltWordAndALeftOutWordCostOneWordEach()
+        {
+            var seen = Practise("30", "English", "Statement30English1.xlsx", doc =>
+            {
+                Worksheet sheet = doc.WorkbookPart.WorksheetParts.First().Worksheet;
+                foreach (Text t in sheet.Descendants<Text>())
+                    t.Text = t.Text == "Atlas" ? "Atlass" : t.Text.Replace("Name of Book", "Name Book");
+                sheet.Save();
+            });
             Assert.Contains("No. of Incorrect Words : 2", seen.Item3);
-            // Subject group, question 1 and each of the two words cost half a mark.
-            Assert.Equal("8 /10", seen.Item2);
+            Assert.Equal("9 /10", seen.Item2);
         }
 
         /// <summary>The result sheet's marks when every check is Correct but the one named.</summary>
