@@ -19,26 +19,10 @@ namespace TypingSpeed.Tests
 
         public void Dispose() { Work.CloseAll(); frmletters.exercise = frmletters.queimg = frmletters.ansimg = ""; frmmain.examname = ""; frmletterPractice.checkstrat = ""; frmMailing.firstname1 = frmMailing.firstname2 = ""; }
 
-        /// <summary>Runs the action while a timer waits for the dialog it opens, reads it and closes it.</summary>
-        static void WithDialog(Action act, string type, Action<Form> read)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type);
-                if (box == null) return;
-                timer.Stop();
-                read(box);
-                box.Close();
-            };
-            timer.Start();
-            try { act(); } finally { timer.Dispose(); }
-        }
-
         static string MessageOf(Action act)
         {
             string text = null;
-            WithDialog(act, "MessageBoxForm", box => text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+            Work.WithDialog(act, "MessageBoxForm", box => text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
             return text;
         }
 
@@ -83,7 +67,7 @@ namespace TypingSpeed.Tests
                 using (WordprocessingDocument d = WordprocessingDocument.Open(copy, true)) edit(d.MainDocumentPart.Document.Body);
             }
             string[] seen = null;
-            WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r =>
+            Work.WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r =>
                 seen = Work.Get<DataGridView>(r, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(row => (string)row.Cells[1].Value == "Incorrect")
                     .Select(row => ((string)row.Cells[0].Value).Trim()).Concat(new[] { Work.Get<Label>(r, "label14").Text, Work.Get<Label>(r, "lblmarks").Text }).ToArray());
             return seen;
@@ -141,7 +125,7 @@ namespace TypingSpeed.Tests
             Assert.Equal("1", Work.Get<ComboBox>(practice, "ddlminute").Text);
             Work.Set(practice, "t", 1);
             bool submitted = false;
-            WithDialog(() => Work.Click(practice, "timer1_Tick"), "frmletterResult", r => submitted = true);
+            Work.WithDialog(() => Work.Click(practice, "timer1_Tick"), "frmletterResult", r => submitted = true);
             Assert.True(submitted);
             Assert.False(Work.Get<Timer>(practice, "timer1").Enabled);
         }
@@ -197,7 +181,7 @@ namespace TypingSpeed.Tests
             frmletterPractice practice = Practice("30", "English", "", "Letter 1");
             Timer limit = Work.Get<Timer>(practice, "timer1");
             Assert.True(limit.Enabled);
-            WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r => { });
+            Work.WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmletterResult", r => { });
             Assert.False(limit.Enabled);
         }
 

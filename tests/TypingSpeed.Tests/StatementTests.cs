@@ -35,19 +35,12 @@ namespace TypingSpeed.Tests
             if (edit != null)
                 using (SpreadsheetDocument doc = SpreadsheetDocument.Open(copy, true)) edit(doc);
             System.Tuple<List<string>, string, string> seen = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Work.WithDialog(() => Work.Click(practice, "btn_submit_Click"), "frmStatementResult", sheet =>
             {
-                Form sheet = Application.OpenForms["frmStatementResult"];
-                if (sheet == null) return;
-                timer.Stop();
                 DataGridView grid = Work.Get<DataGridView>(sheet, "dataGridView1");
                 seen = System.Tuple.Create(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value + "=" + r.Cells[1].Value).ToList(),
                     Work.Get<Label>(sheet, "label5").Text, Work.Get<Label>(sheet, "label2").Text);
-                sheet.Close();
-            };
-            timer.Start();
-            Work.Click(practice, "btn_submit_Click");
+            });
             Assert.False(Work.Get<Timer>(practice, "timer1").Enabled);
             return seen;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -63,6 +64,22 @@ namespace TypingSpeed.Tests
         public static void Set(object target, string field, object value)
         {
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+        }
+
+        /// <summary>Runs the action while a timer waits for the dialog it opens, reads it and closes it.</summary>
+        public static void WithDialog(Action act, string type, Action<Form> read)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type);
+                if (box == null) return;
+                timer.Stop();
+                read(box);
+                box.Close();
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
         }
 
         /// <summary>Closes every open form, so each test starts with none.</summary>
