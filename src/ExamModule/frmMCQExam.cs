@@ -196,17 +196,17 @@ namespace TypingSpeed.ExamModule
                 // label2. englishque is still "" at this point, so the question text only appears
                 // once lblbtn1_Click below fills it.
                 comboBox1.SelectedIndex = 0;
-                label2.Font = new Font("Timew New Roman", 9, FontStyle.Bold);
+                label2.Font = new Font("Times New Roman", 9, FontStyle.Bold);
             }
             else if (frmlogin.lang == "Marathi")
             {
                 comboBox1.SelectedIndex = 1;
-                label2.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                label2.Font = new Font("Times New Roman", 13, FontStyle.Bold);
             }
             else if (frmlogin.lang == "Hindi")
             {
                 comboBox1.SelectedIndex = 2;
-                label2.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                label2.Font = new Font("Times New Roman", 13, FontStyle.Bold);
             }
 
             // Reset before the first question is shown, so no answer is kept from another exam.
@@ -2544,7 +2544,7 @@ namespace TypingSpeed.ExamModule
         {
             if (comboBox1.SelectedIndex == 0)
             {
-                label2.Font = new Font("Timew New Roman", 9, FontStyle.Bold);
+                label2.Font = new Font("Times New Roman", 9, FontStyle.Bold);
                 label2.Text = englishque;
 
 
@@ -2552,13 +2552,13 @@ namespace TypingSpeed.ExamModule
             else if (comboBox1.SelectedIndex == 1)
             {
                 label2.Text =marathhique;
-                label2.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                label2.Font = new Font("Times New Roman", 13, FontStyle.Bold);
             }
 
             else if (comboBox1.SelectedIndex == 2)
             {
                 label2.Text = hindique;
-                label2.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                label2.Font = new Font("Times New Roman", 13, FontStyle.Bold);
             }
         }
 
