@@ -215,13 +215,12 @@ namespace TypingSpeed
 
         /// <summary>
         /// The download steps are driven entirely by timer1. Calling Start on a timer that is
-        /// already enabled changes nothing. After a finished run the bar stays at 100, and
-        /// Increment clamps at Maximum, so another click refreshes and stops on its first tick
-        /// without reaching any download step.
+        /// already enabled changes nothing. After a finished run the bar goes back to 0, so another
+        /// click runs the steps again for the videos still missing.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-
+            if (progressBar1.Value == 100) progressBar1.Value = 0;
             timer1.Start();
 
            
@@ -231,10 +230,17 @@ namespace TypingSpeed
         /// Each tick, one second apart by the designer interval, adds 5 to a bar with the default 0
         /// to 100 range. Values are therefore multiples of 5, and each download step runs on
         /// exactly one tick: 10 on tick 2, 25 on tick 5, 35 on tick 7, 50 on tick 10, 65 on tick
-        /// 13, 70 on tick 14, and the refresh at 100 on tick 20.
+        /// 13, 70 on tick 14, and the refresh at 100 on tick 20. While a download runs, the ticks
+        /// pass by, so the next step and the refresh wait until it has ended.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
+            if (webClient != null)
+            {
+                if (webClient.IsBusy) return;
+                webClient.Dispose();
+                webClient = null;
+            }
             // The increment comes before the connectivity check; an offline tick sets the bar back
             // to 0 below.
             progressBar1.Increment(5);
@@ -270,10 +276,8 @@ namespace TypingSpeed
                                         Uri u = new Uri(remoteUri);
                                         webClient.DownloadFileAsync(u, "C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
                                         // DownloadFileAsync returns at once and the transfer
-                                        // continues in the background. Sleep holds the UI thread
-                                        // here for 20 seconds, so the form does not repaint and
-                                        // the next tick waits until it returns.
-                                        System.Threading.Thread.Sleep(20000);
+                                        // continues in the background; the form goes on
+                                        // answering, and the ticks wait until it has ended.
                                     }
                                 }
                             }
@@ -288,7 +292,6 @@ namespace TypingSpeed
                                         webClient = new WebClient();
                                         Uri u = new Uri(remoteUri);
                                         webClient.DownloadFileAsync(u, "C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
-                                        System.Threading.Thread.Sleep(20000);
                                     }
                                 }
                             }
@@ -314,9 +317,6 @@ namespace TypingSpeed
                                         webClient.DownloadFileAsync(u, "C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
                                         label3.Visible = true;
                                       
-                                        // This holds the UI thread for 40 seconds while the
-                                        // background download runs.
-                                        System.Threading.Thread.Sleep(40000);
                                     }
                                 }
                             }
@@ -332,7 +332,6 @@ namespace TypingSpeed
                                         Uri u = new Uri(remoteUri);
                                         webClient.DownloadFileAsync(u, "C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
                                         label3.Visible = true;
-                                        System.Threading.Thread.Sleep(40000);
                                     }
                                 }
                             }
@@ -354,7 +353,6 @@ namespace TypingSpeed
                                         Uri u = new Uri(remoteUri);
                                         webClient.DownloadFileAsync(u, "C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
                                         label3.Visible = true;
-                                        System.Threading.Thread.Sleep(40000);
                                     }
                                 }
                             }
@@ -370,7 +368,6 @@ namespace TypingSpeed
                                         Uri u = new Uri(remoteUri);
                                         webClient.DownloadFileAsync(u, "C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
                                         label3.Visible = true;
-                                        System.Threading.Thread.Sleep(40000);
                                     }
                                 }
                             }
@@ -566,7 +563,8 @@ namespace TypingSpeed
                 timer1.Stop();
                 progressBar1.Value = 0;
                 // Giving the box a TopMost owner form keeps the message above other windows.
-                MessageBox.Show(new Form { TopMost = true }, "Internet Connection Required For Download Videos.", "TopMost", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                using (Form owner = new Form { TopMost = true })
+                    MessageBox.Show(owner, "Internet Connection Required For Download Videos.", "TopMost", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 

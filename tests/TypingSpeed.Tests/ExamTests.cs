@@ -2,6 +2,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -111,13 +114,67 @@ namespace TypingSpeed.Tests
             foreach (string n in Names) if (n != "30 WPM EMAIL") File.WriteAllText(Videos + n + ".mp4", "video");
             Form videos = OpenFromMenu("btnvideos_Click", "frmAboutVALTETRA1");
             Assert.Equal("Not Available", Status(videos, "30 WPM EMAIL"));
-            Work.Get<Timer>(videos, "timer1").Interval = 10;
+            Work.Get<System.Windows.Forms.Timer>(videos, "timer1").Interval = 10;
             Work.Click(videos, "button1_Click");
             DateTime end = DateTime.Now.AddSeconds(120);
             while (Work.Get<Label>(videos, "label3").Text != "Done" && DateTime.Now < end) Application.DoEvents();
             Assert.Equal("Done", Work.Get<Label>(videos, "label3").Text);
             Assert.Equal("Available", Status(videos, "30 WPM EMAIL"));
             Assert.Equal(File.ReadAllText(Path.Combine(served, "VALTETRA - 30 WPM EMAIL.mp4")), File.ReadAllText(Videos + "30 WPM EMAIL.mp4"));
+        }
+
+        /// <summary>A server that answers the probe, and sends a video in two halves three seconds apart.</summary>
+        static int SlowServer(string video)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    TcpClient client = listener.AcceptTcpClient();
+                    new Thread(() =>
+                    {
+                        using (client)
+                        using (NetworkStream net = client.GetStream())
+                        {
+                            StreamReader reader = new StreamReader(net, Encoding.ASCII);
+                            bool probe = reader.ReadLine().Contains("generate_204");
+                            while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                            byte[] body = Encoding.ASCII.GetBytes(probe ? "" : video);
+                            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + (probe ? "204 No Content" : "200 OK") + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                            net.Write(head, 0, head.Length);
+                            net.Write(body, 0, body.Length / 2);
+                            if (!probe) Thread.Sleep(3000);
+                            net.Write(body, body.Length / 2, body.Length - body.Length / 2);
+                        }
+                    }) { IsBackground = true }.Start();
+                }
+            }) { IsBackground = true }.Start();
+            return ((IPEndPoint)listener.LocalEndpoint).Port;
+        }
+
+        [Fact]
+        public void DownloadAllKeepsTheFormAnsweringAndListsAVideoOnlyOnceItHasArrived()
+        {
+            Work.Login("30", "English");
+            string video = new string('v', 4000);
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", SlowServer(video));
+            foreach (string n in Names) if (n != "30 WPM EMAIL") File.WriteAllText(Videos + n + ".mp4", "video");
+            Form videos = OpenFromMenu("btnvideos_Click", "frmAboutVALTETRA1");
+            Work.Get<System.Windows.Forms.Timer>(videos, "timer1").Interval = 10;
+            Work.Click(videos, "button1_Click");
+            TimeSpan longest = TimeSpan.Zero;
+            DateTime end = DateTime.Now.AddSeconds(120);
+            while (Work.Get<Label>(videos, "label3").Text != "Done" && DateTime.Now < end)
+            {
+                DateTime before = DateTime.Now;
+                Application.DoEvents();
+                if (DateTime.Now - before > longest) longest = DateTime.Now - before;
+            }
+            Assert.True(longest < TimeSpan.FromSeconds(2), "The form did not answer for " + longest);
+            Assert.Equal("Available", Status(videos, "30 WPM EMAIL"));
+            Assert.Equal(video, File.ReadAllText(Videos + "30 WPM EMAIL.mp4"));
         }
     }
 }
