@@ -746,7 +746,7 @@ namespace TypingSpeed
                 // For example, folder C:\Results and name test give C:\Results/test.jpg. Windows
                 // accepts the mixed separators.
                 string newImagePath = path +"/"+ textBox1.Text +".jpg";
-                captureBitmap.Save(newImagePath);
+                captureBitmap.Save(newImagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
                 MessageBox.Show("Result save successfully.");
                 
             }
@@ -754,6 +754,8 @@ namespace TypingSpeed
             {
                 MessageBox.Show("Select the Path,where u want to save the image.");
             }
+            captureGraphics.Dispose();
+            captureBitmap.Dispose();
         }
 
         private void textBox1_TextChanged(object sender, EventArgs e)
@@ -769,7 +771,7 @@ namespace TypingSpeed
         /// <summary>
         /// This runs however the form is closed, including through button3. It resets the inputs
         /// and the shared exercise state, then restores the main and statements windows if they are
-        /// minimised.
+        /// minimised. The form is already closing, so it is not closed again here.
         /// </summary>
         private void frmStatementResult_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -785,7 +787,6 @@ namespace TypingSpeed
             // when it is open.
             if (ms != null)
             {
-                this.Close();
                 if (ms.WindowState == FormWindowState.Minimized)
                 {
                     ShowWindow(ms.Handle, SW_RESTORE);
@@ -800,7 +801,6 @@ namespace TypingSpeed
             }
             else
             {
-                this.Close();
                 if (ma != null && ma.WindowState == FormWindowState.Minimized)
                 {
                     ShowWindow(ma.Handle, SW_RESTORE);
