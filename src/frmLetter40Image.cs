@@ -406,7 +406,8 @@ namespace TypingSpeed
         private void button1_Click(object sender, EventArgs e)
         {
             // Only one block can match because the answer keys are distinct. That is why all the
-            // blocks can share the single toggle p.
+            // blocks can share the single toggle p. The page it replaces is let go at the end.
+            Image shown = pictureBox2.Image;
             if (a == "letter50_1")
             {
                 if (p == 0)
@@ -908,6 +909,7 @@ namespace TypingSpeed
                     pictureBox2.Image = Properties.Resources._40ELetterAns16_2;
                 }
             }
+            if (shown != null && shown != pictureBox2.Image) shown.Dispose();
         }
 
         /// <summary>

@@ -74,6 +74,7 @@ namespace TypingSpeed
                     getstyle = rdr["StylePara"].ToString();
                     ParaHeadEnclo = rdr["ParaHeadEnclo"].ToString();
                 }
+                rdr.Close();
             }
             else if (frmlogin.wpmc == "30" || frmlogin.wpmc == "50")
             {
@@ -102,6 +103,7 @@ namespace TypingSpeed
                         getstyle = rdr["StylePara"].ToString();
                         ParaHeadEnclo = rdr["ParaHeadEnclo"].ToString();
                     }
+                    rdr.Close();
                 }
                 else
                 {
@@ -126,6 +128,7 @@ namespace TypingSpeed
                         getstyle = rdr["StylePara"].ToString();
                         ParaHeadEnclo = rdr["ParaHeadEnclo"].ToString();
                     }
+                    rdr.Close();
                 }
             }
 
@@ -167,7 +170,8 @@ namespace TypingSpeed
                 this.Size = new System.Drawing.Size(Swidth, Sheight);
                 // A document left over from an earlier load is closed and Word quits, both without
                 // saving, so unsaved typing from that session is discarded. The COM references are
-                // released and both fields are set to null afterwards.
+                // released, the document field is set to null and a new Word is started for the
+                // copy opened below.
                 if (wordDoc != null)
                 {
                     // Close takes SaveChanges, OriginalFormat and RouteDocument in that order.
@@ -187,7 +191,7 @@ namespace TypingSpeed
                     if (wordApp != null) Marshal.ReleaseComObject(wordApp);
                     Marshal.FinalReleaseComObject(wordApp);
                     wordDoc = null;
-                    wordApp = null;
+                    wordApp = new Microsoft.Office.Interop.Word.Application();
                 }
                 // key holds the full path of the copy being tried. It is cleared before each later
                 // search, so a failed search cannot leave the previous copy's path in place.
@@ -1347,8 +1351,7 @@ namespace TypingSpeed
                 ww = new waitwindow();
                 ww.Show();
 
-                // Any failure while clearing is swallowed, so the document can be left partly
-                // cleared without any message.
+                // A failure while clearing is shown, as the document can be left partly cleared.
                 try
                 {
                     // Sleep runs on the UI thread, so none of this application's forms repaint or
@@ -1377,17 +1380,18 @@ namespace TypingSpeed
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
             }
             catch (Exception ex)
             {
                 // Any exception from the setup above lands here, including a repeated failure to
-                // list the folder or an error while arranging the windows. Clearing is still
-                // attempted, after a longer 4-second wait. If wordDoc is null or the clearing
-                // throws, the error is swallowed and the screen stays as it is.
+                // list the folder or an error while arranging the windows. It is shown, and
+                // clearing is still attempted, after a longer 4-second wait. If wordDoc is null or
+                // the clearing throws, the screen stays as it is.
+                MessageBox.Show(ex.Message);
                 try
                 {
                     System.Threading.Thread.Sleep(4000);

@@ -155,8 +155,8 @@ namespace TypingSpeed
                 // these values while the sheet is showing.
                 result.ShowDialog();
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>

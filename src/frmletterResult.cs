@@ -1040,7 +1040,8 @@ namespace TypingSpeed
             {
                 MessageBox.Show("Select the Path,where u want to save the image.");
             }
-            
+            g.Dispose();
+            printscreen.Dispose();
         }
 
         private void frmletterResult_FormClosing(object sender, FormClosingEventArgs e)
@@ -1049,7 +1050,6 @@ namespace TypingSpeed
 
         private void frmletterResult_FormClosed(object sender, FormClosedEventArgs e)
         {
-        Close();
         }
 
 

@@ -185,6 +185,7 @@ namespace TypingSpeed
                             frmLetter40Image.Show();
                             frmLetter40Image.BringToFront();
                         }
+                        oleDbDataReader.Close();
                     }
                 }
                 catch (Exception ex)
@@ -264,6 +265,7 @@ namespace TypingSpeed
                         if (!this.lb_exercise.Items.Contains((object)oleDbDataReader[0].ToString()) && !(Convert.ToString(oleDbDataReader[0].ToString()) == ""))
                             this.lb_exercise.Items.Add((object)oleDbDataReader[0].ToString());
                     }
+                    oleDbDataReader.Close();
                 }
                 else if (frmlogin.wpmc == "30" || frmlogin.wpmc == "50")
                 {
@@ -278,10 +280,12 @@ namespace TypingSpeed
                         if (!this.lb_exercise.Items.Contains((object)oleDbDataReader[0].ToString()) && !(Convert.ToString(oleDbDataReader[0].ToString()) == ""))
                             this.lb_exercise.Items.Add((object)oleDbDataReader[0].ToString());
                     }
+                    oleDbDataReader.Close();
                 }
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             Image image;
             if (frmlogin.wpmc == "30")
@@ -983,6 +987,8 @@ namespace TypingSpeed
         {
             if (disposing && this.components != null)
                 this.components.Dispose();
+            if (disposing)
+                this.con.Dispose();
             base.Dispose(disposing);
         }
 

@@ -176,6 +176,19 @@ namespace TypingSpeed.Tests
         }
 
         [Fact]
+        public void AnExamLetterWithNoCopiesFolderSaysWhy()
+        {
+            Work.Login("30", "English");
+            frmmain.examname = "Exam1";
+            Directory.Move(Copies, Copies + ".away");
+            try
+            {
+                Assert.Contains("VALTETRAFiles", MessageOf(() => new frmletterPractice().Show()));
+            }
+            finally { Directory.Move(Copies + ".away", Copies); }
+        }
+
+        [Fact]
         public void SubmitByHandStopsTheTimeLimit()
         {
             frmletterPractice practice = Practice("30", "English", "", "Letter 1");
