@@ -47,9 +47,11 @@ namespace TypingSpeed
                     if (!lb_exercise.Items.Contains(rdr[0].ToString()) && rdr[0].ToString() != "")
                         lb_exercise.Items.Add(rdr[0].ToString());
                 }
+                rdr.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             pictureBox1.Image = frmlogin.lang == "Hindi" ? Resources.STATEMENT_INST_HINDI_1 : frmlogin.lang == "Marathi" ? Resources.MARATHI_STATEMENT_INSTRUCTION_1 : Resources.STATEMENT_INST__1;
             try

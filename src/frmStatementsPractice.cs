@@ -60,6 +60,7 @@ namespace TypingSpeed
                     filename = rdr["filename"].ToString();
                     imagename = rdr["imagename"].ToString();
                 }
+                rdr.Close();
             }
             catch (Exception)
             {
