@@ -123,6 +123,28 @@ namespace TypingSpeed.Tests
             Assert.Equal(File.ReadAllText(Path.Combine(served, "VALTETRA - 30 WPM EMAIL.mp4")), File.ReadAllText(Videos + "30 WPM EMAIL.mp4"));
         }
 
+        [Fact]
+        public void DownloadAllWithNoConnectionSaysSoOnceAndStops()
+        {
+            Work.Login("30", "English");
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)closed.LocalEndpoint).Port);
+            closed.Stop();
+            Form videos = OpenFromMenu("btnvideos_Click", "frmAboutVALTETRA1");
+            System.Windows.Forms.Timer timer = Work.Get<System.Windows.Forms.Timer>(videos, "timer1");
+            bool said = false;
+            Work.WithDialog(() =>
+            {
+                Work.Click(videos, "button1_Click");
+                DateTime end = DateTime.Now.AddSeconds(10);
+                while (!said && DateTime.Now < end) Application.DoEvents();
+            }, "MessageBoxForm", box => said = true);
+            Assert.True(said);
+            Assert.False(timer.Enabled);
+            Assert.Equal(0, Work.Get<ProgressBar>(videos, "progressBar1").Value);
+        }
+
         /// <summary>A server that answers the probe, and sends a video in two halves three seconds apart.</summary>
         static int SlowServer(string video)
         {
