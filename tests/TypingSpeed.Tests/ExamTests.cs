@@ -105,6 +105,26 @@ namespace TypingSpeed.Tests
             Assert.Equal("will be coming soon", Status(videos, "40 WPM STATEMENT"));
         }
 
+        /// <summary>
+        /// Clicks Download All with a fast timer and runs the form until the list is refreshed;
+        /// returns the longest time the form took to answer.
+        /// </summary>
+        static TimeSpan DownloadAll(Form videos)
+        {
+            Work.Get<System.Windows.Forms.Timer>(videos, "timer1").Interval = 10;
+            Work.Click(videos, "button1_Click");
+            TimeSpan longest = TimeSpan.Zero;
+            DateTime end = DateTime.Now.AddSeconds(120);
+            while (Work.Get<Label>(videos, "label3").Text != "Done" && DateTime.Now < end)
+            {
+                DateTime before = DateTime.Now;
+                Application.DoEvents();
+                if (DateTime.Now - before > longest) longest = DateTime.Now - before;
+            }
+            Assert.Equal("Done", Work.Get<Label>(videos, "label3").Text);
+            return longest;
+        }
+
         [Fact]
         public void DownloadAllFetchesTheMissingVideoFromTheServer()
         {
@@ -114,11 +134,7 @@ namespace TypingSpeed.Tests
             foreach (string n in Names) if (n != "30 WPM EMAIL") File.WriteAllText(Videos + n + ".mp4", "video");
             Form videos = OpenFromMenu("btnvideos_Click", "frmAboutVALTETRA1");
             Assert.Equal("Not Available", Status(videos, "30 WPM EMAIL"));
-            Work.Get<System.Windows.Forms.Timer>(videos, "timer1").Interval = 10;
-            Work.Click(videos, "button1_Click");
-            DateTime end = DateTime.Now.AddSeconds(120);
-            while (Work.Get<Label>(videos, "label3").Text != "Done" && DateTime.Now < end) Application.DoEvents();
-            Assert.Equal("Done", Work.Get<Label>(videos, "label3").Text);
+            DownloadAll(videos);
             Assert.Equal("Available", Status(videos, "30 WPM EMAIL"));
             Assert.Equal(File.ReadAllText(Path.Combine(served, "VALTETRA - 30 WPM EMAIL.mp4")), File.ReadAllText(Videos + "30 WPM EMAIL.mp4"));
         }
@@ -184,16 +200,7 @@ namespace TypingSpeed.Tests
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", SlowServer(video));
             foreach (string n in Names) if (n != "30 WPM EMAIL") File.WriteAllText(Videos + n + ".mp4", "video");
             Form videos = OpenFromMenu("btnvideos_Click", "frmAboutVALTETRA1");
-            Work.Get<System.Windows.Forms.Timer>(videos, "timer1").Interval = 10;
-            Work.Click(videos, "button1_Click");
-            TimeSpan longest = TimeSpan.Zero;
-            DateTime end = DateTime.Now.AddSeconds(120);
-            while (Work.Get<Label>(videos, "label3").Text != "Done" && DateTime.Now < end)
-            {
-                DateTime before = DateTime.Now;
-                Application.DoEvents();
-                if (DateTime.Now - before > longest) longest = DateTime.Now - before;
-            }
+            TimeSpan longest = DownloadAll(videos);
             Assert.True(longest < TimeSpan.FromSeconds(2), "The form did not answer for " + longest);
             Assert.Equal("Available", Status(videos, "30 WPM EMAIL"));
             Assert.Equal(video, File.ReadAllText(Videos + "30 WPM EMAIL.mp4"));
