@@ -12,13 +12,13 @@ namespace TypingSpeed
             // Clears every score and layout check whenever this window closes, by any route, so
             // the next practice starts from zero and does not carry over the last letter's
             // results. Keep this list in step with the one in buttonexit_Click.
-            totalword = 0; correct = 0; incorrect = 0; untypewords = 0; parajustify = ""; refn = ""; hbold = ""; hunderline = ""; halign = ""; dat = "";
-            recp = ""; saluion = ""; bodytabs = ""; aliaa = ""; subb = ""; subal = ""; refb = ""; refal = ""; syn = ""; syni = ""; enclosures = "";
-            title1 = ""; title2 = ""; sburef = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; persolinfotab = ""; persolinfobold = "";
-            indentindent = ""; alia = "";  tablebold = ""; tableexists = ""; addresstabindent = ""; underlinehead = ""; line3align = ""; linthreebold = ""; rectab = ""; SubHead5 = ""; rectabHead = ""; subb5 = ""; subal5 = "";
+            totalword = 0; correct = 0; incorrect = 0; untypewords = 0; parajustify = ""; datealign = ""; hbold = ""; hunderline = ""; halign = ""; datetab = "";
+            recp = ""; salalign = ""; bodytabs = ""; bodyalign5 = ""; subb = ""; subtab = ""; refb = ""; reftab = ""; signalign = ""; signindent = ""; enclosurealign = "";
+            recipient1 = ""; recipient2 = ""; subunderline = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; personalinfotab = ""; personalinfobold = "";
+            hindent = ""; bodyalign = "";  tablebold = ""; tableexists = ""; addresstabindent = ""; tableheadunderline = ""; line3align = ""; line3bold = ""; rectab = ""; SubHead5 = ""; recalign5 = ""; refbold5 = ""; reftab5 = "";
             // Clipboard.Clear empties the whole system clipboard, not only text copied from this
             // window.
-            paragraph = ""; throwcar = 0; throwcarr = 0; sburef5 = ""; Clipboard.Clear();tcstyle = "";checkstrat = "";
+            paragraph = ""; throwcar = 0; throwcarr = 0; refunderline5 = ""; Clipboard.Clear();tcstyle = "";checkstrat = "";
             // frmMailing and frmletters members are reached through the type name, so they outlive
             // this window and must be reset here.
             frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
@@ -104,52 +104,52 @@ namespace TypingSpeed
                 result.wrongword = Convert.ToString(incorrect);
                 result.untypeword = Convert.ToString(untypewords);
                 result.parajustify = parajustify;
-                result.Alignment1 = refn;
+                result.Alignment1 = datealign;
                 result.bold = hbold;
                 result.underline = hunderline;
                 result.Alignment = halign;
-                result.tab = dat;
+                result.tab = datetab;
                 result.recali = recp;
-                result.salual = saluion;
+                result.salalign = salalign;
                 result.bodytabs = bodytabs;
                 // This is an exact string match, so for any wpmc other than "30" or "50", ali is
                 // not set here.
                 if (frmlogin.wpmc == "30")
                 {
-                    result.ali = alia;
+                    result.ali = bodyalign;
                 }
                 else if (frmlogin.wpmc == "50")
                 {
-                    result.ali = aliaa;
+                    result.ali = bodyalign5;
                 }
                 result.subbol = subb; 
-                result.sunal = subal;
+                result.subtab = subtab;
                 result.Refbol = refb;
-                result.Refal = refal;
-                result.synal = syn;
-                result.synala = syni;
-                result.enslosure = enclosures;
-                result.firstr = title1;
-                result.secondr = title2;
-                result.subref = sburef;
+                result.Reftab = reftab;
+                result.signalign = signalign;
+                result.signindent = signindent;
+                result.enclosurealign = enclosurealign;
+                result.firstr = recipient1;
+                result.secondr = recipient2;
+                result.subunderline = subunderline;
                 result.tbheadalign = tableheadal;
                 result.tbheadb = tableheadb;
                 result.dateindent = dateindent;
-                result.persolinfotab = persolinfotab;
-                result.persolinfobold = persolinfobold;
-                result.indentindent = indentindent;
+                result.personalinfotab = personalinfotab;
+                result.personalinfobold = personalinfobold;
+                result.hindent = hindent;
                 result.tablebold = tablebold;
                 result.tbexist = tableexists;
                 result.addtabindent = addresstabindent;
-                result.underlinetbhead = underlinehead;
+                result.underlinetbhead = tableheadunderline;
                 result.line3align = line3align;
-                result.linthreebold = linthreebold;
+                result.line3bold = line3bold;
                 result.rectab = rectab;
                 result.HeadAli5 = SubHead5;
-                result.rectabHead = rectabHead;
-                result.subb5 = subb5;
-                result.subal5 = subal5;
-                result.sburef5 = sburef5;
+                result.recalign5 = recalign5;
+                result.refbold5 = refbold5;
+                result.reftab5 = reftab5;
+                result.refunderline5 = refunderline5;
                 result.tcstyle = tcstyle;
                 // ShowDialog blocks until the sheet is closed, so the exit handler cannot clear
                 // these values while the sheet is showing.
@@ -166,10 +166,10 @@ namespace TypingSpeed
         /// </summary>
         protected void buttonexit_Click(object sender, EventArgs e)
         {
-            totalword = 0; correct = 0; incorrect = 0; untypewords = 0; parajustify = ""; refn = ""; hbold = ""; hunderline = ""; halign = ""; dat = "";
-            recp = ""; saluion = ""; bodytabs = ""; aliaa = ""; subb = ""; subal = ""; refb = ""; refal = ""; syn = ""; alia = ""; syni = ""; enclosures = ""; title1 = ""; title2 = "";
-            sburef = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; persolinfotab = ""; persolinfobold = "";
-            indentindent = "";tablebold="";tableexists="";addresstabindent="";underlinehead="";line3align="";linthreebold="";rectab=""; SubHead5 = ""; rectabHead = ""; subb5 = ""; subal5 = ""; sburef5 = ""; Clipboard.Clear();
+            totalword = 0; correct = 0; incorrect = 0; untypewords = 0; parajustify = ""; datealign = ""; hbold = ""; hunderline = ""; halign = ""; datetab = "";
+            recp = ""; salalign = ""; bodytabs = ""; bodyalign5 = ""; subb = ""; subtab = ""; refb = ""; reftab = ""; signalign = ""; bodyalign = ""; signindent = ""; enclosurealign = ""; recipient1 = ""; recipient2 = "";
+            subunderline = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; personalinfotab = ""; personalinfobold = "";
+            hindent = "";tablebold="";tableexists="";addresstabindent="";tableheadunderline="";line3align="";line3bold="";rectab=""; SubHead5 = ""; recalign5 = ""; refbold5 = ""; reftab5 = ""; refunderline5 = ""; Clipboard.Clear();
             paragraph = ""; throwcar = 0; throwcarr = 0; tcstyle = ""; checkstrat = "";
             frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
             getwordApp = null; frmletters.ansimg = ""; frmletters.queimg = ""; imagenames = ""; frmletters.exercise = "";

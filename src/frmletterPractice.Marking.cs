@@ -17,7 +17,7 @@ namespace TypingSpeed
         {
             timer1.Stop();
             getfile();
-            mark(wordDocc, getWordDoc);
+            mark(modelDoc, getWordDoc);
             button_Click(sender, e);
         }
 
@@ -236,34 +236,34 @@ namespace TypingSpeed
             Dictionary<string, List<WordParagraph>> m = Parts(model), t = Parts(typed);
             bool forty = frmlogin.wpmc == "40";
             string subject = forty ? "subject and reference" : "subject";
-            halign = Same(m, t, "heading", "align"); hbold = Same(m, t, "heading", "bold"); indentindent = Same(m, t, "heading", "indent");
+            halign = Same(m, t, "heading", "align"); hbold = Same(m, t, "heading", "bold"); hindent = Same(m, t, "heading", "indent");
             hunderline = Same(m, t, "heading", forty ? "size" : "underline");
             SubHead5 = Same(m, t, "address", "align");
-            line3align = Same(m, t, "email", "align"); linthreebold = Same(m, t, "email", "bold");
-            refn = Same(m, t, "date", "align"); dat = Same(m, t, "date", "tab"); dateindent = Same(m, t, "date", "indent");
-            recp = rectabHead = Same(m, t, "recipient", "align"); rectab = Same(m, t, "recipient", "tab");
-            subb = Same(m, t, subject, "bold"); subal = Same(m, t, subject, "tab"); sburef = Same(m, t, subject, "underline");
-            refb = subb5 = Same(m, t, "reference", "bold"); refal = subal5 = Same(m, t, "reference", "tab"); sburef5 = Same(m, t, "reference", "underline");
-            saluion = Same(m, t, "salutation", "align");
+            line3align = Same(m, t, "email", "align"); line3bold = Same(m, t, "email", "bold");
+            datealign = Same(m, t, "date", "align"); datetab = Same(m, t, "date", "tab"); dateindent = Same(m, t, "date", "indent");
+            recp = recalign5 = Same(m, t, "recipient", "align"); rectab = Same(m, t, "recipient", "tab");
+            subb = Same(m, t, subject, "bold"); subtab = Same(m, t, subject, "tab"); subunderline = Same(m, t, subject, "underline");
+            refb = refbold5 = Same(m, t, "reference", "bold"); reftab = reftab5 = Same(m, t, "reference", "tab"); refunderline5 = Same(m, t, "reference", "underline");
+            salalign = Same(m, t, "salutation", "align");
             bodytabs = Same(m, t, "body", forty ? "style" : "tab");
-            alia = aliaa = parajustify = Same(m, t, "body", "align");
-            syn = Same(m, t, "signature", "align"); syni = Same(m, t, "signature", "indent");
-            enclosures = Same(m, t, "enclosure", "align");
-            tableheadb = Same(m, t, "table heading", "bold"); tableheadal = Same(m, t, "table heading", "align"); underlinehead = Same(m, t, "table heading", "underline");
+            bodyalign = bodyalign5 = parajustify = Same(m, t, "body", "align");
+            signalign = Same(m, t, "signature", "align"); signindent = Same(m, t, "signature", "indent");
+            enclosurealign = Same(m, t, "enclosure", "align");
+            tableheadb = Same(m, t, "table heading", "bold"); tableheadal = Same(m, t, "table heading", "align"); tableheadunderline = Same(m, t, "table heading", "underline");
 
             // The two mail-merge recipients: those entered in frmMailing; in an exam, where Mail
             // Merge Options is hidden, the typed letter's lines after "To".
             bool exam = frmmain.examname == "Exam1" || frmmain.examname == "Exam2";
-            title1 = Recipient(m["after To"], 0, exam ? Typed(t["after To"], 0) : new[] { frmMailing.firstname1, frmMailing.Add1, frmMailing.AddSec1 });
-            title2 = Recipient(m["after To"], 1, exam ? Typed(t["after To"], 1) : new[] { frmMailing.firstname2, frmMailing.Add2, frmMailing.AddSec2 });
+            recipient1 = Recipient(m["after To"], 0, exam ? Typed(t["after To"], 0) : new[] { frmMailing.firstname1, frmMailing.Add1, frmMailing.AddSec1 });
+            recipient2 = Recipient(m["after To"], 1, exam ? Typed(t["after To"], 1) : new[] { frmMailing.firstname2, frmMailing.Add2, frmMailing.AddSec2 });
 
             // The first table: its column names (row 1) and its data (the rows after).
             Table mt = FirstTable(model), tt = FirstTable(typed);
             tableexists = mt != null && tt != null ? "Correct" : "Incorrect";
             int n = mt == null ? 0 : mt.Rows.Count;
             tablebold = SameRows(mt, tt, 1, 1, "bold");
-            persolinfobold = SameRows(mt, tt, 2, n, "bold");
-            persolinfotab = SameRows(mt, tt, 2, n, "tab");
+            personalinfobold = SameRows(mt, tt, 2, n, "bold");
+            personalinfotab = SameRows(mt, tt, 2, n, "tab");
             tcstyle = SameRows(mt, tt, 2, n, "row style");
         }
     }

@@ -30,7 +30,7 @@ namespace TypingSpeed
 
         /// <summary>
         /// Finds the practice file for the chosen name and opens it in a hidden Word instance;
-        /// every exception is swallowed, so on failure wordAppp and wordDocc are left unset or half
+        /// every exception is swallowed, so on failure modelApp and modelDoc are left unset or half
         /// set.
         /// </summary>
         private void getfile() //open level file 
@@ -148,15 +148,15 @@ namespace TypingSpeed
                 object fileName = srcstrding;
                 object visible = true;
 
-                wordAppp = new Microsoft.Office.Interop.Word.Application();
+                modelApp = new Microsoft.Office.Interop.Word.Application();
                 //Make this instance of word invisible (Can still see it in the taskbar).
-                wordAppp.Visible = false;
+                modelApp.Visible = false;
                 // Positional arguments: the third is ReadOnly and the twelfth is Visible.
-                wordDocc = wordAppp.Documents.Open(ref fileName, ref missing, ref readOnly, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref visible, ref missing, ref oMissing, ref missing, ref missing);
+                modelDoc = modelApp.Documents.Open(ref fileName, ref missing, ref readOnly, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref visible, ref missing, ref oMissing, ref missing, ref missing);
                 // PageSetup works in points, so 650 by 550 is about 9.03 by 7.64 inches (650/72
                 // and 550/72).
-                wordDocc.PageSetup.PageHeight = 650;
-                wordDocc.PageSetup.PageWidth = 550;
+                modelDoc.PageSetup.PageHeight = 650;
+                modelDoc.PageSetup.PageWidth = 550;
             }
             catch (Exception)
             {

@@ -17,7 +17,7 @@ namespace TypingSpeed
         Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
         Microsoft.Office.Interop.Word.Document wordDoc = null;
         int counter = 0;
-        Microsoft.Office.Interop.Word.Application wordAppp = new Microsoft.Office.Interop.Word.Application();
+        Microsoft.Office.Interop.Word.Application modelApp = new Microsoft.Office.Interop.Word.Application();
         int n = 0;
         double formattingmarksfont = 0;
         double formattingmarksalign = 0;
@@ -25,8 +25,8 @@ namespace TypingSpeed
         int justify = 0;
         int justify1 = 0;
         string SubHead5 = "";
-        string title1 = "Incorrect";
-        string title2 = "Incorrect";
+        string recipient1 = "Incorrect";
+        string recipient2 = "Incorrect";
         string OneTitle = "";
         string OneFN = "";
         string OneLN = "";
@@ -53,20 +53,20 @@ namespace TypingSpeed
 
         string hbold = "";
         string halign = "";
-        string alia = "";
-        string saluion = "";
+        string bodyalign = "";
+        string salalign = "";
         string hunderline = "";
-        string refn = "";
-        string dat = "";
+        string datealign = "";
+        string datetab = "";
         string recp = "";
         string refb = "";
-        string refal = "";
+        string reftab = "";
         string subb = "";
-        string subal = "";
+        string subtab = "";
         string bodytabs = "";
-        string syn = "";
-        string syni = "";
-        string enclosures = "";
+        string signalign = "";
+        string signindent = "";
+        string enclosurealign = "";
         string untypewordsfinal = "";
         string paragraph = "";
         int throwcar = 0;
@@ -86,11 +86,11 @@ namespace TypingSpeed
 
         private double marks = 0.0;
         string rectab = "";
-        string aliaa = "";
-        string rectabHead = "";
-        string subb5 = "";
-        string subal5 = "";
-        string sburef5 = "";
+        string bodyalign5 = "";
+        string recalign5 = "";
+        string refbold5 = "";
+        string reftab5 = "";
+        string refunderline5 = "";
         string tcstyle = "";
         int rt1 = 0;
         int rt2 = 0;
@@ -107,22 +107,22 @@ namespace TypingSpeed
         int bodyw3 = 0;
         int synis2 = 0;
         int syns2 = 0;
-        string persolinfobold = "";
-        string persolinfotab = "";
-        string underlinehead = "";
+        string personalinfobold = "";
+        string personalinfotab = "";
+        string tableheadunderline = "";
         string tableexist1 = "";
         string tableexist2 = "";
         string tableexists = "";
         string addresstabindent = "";
-        string sburef = "";
+        string subunderline = "";
         string tableheadb = "";
         string dateindent = "";
         string tableheadal = "";
-        string indentindent = "";
+        string hindent = "";
         string tablebold = "";
         int totuner = 0;
         int countuder = 0;
-        string linthreebold = "";
+        string line3bold = "";
         string line3align = "";
         public frmletterPractice()
         {
@@ -203,7 +203,7 @@ namespace TypingSpeed
         OleDbCommand cmd;
         string filename = "", imagename = "", ParaHeadEnclo = "";
         Microsoft.Office.Interop.Word.Application getwordApp;
-        Microsoft.Office.Interop.Word.Document getWordDoc, wordDocc;
+        Microsoft.Office.Interop.Word.Document getWordDoc, modelDoc;
         IntPtr handle;
         frmletterform flf;
         waitwindow ww;

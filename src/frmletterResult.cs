@@ -53,29 +53,29 @@ namespace TypingSpeed
         { get; set; }
         public string subbol
         { get; set; }
-        public string sunal
+        public string subtab
         { get; set; }
         public string Refbol
         { get; set; }
-        public string Refal
+        public string Reftab
         { get; set; }
         public string bodytabs
         { get; set; }
         public string ali
         { get; set; }
-        public string salual
+        public string salalign
         { get; set; }
-        public string synal
+        public string signalign
         { get; set; }
-        public string synala
+        public string signindent
         { get; set; }
 
-        public string enslosure
+        public string enclosurealign
         { get; set; }
         #endregion
 
         #region |For 20 marks|
-        public string linthreebold
+        public string line3bold
         { get; set; }
         public string line3align
         { get; set; }
@@ -91,7 +91,7 @@ namespace TypingSpeed
         { get; set; }
         public string tbexist
         { get; set; }
-        public string indentindent
+        public string hindent
         { get; set; }
         public string tbheadb
         { get; set; }
@@ -106,9 +106,9 @@ namespace TypingSpeed
         public string underlinetbhead
         { get; set; }
 
-        public string persolinfotab
+        public string personalinfotab
         { get; set; }
-        public string persolinfobold
+        public string personalinfobold
         { get; set; }
         #endregion
 
@@ -116,20 +116,20 @@ namespace TypingSpeed
         { get; set; }
         public string secondr
         { get; set; }
-        public string subref
+        public string subunderline
         { get; set; }
 
         #region |For 25 marks|
 
         public string HeadAli5
         { get; set; }
-        public string rectabHead
+        public string recalign5
         { get; set; }
-        public string subb5
+        public string refbold5
         { get; set; }
-        public string subal5
+        public string reftab5
         { get; set; }
-        public string sburef5
+        public string refunderline5
         { get; set; }
         public string tcstyle
         { get; set; }
@@ -182,19 +182,19 @@ namespace TypingSpeed
                 dataGridView1.Rows.Add("3] Recipients Name And Address Alignments ", recali);
                 dataGridView1.Rows.Add("4] Subject ", "");
                 dataGridView1.Rows.Add("     1.1]Check Bold Style of Subject ", subbol);
-                dataGridView1.Rows.Add("     1.2]Tab Used For Subject ", sunal);
+                dataGridView1.Rows.Add("     1.2]Tab Used For Subject ", subtab);
                 dataGridView1.Rows.Add("5] Reference ", "");
                 dataGridView1.Rows.Add("     1.1]Check Bold Style of Reference ", Refbol);
-                dataGridView1.Rows.Add("     1.2]Tab Used For Reference ", Refal);
-                dataGridView1.Rows.Add("6] Salutation Alignments ", salual);
+                dataGridView1.Rows.Add("     1.2]Tab Used For Reference ", Reftab);
+                dataGridView1.Rows.Add("6] Salutation Alignments ", salalign);
                 dataGridView1.Rows.Add("7] Paragraph ", "");
                 dataGridView1.Rows.Add("     1.1]Tab Used In Body ", bodytabs);
                 dataGridView1.Rows.Add("     1.2]Check The Alignments(Justify) ", ali);
                 dataGridView1.Rows.Add("8] Sign Your Name ", "");
-                dataGridView1.Rows.Add("     1.1]Check The Left Indent ", synala);
-                dataGridView1.Rows.Add("     1.2]Check The Alignments ", synal);
+                dataGridView1.Rows.Add("     1.1]Check The Left Indent ", signindent);
+                dataGridView1.Rows.Add("     1.2]Check The Alignments ", signalign);
                 dataGridView1.Rows.Add("9] Enclosure ", "");
-                dataGridView1.Rows.Add("     1.1]Check The Alignments of Enclosure ", enslosure);
+                dataGridView1.Rows.Add("     1.1]Check The Alignments of Enclosure ", enclosurealign);
                 int count;
                 // Column 1 is the Correct/Incorrect column. Every row gets the bold font, but only
                 // exact "Correct" or "Incorrect" values get green or red. Header rows with "" and
@@ -250,11 +250,11 @@ namespace TypingSpeed
                     {
                         marks = marks + 0.5;
                     }
-                    if (sunal=="Correct")
+                    if (subtab=="Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (salual=="Correct")
+                    if (salalign=="Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -266,15 +266,15 @@ namespace TypingSpeed
                     {
                         marks++;
                     }
-                    if (enslosure=="Correct")
+                    if (enclosurealign=="Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if(synal=="Correct")
+                    if(signalign=="Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if(synala=="Correct")
+                    if(signindent=="Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -318,11 +318,11 @@ namespace TypingSpeed
                     {
                         marks = marks + 0.5;
                     }
-                    if (sunal == "Correct")
+                    if (subtab == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (salual == "Correct")
+                    if (salalign == "Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -334,15 +334,15 @@ namespace TypingSpeed
                     {
                         marks++;
                     }
-                    if (enslosure == "Correct")
+                    if (enclosurealign == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (synal == "Correct")
+                    if (signalign == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (synala == "Correct")
+                    if (signindent == "Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -381,7 +381,7 @@ namespace TypingSpeed
                     dataGridView1.Rows.Add("     1.3]Check Bold Style of Heading", bold);
                     dataGridView1.Rows.Add("2] E-mail-ID And Website :Bold,Alignment ", "");
                     dataGridView1.Rows.Add("     1.1]Check Center Alignment of E-mail-ID And Website ", line3align);
-                    dataGridView1.Rows.Add("     1.2]Check Bold Style of E-mail-ID And Website ", linthreebold);
+                    dataGridView1.Rows.Add("     1.2]Check Bold Style of E-mail-ID And Website ", line3bold);
                     dataGridView1.Rows.Add("3] Date And Reference Alignment ", "");
                     dataGridView1.Rows.Add("     1.1]Check the Alignment of Reference And Date ", Alignment1);
                     dataGridView1.Rows.Add("     1.2]Tab Used  ", tab);
@@ -391,17 +391,17 @@ namespace TypingSpeed
                     dataGridView1.Rows.Add("     1.2]Tab Used For Recipients ", rectab);
                     dataGridView1.Rows.Add("5] Subject And Reference ", "");
                     dataGridView1.Rows.Add("     1.1]Check Bold Style of Subject & Reference", subbol);
-                    dataGridView1.Rows.Add("     1.2]Check the Underline For Subject & Reference", subref);
-                    dataGridView1.Rows.Add("     1.3]Tab Used For Subject & Reference", sunal);
-                    dataGridView1.Rows.Add("6] Salutation Alignments ", salual);
+                    dataGridView1.Rows.Add("     1.2]Check the Underline For Subject & Reference", subunderline);
+                    dataGridView1.Rows.Add("     1.3]Tab Used For Subject & Reference", subtab);
+                    dataGridView1.Rows.Add("6] Salutation Alignments ", salalign);
                     dataGridView1.Rows.Add("7] Paragraph ", "");
                     dataGridView1.Rows.Add("     1.1]Paragraph Style ", bodytabs);
                     dataGridView1.Rows.Add("     1.2]Justify  ", parajustify);
                     dataGridView1.Rows.Add("8] Complementary Close ", "");
-                    dataGridView1.Rows.Add("     1.1]Check The Indent ", synala);
-                    dataGridView1.Rows.Add("     1.2]Check The Alignments ", synal);
+                    dataGridView1.Rows.Add("     1.1]Check The Indent ", signindent);
+                    dataGridView1.Rows.Add("     1.2]Check The Alignments ", signalign);
                     dataGridView1.Rows.Add("9] Enclosure ", "");
-                    dataGridView1.Rows.Add("     1.1]Check The Alignments of Enclosure ", enslosure);
+                    dataGridView1.Rows.Add("     1.1]Check The Alignments of Enclosure ", enclosurealign);
                     int count;
                     for (count = 0; count < dataGridView1.Rows.Count; count++)
                     {
@@ -449,11 +449,11 @@ namespace TypingSpeed
                         }
                         // Subject and reference share one half mark, which needs bold, tab and
                         // underline all Correct.
-                        if (subbol == "Correct" && sunal == "Correct" && subref == "Correct")
+                        if (subbol == "Correct" && subtab == "Correct" && subunderline == "Correct")
                         {
                             marks = marks + 0.5;
                         }
-                        if (salual == "Correct")
+                        if (salalign == "Correct")
                         {
                             marks = marks + 0.5;
                         }
@@ -465,11 +465,11 @@ namespace TypingSpeed
                         {
                             marks++;
                         }
-                        if (enslosure == "Correct")
+                        if (enclosurealign == "Correct")
                         {
                             marks = marks + 0.5;
                         }
-                        if (synal == "Correct" && synala == "Correct")
+                        if (signalign == "Correct" && signindent == "Correct")
                         {
                             marks = marks + 0.5;
                         }
@@ -509,11 +509,11 @@ namespace TypingSpeed
                         {
                             marks++;
                         }
-                        if (subbol == "Correct" && sunal == "Correct" && subref == "Correct")
+                        if (subbol == "Correct" && subtab == "Correct" && subunderline == "Correct")
                         {
                             marks = marks + 0.5;
                         }
-                        if (salual == "Correct")
+                        if (salalign == "Correct")
                         {
                             marks = marks + 0.5;
                         }
@@ -525,11 +525,11 @@ namespace TypingSpeed
                         {
                             marks++;
                         }
-                        if (enslosure == "Correct")
+                        if (enclosurealign == "Correct")
                         {
                             marks = marks + 0.5;
                         }
-                        if (synal == "Correct" && synala == "Correct")
+                        if (signalign == "Correct" && signindent == "Correct")
                         {
                             marks = marks + 0.5;
                         }
@@ -552,7 +552,7 @@ namespace TypingSpeed
 
                     dataGridView1.Rows.Add("1] Heading:Bold,Font Size,Alignment ", "");
                     dataGridView1.Rows.Add("     1.3]Check Bold Style of Heading", bold);
-                    dataGridView1.Rows.Add("     1.3]Check the Indent of Heading", indentindent);
+                    dataGridView1.Rows.Add("     1.3]Check the Indent of Heading", hindent);
                     dataGridView1.Rows.Add("2] Date Indent and Alignment ", "");
                     dataGridView1.Rows.Add("     1.1]Check the Alignment of Date ", Alignment1);
                     dataGridView1.Rows.Add("     1.2]Check the Indent of Date ", dateindent);
@@ -562,16 +562,16 @@ namespace TypingSpeed
                     dataGridView1.Rows.Add("     1.2]Tab Used For Recipients ", rectab);
                     dataGridView1.Rows.Add("4] Subject And Reference ", "");
                     dataGridView1.Rows.Add("     1.1]Check Bold Style of Subject & Reference", subbol);
-                    dataGridView1.Rows.Add("     1.2]Check the Underline For Subject & Reference", subref);
-                    dataGridView1.Rows.Add("     1.3]Tab Used For Subject & Reference", sunal);
-                    dataGridView1.Rows.Add("5] Salutation Alignments ", salual);
+                    dataGridView1.Rows.Add("     1.2]Check the Underline For Subject & Reference", subunderline);
+                    dataGridView1.Rows.Add("     1.3]Tab Used For Subject & Reference", subtab);
+                    dataGridView1.Rows.Add("5] Salutation Alignments ", salalign);
                     dataGridView1.Rows.Add("6] Personal Information ", "");
                     dataGridView1.Rows.Add("     1.1]Check Bold Style of Personal Information", tbheadb);
                     dataGridView1.Rows.Add("     1.2]Check the Alignments of Personal Information", tbheadalign);
                     dataGridView1.Rows.Add("     1.2]Check the Underline of Personal Information", underlinetbhead);
                     dataGridView1.Rows.Add("7] Personal Information Data ", "");
-                    dataGridView1.Rows.Add("     1.1]Check Bold Style of Personal Information Data", persolinfobold);
-                    dataGridView1.Rows.Add("     1.1]Check Tab Used  In Personal Information Data", persolinfotab);
+                    dataGridView1.Rows.Add("     1.1]Check Bold Style of Personal Information Data", personalinfobold);
+                    dataGridView1.Rows.Add("     1.1]Check Tab Used  In Personal Information Data", personalinfotab);
                     dataGridView1.Rows.Add("8] Table ", "");
                     dataGridView1.Rows.Add("     1.1]Check Table Exist", tbexist);
                     dataGridView1.Rows.Add("     1.1]Check Bold Style of Table Columns ", tablebold);
@@ -579,10 +579,10 @@ namespace TypingSpeed
                     dataGridView1.Rows.Add("     1.1]Style ", bodytabs);
                     dataGridView1.Rows.Add("     1.2]Justify  ", parajustify);
                     dataGridView1.Rows.Add("10] Complementary Close ", "");
-                    dataGridView1.Rows.Add("     1.1]Check The Left Indent ", synala);
-                    dataGridView1.Rows.Add("     1.2]Check The Alignments ", synal);
+                    dataGridView1.Rows.Add("     1.1]Check The Left Indent ", signindent);
+                    dataGridView1.Rows.Add("     1.2]Check The Alignments ", signalign);
                     dataGridView1.Rows.Add("11] Enclosure ", "");
-                    dataGridView1.Rows.Add("     1.1]Check The Alignments of Enclosure ", enslosure);
+                    dataGridView1.Rows.Add("     1.1]Check The Alignments of Enclosure ", enclosurealign);
                     int count;
                     for (count = 0; count < dataGridView1.Rows.Count; count++)
                     {
@@ -612,7 +612,7 @@ namespace TypingSpeed
                     {
                         // In the Indent style the heading mark needs the indent and bold checks
                         // instead of alignment and underline. Layout items still add up to 7.5.
-                        if (indentindent == "Correct" && bold == "Correct")
+                        if (hindent == "Correct" && bold == "Correct")
                         {
                             marks = marks + 1;
                         }
@@ -628,11 +628,11 @@ namespace TypingSpeed
                         {
                             marks = marks + 1;
                         }
-                        if (subbol == "Correct" && sunal == "Correct" && subref == "Correct")
+                        if (subbol == "Correct" && subtab == "Correct" && subunderline == "Correct")
                         {
                             marks = marks + 0.5;
                         }
-                        if (salual == "Correct")
+                        if (salalign == "Correct")
                         {
                             marks = marks + 0.5;
                         }
@@ -644,11 +644,11 @@ namespace TypingSpeed
                         {
                             marks = marks + 1;
                         }
-                        if (enslosure == "Correct")
+                        if (enclosurealign == "Correct")
                         {
                             marks = marks + 0.5;
                         }
-                        if (synal == "Correct" && synala == "Correct")
+                        if (signalign == "Correct" && signindent == "Correct")
                         {
                             marks = marks + 0.5;
                         }
@@ -668,7 +668,7 @@ namespace TypingSpeed
                                 marks = marks + (15.0 / 2) - less;
                             }
                         }
-                        if (indentindent == "Correct" && bold == "Correct")
+                        if (hindent == "Correct" && bold == "Correct")
                         { 
                             marks = marks +  1; 
                         }
@@ -684,11 +684,11 @@ namespace TypingSpeed
                         { 
                             marks = marks + 1; 
                         }
-                        if (subbol == "Correct" && sunal == "Correct" && subref == "Correct")
+                        if (subbol == "Correct" && subtab == "Correct" && subunderline == "Correct")
                         { 
                             marks = marks + 0.5;
                         }
-                        if (salual == "Correct")
+                        if (salalign == "Correct")
                         { 
                             marks = marks + 0.5; 
                         }
@@ -700,11 +700,11 @@ namespace TypingSpeed
                         { 
                             marks = marks + 1; 
                         }
-                        if (enslosure == "Correct")
+                        if (enclosurealign == "Correct")
                         { 
                             marks = marks + 0.5; 
                         }
-                        if (synal == "Correct" && synala == "Correct")
+                        if (signalign == "Correct" && signindent == "Correct")
                         { 
                             marks = marks + 0.5;
                         }
@@ -734,21 +734,21 @@ namespace TypingSpeed
                 dataGridView1.Rows.Add("     2.1]Check Center Alignment of Heading ", HeadAli5);
                 dataGridView1.Rows.Add("3] Email,Website,Telefax: Bold,Alignment ", "");
                 dataGridView1.Rows.Add("     3.1]Check Center Alignment Email,Website,Telefax ", line3align);
-                dataGridView1.Rows.Add("     3.2]Check the Bold Style of Email,Website,Telefax ", linthreebold);
+                dataGridView1.Rows.Add("     3.2]Check the Bold Style of Email,Website,Telefax ", line3bold);
                 dataGridView1.Rows.Add("4] Date And Reference Alignment ", "");
                 dataGridView1.Rows.Add("     4.1]Check the Alignment of Reference And Date ", Alignment1);
                 dataGridView1.Rows.Add("     4.2]Tab Used  ", tab);
                
-                dataGridView1.Rows.Add("5] Recipients Name And Address Alignments ", rectabHead);
+                dataGridView1.Rows.Add("5] Recipients Name And Address Alignments ", recalign5);
                 dataGridView1.Rows.Add("6] Subject ", "");
                 dataGridView1.Rows.Add("     6.1]Check Bold Style of Subject ", subbol);
-                dataGridView1.Rows.Add("     6.2]Tab Used For Subject ", sunal);
-                dataGridView1.Rows.Add("     6.3]Check the Underline of Subject ", subref);
+                dataGridView1.Rows.Add("     6.2]Tab Used For Subject ", subtab);
+                dataGridView1.Rows.Add("     6.3]Check the Underline of Subject ", subunderline);
                 dataGridView1.Rows.Add("7] Reference ", "");
-                dataGridView1.Rows.Add("     7.1]Check Bold Style of Reference ", subb5);
-                dataGridView1.Rows.Add("     7.2]Tab Used For Reference ", subal5);
-                dataGridView1.Rows.Add("     7.3]Check the Underline of Reference ", sburef5);
-                dataGridView1.Rows.Add("8] Salutation Alignments ", salual);
+                dataGridView1.Rows.Add("     7.1]Check Bold Style of Reference ", refbold5);
+                dataGridView1.Rows.Add("     7.2]Tab Used For Reference ", reftab5);
+                dataGridView1.Rows.Add("     7.3]Check the Underline of Reference ", refunderline5);
+                dataGridView1.Rows.Add("8] Salutation Alignments ", salalign);
                 dataGridView1.Rows.Add("9] Paragraph ", "");
                 dataGridView1.Rows.Add("     9.1]Tab Used In Body ", bodytabs);
                 dataGridView1.Rows.Add("     9.2]Check The Alignments ", ali);
@@ -764,10 +764,10 @@ namespace TypingSpeed
                
                 
                 dataGridView1.Rows.Add("13] Sign Your Name ", "");
-                dataGridView1.Rows.Add("     13.1]Check The Left Indent ", synala);
-                dataGridView1.Rows.Add("     13.2]Check The Alignments ", synal);
+                dataGridView1.Rows.Add("     13.1]Check The Left Indent ", signindent);
+                dataGridView1.Rows.Add("     13.2]Check The Alignments ", signalign);
                 dataGridView1.Rows.Add("14] Enclosure ", "");
-                dataGridView1.Rows.Add("     14.1]Check The Alignments of Enclosure ", enslosure);
+                dataGridView1.Rows.Add("     14.1]Check The Alignments of Enclosure ", enclosurealign);
                 int count;
                 for (count = 0; count < dataGridView1.Rows.Count; count++)
                 {
@@ -813,19 +813,19 @@ namespace TypingSpeed
                     {
                         marks++;
                     }
-                    if (rectabHead == "Correct")
+                    if (recalign5 == "Correct")
                     {
                         marks++;
                     }
-                    if (subbol == "Correct" && subref == "Correct" && sunal == "Correct") 
+                    if (subbol == "Correct" && subunderline == "Correct" && subtab == "Correct") 
                     {
                         marks = marks + 0.5; 
                     }
-                    if (subb5 == "Correct" && subal5 == "Correct" && sburef5 == "Correct")
+                    if (refbold5 == "Correct" && reftab5 == "Correct" && refunderline5 == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (salual=="Correct")
+                    if (salalign=="Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -849,11 +849,11 @@ namespace TypingSpeed
                     {
                         marks = marks + 0.5;
                     }
-                    if (enslosure=="Correct")
+                    if (enclosurealign=="Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if(synal=="Correct" && synala=="Correct")
+                    if(signalign=="Correct" && signindent=="Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -884,19 +884,19 @@ namespace TypingSpeed
                     {
                         marks ++;
                     }
-                    if (rectabHead == "Correct")
+                    if (recalign5 == "Correct")
                     {
                         marks++;
                     }
-                    if (subbol == "Correct" && subref == "Correct" && sunal == "Correct")
+                    if (subbol == "Correct" && subunderline == "Correct" && subtab == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (subb5 == "Correct" && subal5 == "Correct" && sburef5 == "Correct")
+                    if (refbold5 == "Correct" && reftab5 == "Correct" && refunderline5 == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (salual == "Correct")
+                    if (salalign == "Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -920,11 +920,11 @@ namespace TypingSpeed
                     {
                         marks = marks + 0.5;
                     }
-                    if (enslosure == "Correct")
+                    if (enclosurealign == "Correct")
                     {
                         marks = marks + 0.5;
                     }
-                    if (synal == "Correct" && synala == "Correct")
+                    if (signalign == "Correct" && signindent == "Correct")
                     {
                         marks = marks + 0.5;
                     }
@@ -967,16 +967,16 @@ namespace TypingSpeed
             tab="";
             recali="";
             subbol="";
-            sunal="";
+            subtab="";
             Refbol="";
-            Refal="";
+            Reftab="";
             bodytabs="";
             ali="";
-            salual="";
-            synal="";
-            synala="";
+            salalign="";
+            signalign="";
+            signindent="";
 
-            enslosure="";
+            enclosurealign="";
         }
 
         private void button1_Click(object sender, EventArgs e)
