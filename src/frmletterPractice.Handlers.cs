@@ -18,7 +18,7 @@ namespace TypingSpeed
             hindent = ""; bodyalign = "";  tablebold = ""; tableexists = ""; addresstabindent = ""; tableheadunderline = ""; line3align = ""; line3bold = ""; rectab = ""; SubHead5 = ""; recalign5 = ""; refbold5 = ""; reftab5 = "";
             // Clipboard.Clear empties the whole system clipboard, not only text copied from this
             // window.
-            paragraph = ""; throwcar = 0; throwcarr = 0; refunderline5 = ""; Clipboard.Clear();tcstyle = "";checkstrat = "";
+            refunderline5 = ""; Clipboard.Clear();tcstyle = "";checkstrat = "";
             // frmMailing and frmletters members are reached through the type name, so they outlive
             // this window and must be reset here.
             frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
@@ -170,7 +170,7 @@ namespace TypingSpeed
             recp = ""; salalign = ""; bodytabs = ""; bodyalign5 = ""; subb = ""; subtab = ""; refb = ""; reftab = ""; signalign = ""; bodyalign = ""; signindent = ""; enclosurealign = ""; recipient1 = ""; recipient2 = "";
             subunderline = ""; tableheadal = ""; tableheadb = ""; dateindent = ""; personalinfotab = ""; personalinfobold = "";
             hindent = "";tablebold="";tableexists="";addresstabindent="";tableheadunderline="";line3align="";line3bold="";rectab=""; SubHead5 = ""; recalign5 = ""; refbold5 = ""; reftab5 = ""; refunderline5 = ""; Clipboard.Clear();
-            paragraph = ""; throwcar = 0; throwcarr = 0; tcstyle = ""; checkstrat = "";
+            tcstyle = ""; checkstrat = "";
             frmMailing.firstname1 = ""; frmMailing.firstname2 = ""; frmMailing.Add1 = ""; frmMailing.Add2 = ""; frmMailing.AddSec1 = ""; frmMailing.AddSec2 = "";
             getwordApp = null; frmletters.ansimg = ""; frmletters.queimg = ""; imagenames = ""; frmletters.exercise = "";
             Form frmmain1 = Application.OpenForms["frmmain"];

@@ -16,23 +16,11 @@ namespace TypingSpeed
         /// </summary>
         Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
         Microsoft.Office.Interop.Word.Document wordDoc = null;
-        int counter = 0;
         Microsoft.Office.Interop.Word.Application modelApp = new Microsoft.Office.Interop.Word.Application();
-        int n = 0;
-        double formattingmarksfont = 0;
-        double formattingmarksalign = 0;
         string parajustify = "";
-        int justify = 0;
-        int justify1 = 0;
         string SubHead5 = "";
         string recipient1 = "Incorrect";
         string recipient2 = "Incorrect";
-        string OneTitle = "";
-        string OneFN = "";
-        string OneLN = "";
-        string TwoTitle = "";
-        string TwoFN = "";
-        string TwoLN = "";
         private int correct = 0;
 
         private int incorrect = 0;
@@ -41,14 +29,6 @@ namespace TypingSpeed
         int totalword = 0;
         int typeword = 0;
 
-        int bodyw = 0;
-        int bodyw1 = 0;
-        int bodytab = 0;
-        int bodytab1 = 0;
-        int rl = 0;
-        int syns = 0;
-        int synis = 0;
-        int enclosure = 0;
 
 
         string hbold = "";
@@ -67,24 +47,11 @@ namespace TypingSpeed
         string signalign = "";
         string signindent = "";
         string enclosurealign = "";
-        string untypewordsfinal = "";
-        string paragraph = "";
-        int throwcar = 0;
-        int throwcarr = 0;
 
 
-        string richtextboxans = "";
-        string richtextboxque = "";
 
-        string title = "";
-        string firstname = "";
-        string secondname = "";
 
-        string title1data = "";
-        string firstname1 = "";
-        string secondname1 = "";
 
-        private double marks = 0.0;
         string rectab = "";
         string bodyalign5 = "";
         string recalign5 = "";
@@ -92,26 +59,11 @@ namespace TypingSpeed
         string reftab5 = "";
         string refunderline5 = "";
         string tcstyle = "";
-        int rt1 = 0;
-        int rt2 = 0;
-        int rt3 = 0;
-        int rr = 0;
-        int dd = 0;
-        int checkindentbold = 0;
-        int countwords = 0;
 
-        int bodyw2 = 0;
-        int synis1 = 0;
-        int syns1 = 0;
 
-        int bodyw3 = 0;
-        int synis2 = 0;
-        int syns2 = 0;
         string personalinfobold = "";
         string personalinfotab = "";
         string tableheadunderline = "";
-        string tableexist1 = "";
-        string tableexist2 = "";
         string tableexists = "";
         string addresstabindent = "";
         string subunderline = "";
@@ -120,8 +72,6 @@ namespace TypingSpeed
         string tableheadal = "";
         string hindent = "";
         string tablebold = "";
-        int totuner = 0;
-        int countuder = 0;
         string line3bold = "";
         string line3align = "";
         public frmletterPractice()
@@ -185,19 +135,6 @@ namespace TypingSpeed
                 button4.Visible = false;
             }
         }
-        /// <summary>
-        /// These initializers also run before the constructor, even though they appear after it.
-        /// Each instruction screen is created once, with this form.
-        /// </summary>
-        int co = 1;
-        LetterInstruction li = new LetterInstruction();
-        frmInstruction40Block block = new frmInstruction40Block();
-        frmInstruction40Indent indent = new frmInstruction40Indent();
-        frm50LetterInstruction liififty = new frm50LetterInstruction();
-        dbimg d = new dbimg();
-        frmLetter40Image ms = new frmLetter40Image();
-
-        MailMargeInstruction mail = new MailMargeInstruction();
         private System.ComponentModel.IContainer components = null;
 
         OleDbCommand cmd;

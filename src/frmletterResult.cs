@@ -10,10 +10,6 @@ namespace TypingSpeed
 {
     public partial class frmletterResult : Form
     {
-        [DllImport("user32.dll")]
-        private static extern int ShowWindow(IntPtr hWnd, uint Msg);
-        private const uint SW_RESTORE = 9;
-        frmmain m;
         double marks = 0;
         string path = "";
 

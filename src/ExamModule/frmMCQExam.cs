@@ -15,7 +15,6 @@ namespace TypingSpeed.ExamModule
         /// instance of this form and outlive it.
         /// </summary>
         OleDbConnection con = new OleDbConnection (Program.con());
-        OleDbCommand cmd;
        
         OleDbDataAdapter da;
         /// <summary>
@@ -89,13 +88,11 @@ namespace TypingSpeed.ExamModule
         public static string ans25 = "";
 
 
-        int idqu;
         /// <summary>
         /// Question Next and Previous step from, in the range 1..25. Each lblbtnN_Click sets it to
         /// N.
         /// </summary>
         int qunno = 1;
-        int n = 0;
         DataTable dt = new DataTable();
         DataSet ds = new DataSet();
         /// <summary>
@@ -103,8 +100,6 @@ namespace TypingSpeed.ExamModule
         /// label takecolor() greens. It is set together with qunno whenever a question is shown.
         /// </summary>
         int lablidis = 1;
-        DataTable table = new DataTable("Emp");
-        int i = 0;
 
         /// <summary>
         /// Question text in all three languages for the question on screen. comboBox1 switches
@@ -113,7 +108,6 @@ namespace TypingSpeed.ExamModule
         string marathhique = "";
         string hindique = "";
         string englishque = "";
-        string lablid = "1";
 
         /// <summary>
         /// Borderless, always-on-top form whose outline is clipped to a rounded rectangle.
