@@ -9,12 +9,12 @@ namespace TypingSpeed
         /// <summary>
         /// Key of the question image, copied from frmletters.queimg once in the constructor.
         /// </summary>
-        string d = "";
+        string queimg = "";
         /// <summary>
         /// Key of the answer image, copied from frmletters.ansimg once in the constructor.
         /// button1_Click also uses it to choose which page pair to flip between.
         /// </summary>
-        string a = "";
+        string ansimg = "";
         /// <summary>
         /// Page toggle for two-page answers. It is only ever 0 or 1: 0 means the next click shows
         /// page one, 1 means it shows page two. The window opens on page one, so it starts at 1.
@@ -53,347 +53,347 @@ namespace TypingSpeed
             }
             
 
-            d = frmletters.queimg;
-            a = frmletters.ansimg;
+            queimg = frmletters.queimg;
+            ansimg = frmletters.ansimg;
 
             // Every branch below is a separate if, not an else-if. The keys are all distinct, so
             // at most one question branch and one answer branch can match. A key that is null or
             // not listed matches nothing and leaves that box without an image.
-            if (d == "_50letterque")
+            if (queimg == "_50letterque")
             {
                 pictureBox1.Image = Properties.Resources._50letterque;
             }
             // Matching is on the key string, not the resource name. The strings must equal exactly
             // what frmletters stores, including hyphens, parentheses and case.
-            if (a == "letter50_1") { pictureBox2.Image = Properties.Resources.letter50_1; }
+            if (ansimg == "letter50_1") { pictureBox2.Image = Properties.Resources.letter50_1; }
 
-            if (d == "40ELetter12")
+            if (queimg == "40ELetter12")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter12;
             }
             // The key contains parentheses, but the resource name has underscores in their place.
             // Only the string on the left is compared.
-            if (a == "40ELetterAns12(1)") { pictureBox2.Image = Properties.Resources._40ELetterAns12_1_; }
+            if (ansimg == "40ELetterAns12(1)") { pictureBox2.Image = Properties.Resources._40ELetterAns12_1_; }
 
-            if (d == "40ELetter1")
+            if (queimg == "40ELetter1")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter1;
             }
-            if (a == "40ELetterAns1") { pictureBox2.Image = Properties.Resources._40ELetterAns1; }
+            if (ansimg == "40ELetterAns1") { pictureBox2.Image = Properties.Resources._40ELetterAns1; }
 
-            if (d == "40ELetter2")
+            if (queimg == "40ELetter2")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter2;
             }
-            if (a == "40ELetterAns2") { pictureBox2.Image = Properties.Resources._40ELetterAns2; }
+            if (ansimg == "40ELetterAns2") { pictureBox2.Image = Properties.Resources._40ELetterAns2; }
 
-            if (d == "40ELetter3")
+            if (queimg == "40ELetter3")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter3;
             }
-            if (a == "40ELetterAns3") { pictureBox2.Image = Properties.Resources._40ELetterAns3; }
+            if (ansimg == "40ELetterAns3") { pictureBox2.Image = Properties.Resources._40ELetterAns3; }
 
-            if (d == "40ELetter4")
+            if (queimg == "40ELetter4")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter4;
             }
-            if (a == "40ELetterAns4") { pictureBox2.Image = Properties.Resources._40ELetterAns4; }
+            if (ansimg == "40ELetterAns4") { pictureBox2.Image = Properties.Resources._40ELetterAns4; }
 
-            if (d == "40ELetter5")
+            if (queimg == "40ELetter5")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter5;
             }
-            if (a == "40ELetterAns5") { pictureBox2.Image = Properties.Resources._40ELetterAns5; }
+            if (ansimg == "40ELetterAns5") { pictureBox2.Image = Properties.Resources._40ELetterAns5; }
 
-            if (d == "40ELetter6")
+            if (queimg == "40ELetter6")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter6;
             }
-            if (a == "40ELetterAns6") { pictureBox2.Image = Properties.Resources._40ELetterAns6; }
+            if (ansimg == "40ELetterAns6") { pictureBox2.Image = Properties.Resources._40ELetterAns6; }
 
-            if (d == "40ELetter7")
+            if (queimg == "40ELetter7")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter7;
             }
-            if (a == "40ELetterAns7") { pictureBox2.Image = Properties.Resources._40ELetterAns7; }
+            if (ansimg == "40ELetterAns7") { pictureBox2.Image = Properties.Resources._40ELetterAns7; }
 
-            if (d == "40ELetter8")
+            if (queimg == "40ELetter8")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter8;
             }
-            if (a == "40ELetterAns8") { pictureBox2.Image = Properties.Resources._40ELetterAns8; }
+            if (ansimg == "40ELetterAns8") { pictureBox2.Image = Properties.Resources._40ELetterAns8; }
 
-            if (d == "40ELetter9")
+            if (queimg == "40ELetter9")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter9;
             }
-            if (a == "40ELetterAns9") { pictureBox2.Image = Properties.Resources._40ELetterAns9; }
+            if (ansimg == "40ELetterAns9") { pictureBox2.Image = Properties.Resources._40ELetterAns9; }
 
-            if (d == "40ELetter10")
+            if (queimg == "40ELetter10")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter10;
             }
-            if (a == "40ELetterAns10") { pictureBox2.Image = Properties.Resources._40ELetterAns10; }
+            if (ansimg == "40ELetterAns10") { pictureBox2.Image = Properties.Resources._40ELetterAns10; }
 
-            if (d == "40ELetter11")
+            if (queimg == "40ELetter11")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter11;
             }
-            if (a == "40ELetterAns11") { pictureBox2.Image = Properties.Resources._40ELetterAns11; }
+            if (ansimg == "40ELetterAns11") { pictureBox2.Image = Properties.Resources._40ELetterAns11; }
 
-            if (d == "40ELetter13")
+            if (queimg == "40ELetter13")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter13;
             }
-            if (a == "40ELetterAns13") { pictureBox2.Image = Properties.Resources._40ELetterAns13; }
+            if (ansimg == "40ELetterAns13") { pictureBox2.Image = Properties.Resources._40ELetterAns13; }
 
-            if (d == "40ELetter14")
+            if (queimg == "40ELetter14")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter14;
             }
-            if (a == "40ELetterAns14") { pictureBox2.Image = Properties.Resources._40ELetterAns14; }
+            if (ansimg == "40ELetterAns14") { pictureBox2.Image = Properties.Resources._40ELetterAns14; }
 
-            if (d == "40ELetter15")
+            if (queimg == "40ELetter15")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter15;
             }
-            if (a == "40ELetterAns15") { pictureBox2.Image = Properties.Resources._40ELetterAns15; }
+            if (ansimg == "40ELetterAns15") { pictureBox2.Image = Properties.Resources._40ELetterAns15; }
 
-            if (d == "40ELetter16")
+            if (queimg == "40ELetter16")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter16;
             }
             // An answer key ending in "-1" is page one of a two-page answer. Its second page is
             // only reachable through the matching block in button1_Click, so a new two-page answer
             // needs an entry in both places.
-            if (a == "40ELetterAns16-1") { pictureBox2.Image = Properties.Resources._40ELetterAns16_1; }
+            if (ansimg == "40ELetterAns16-1") { pictureBox2.Image = Properties.Resources._40ELetterAns16_1; }
 
-            if (d == "40ELetter17")
+            if (queimg == "40ELetter17")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter17;
             }
-            if (a == "40ELetterAns17") { pictureBox2.Image = Properties.Resources._40ELetterAns17; }
+            if (ansimg == "40ELetterAns17") { pictureBox2.Image = Properties.Resources._40ELetterAns17; }
 
-            if (d == "40ELetter19")
+            if (queimg == "40ELetter19")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter19;
             }
-            if (a == "40ELetterAns19") { pictureBox2.Image = Properties.Resources._40ELetterAns19; }
+            if (ansimg == "40ELetterAns19") { pictureBox2.Image = Properties.Resources._40ELetterAns19; }
 
-            if (d == "40ELetter18")
+            if (queimg == "40ELetter18")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter18;
             }
             // The answer keys for letters 18 and 20 have no "Ans" in them. They are matched as
             // written.
-            if (a == "40ELetter18-1") { pictureBox2.Image = Properties.Resources._40ELetter18_1; }
+            if (ansimg == "40ELetter18-1") { pictureBox2.Image = Properties.Resources._40ELetter18_1; }
 
-            if (d == "40ELetter20")
+            if (queimg == "40ELetter20")
             {
                 pictureBox1.Image = Properties.Resources._40ELetter20;
             }
-            if (a == "40ELetter20-1") { pictureBox2.Image = Properties.Resources._40ELetter20_1; }
+            if (ansimg == "40ELetter20-1") { pictureBox2.Image = Properties.Resources._40ELetter20_1; }
 
 
 
 
             //40M
 
-            if (d == "40MLetter1")
+            if (queimg == "40MLetter1")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter1;
             }
-            if (a == "40MLetterAns1-1") { pictureBox2.Image = Properties.Resources._40MLetterAns1_1; }
+            if (ansimg == "40MLetterAns1-1") { pictureBox2.Image = Properties.Resources._40MLetterAns1_1; }
 
-            if (d == "40MLetter2")
+            if (queimg == "40MLetter2")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter2;
             }
-            if (a == "40MLetterAns2-1") { pictureBox2.Image = Properties.Resources._40MLetterAns2_1; }
+            if (ansimg == "40MLetterAns2-1") { pictureBox2.Image = Properties.Resources._40MLetterAns2_1; }
 
-            if (d == "40MLetter3")
+            if (queimg == "40MLetter3")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter3;
             }
-            if (a == "40MLetterAns3-1") { pictureBox2.Image = Properties.Resources._40MLetterAns3_1; }
+            if (ansimg == "40MLetterAns3-1") { pictureBox2.Image = Properties.Resources._40MLetterAns3_1; }
 
-            if (d == "40MLetter4")
+            if (queimg == "40MLetter4")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter4;
             }
-            if (a == "40MLetterAns4-1") { pictureBox2.Image = Properties.Resources._40MLetterAns4_1; }
+            if (ansimg == "40MLetterAns4-1") { pictureBox2.Image = Properties.Resources._40MLetterAns4_1; }
 
-            if (d == "40MLetter5")
+            if (queimg == "40MLetter5")
             {
                 // The resource name uses a lower-case "l" here, while the key keeps the upper-case
                 // "L".
                 pictureBox1.Image = Properties.Resources._40Mletter5;
             }
-            if (a == "40MLetterAns5-1") { pictureBox2.Image = Properties.Resources._40MLetterAns5_1; }
+            if (ansimg == "40MLetterAns5-1") { pictureBox2.Image = Properties.Resources._40MLetterAns5_1; }
 
-            if (d == "40MLetter6")
+            if (queimg == "40MLetter6")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter6;
             }
-            if (a == "40MLetterAns6-1") { pictureBox2.Image = Properties.Resources._40MLetterAns6_1; }
+            if (ansimg == "40MLetterAns6-1") { pictureBox2.Image = Properties.Resources._40MLetterAns6_1; }
 
-            if (d == "40MLetter7")
+            if (queimg == "40MLetter7")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter7;
             }
-            if (a == "40MLetterAns7-1") { pictureBox2.Image = Properties.Resources._40MLetterAns7_1; }
+            if (ansimg == "40MLetterAns7-1") { pictureBox2.Image = Properties.Resources._40MLetterAns7_1; }
 
-            if (d == "40MLetter8")
+            if (queimg == "40MLetter8")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter8;
             }
-            if (a == "40MLetterAns8-1") { pictureBox2.Image = Properties.Resources._40MLetterAns8_1; }
+            if (ansimg == "40MLetterAns8-1") { pictureBox2.Image = Properties.Resources._40MLetterAns8_1; }
 
-            if (d == "40MLetter9")
+            if (queimg == "40MLetter9")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter9;
             }
-            if (a == "40MLetterAns9-1") { pictureBox2.Image = Properties.Resources._40MLetterAns9_1; }
+            if (ansimg == "40MLetterAns9-1") { pictureBox2.Image = Properties.Resources._40MLetterAns9_1; }
 
-            if (d == "40MLetter10")
+            if (queimg == "40MLetter10")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter10;
             }
-            if (a == "40MLetterAns10-1") { pictureBox2.Image = Properties.Resources._40MLetterAns10_1; }
+            if (ansimg == "40MLetterAns10-1") { pictureBox2.Image = Properties.Resources._40MLetterAns10_1; }
 
-            if (d == "40MLetter11")
+            if (queimg == "40MLetter11")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter11;
             }
-            if (a == "40MLetterAns11-1") { pictureBox2.Image = Properties.Resources._40MLetterAns11_1; }
+            if (ansimg == "40MLetterAns11-1") { pictureBox2.Image = Properties.Resources._40MLetterAns11_1; }
 
-            if (d == "40MLetter12")
+            if (queimg == "40MLetter12")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter12;
             }
-            if (a == "40MLetterAns12-1") { pictureBox2.Image = Properties.Resources._40MLetterAns12_1; }
+            if (ansimg == "40MLetterAns12-1") { pictureBox2.Image = Properties.Resources._40MLetterAns12_1; }
 
-            if (d == "40MLetter13")
+            if (queimg == "40MLetter13")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter13;
             }
-            if (a == "40MLetterAns13-1") { pictureBox2.Image = Properties.Resources._40MLetterAns13_1; }
+            if (ansimg == "40MLetterAns13-1") { pictureBox2.Image = Properties.Resources._40MLetterAns13_1; }
 
-            if (d == "40MLetter14")
+            if (queimg == "40MLetter14")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter14;
             }
-            if (a == "40MLetterAns14-1") { pictureBox2.Image = Properties.Resources._40MLetterAns14_1; }
+            if (ansimg == "40MLetterAns14-1") { pictureBox2.Image = Properties.Resources._40MLetterAns14_1; }
 
-            if (d == "40MLetter15")
+            if (queimg == "40MLetter15")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter15;
             }
-            if (a == "40MLetterAns15-1") { pictureBox2.Image = Properties.Resources._40MLetterAns15_1; }
+            if (ansimg == "40MLetterAns15-1") { pictureBox2.Image = Properties.Resources._40MLetterAns15_1; }
 
-            if (d == "40MLetter16")
+            if (queimg == "40MLetter16")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter16;
             }
-            if (a == "40MLetterAns16-1") { pictureBox2.Image = Properties.Resources._40MLetterAns16_1; }
+            if (ansimg == "40MLetterAns16-1") { pictureBox2.Image = Properties.Resources._40MLetterAns16_1; }
 
-            if (d == "40MLetter17")
+            if (queimg == "40MLetter17")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter17;
             }
-            if (a == "40MLetterAns17-1") { pictureBox2.Image = Properties.Resources._40MLetterAns17_1; }
+            if (ansimg == "40MLetterAns17-1") { pictureBox2.Image = Properties.Resources._40MLetterAns17_1; }
 
-            if (d == "40MLetter18")
+            if (queimg == "40MLetter18")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter18;
             }
-            if (a == "40MLetterAns18-1") { pictureBox2.Image = Properties.Resources._40MLetterAns18_1; }
+            if (ansimg == "40MLetterAns18-1") { pictureBox2.Image = Properties.Resources._40MLetterAns18_1; }
 
-            if (d == "40MLetter19")
+            if (queimg == "40MLetter19")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter19;
             }
-            if (a == "40MLetterAns19-1") { pictureBox2.Image = Properties.Resources._40MLetterAns19_1; }
+            if (ansimg == "40MLetterAns19-1") { pictureBox2.Image = Properties.Resources._40MLetterAns19_1; }
 
-            if (d == "40MLetter20")
+            if (queimg == "40MLetter20")
             {
                 pictureBox1.Image = Properties.Resources._40MLetter20;
             }
-            if (a == "40MLetterAns20-1") { pictureBox2.Image = Properties.Resources._40MLetterAns20_1; }
+            if (ansimg == "40MLetterAns20-1") { pictureBox2.Image = Properties.Resources._40MLetterAns20_1; }
 
             //40H
 
-            if (d == "40HLetter1")
+            if (queimg == "40HLetter1")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter1;
             }
-            if (a == "40HLetterAns1") { pictureBox2.Image = Properties.Resources._40HLetterAns1; }
+            if (ansimg == "40HLetterAns1") { pictureBox2.Image = Properties.Resources._40HLetterAns1; }
 
-            if (d == "40HLetter10")
+            if (queimg == "40HLetter10")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter10;
             }
-            if (a == "40HLetterAns10") { pictureBox2.Image = Properties.Resources._40HLetterAns10; }
+            if (ansimg == "40HLetterAns10") { pictureBox2.Image = Properties.Resources._40HLetterAns10; }
 
-            if (d == "40HLetter2")
+            if (queimg == "40HLetter2")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter2;
             }
-            if (a == "40HLetterAns2") { pictureBox2.Image = Properties.Resources._40HLetterAns2; }
+            if (ansimg == "40HLetterAns2") { pictureBox2.Image = Properties.Resources._40HLetterAns2; }
 
-            if (d == "40HLetter3")
+            if (queimg == "40HLetter3")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter3;
             }
-            if (a == "40HLetterAns3-1") { pictureBox2.Image = Properties.Resources._40HLetterAns3_1; }
+            if (ansimg == "40HLetterAns3-1") { pictureBox2.Image = Properties.Resources._40HLetterAns3_1; }
 
-            if (d == "40HLetter4")
+            if (queimg == "40HLetter4")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter4;
             }
-            if (a == "40HLetterAns4-1") { pictureBox2.Image = Properties.Resources._40HLetterAns4_1; }
+            if (ansimg == "40HLetterAns4-1") { pictureBox2.Image = Properties.Resources._40HLetterAns4_1; }
 
-            if (d == "40HLetter5")
+            if (queimg == "40HLetter5")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter5;
             }
-            if (a == "40HLetterAns5-1") { pictureBox2.Image = Properties.Resources._40HLetterAns5_1; }
+            if (ansimg == "40HLetterAns5-1") { pictureBox2.Image = Properties.Resources._40HLetterAns5_1; }
 
-            if (d == "40HLetter6")
+            if (queimg == "40HLetter6")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter6;
             }
-            if (a == "40HLetterAns6-1") { pictureBox2.Image = Properties.Resources._40HLetterAns6_1; }
+            if (ansimg == "40HLetterAns6-1") { pictureBox2.Image = Properties.Resources._40HLetterAns6_1; }
 
-            if (d == "40HLetter7")
+            if (queimg == "40HLetter7")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter7;
             }
-            if (a == "40HLetterAns7-1") { pictureBox2.Image = Properties.Resources._40HLetterAns7_1; }
+            if (ansimg == "40HLetterAns7-1") { pictureBox2.Image = Properties.Resources._40HLetterAns7_1; }
 
-            if (d == "40HLetter8")
+            if (queimg == "40HLetter8")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter8;
             }
-            if (a == "40HLetterAns8-1") { pictureBox2.Image = Properties.Resources._40HLetterAns8_1; }
+            if (ansimg == "40HLetterAns8-1") { pictureBox2.Image = Properties.Resources._40HLetterAns8_1; }
 
-            if (d == "40HLetter9")
+            if (queimg == "40HLetter9")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter9;
             }
-            if (a == "40HLetterAns9-1") { pictureBox2.Image = Properties.Resources._40HLetterAns9_1; }
+            if (ansimg == "40HLetterAns9-1") { pictureBox2.Image = Properties.Resources._40HLetterAns9_1; }
 
-            if (d == "40HLetter11")
+            if (queimg == "40HLetter11")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter11;
             }
-            if (a == "40HLetterAns11-1") { pictureBox2.Image = Properties.Resources._40HLetterAns11_1; }
+            if (ansimg == "40HLetterAns11-1") { pictureBox2.Image = Properties.Resources._40HLetterAns11_1; }
 
-            if (d == "40HLetter12")
+            if (queimg == "40HLetter12")
             {
                 pictureBox1.Image = Properties.Resources._40HLetter12;
             }
-            if (a == "40HLetterAns12-1") { pictureBox2.Image = Properties.Resources._40HLetterAns12_1; }
+            if (ansimg == "40HLetterAns12-1") { pictureBox2.Image = Properties.Resources._40HLetterAns12_1; }
 
         }
 
@@ -408,7 +408,7 @@ namespace TypingSpeed
             // Only one block can match because the answer keys are distinct. That is why all the
             // blocks can share the single toggle p. The page it replaces is let go at the end.
             Image shown = pictureBox2.Image;
-            if (a == "letter50_1")
+            if (ansimg == "letter50_1")
             {
                 if (p == 0)
                 {
@@ -425,7 +425,7 @@ namespace TypingSpeed
             }
 
 
-            if (a == "40HLetterAns12-1")
+            if (ansimg == "40HLetterAns12-1")
             {
                 if (p == 0)
                 {
@@ -439,7 +439,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns11-1")
+            if (ansimg == "40HLetterAns11-1")
             {
                 if (p == 0)
                 {
@@ -453,7 +453,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns9-1")
+            if (ansimg == "40HLetterAns9-1")
             {
                 if (p == 0)
                 {
@@ -467,7 +467,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns8-1")
+            if (ansimg == "40HLetterAns8-1")
             {
                 if (p == 0)
                 {
@@ -481,7 +481,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns7-1")
+            if (ansimg == "40HLetterAns7-1")
             {
                 if (p == 0)
                 {
@@ -495,7 +495,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns6-1")
+            if (ansimg == "40HLetterAns6-1")
             {
                 if (p == 0)
                 {
@@ -509,7 +509,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns5-1")
+            if (ansimg == "40HLetterAns5-1")
             {
                 if (p == 0)
                 {
@@ -523,7 +523,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40HLetterAns4-1")
+            if (ansimg == "40HLetterAns4-1")
             {
                 if (p == 0)
                 {
@@ -538,7 +538,7 @@ namespace TypingSpeed
             }
 
 
-            if (a == "40HLetterAns3-1")
+            if (ansimg == "40HLetterAns3-1")
             {
                 if (p == 0)
                 {
@@ -554,7 +554,7 @@ namespace TypingSpeed
 
 
 
-            if (a == "40MLetterAns20-1")
+            if (ansimg == "40MLetterAns20-1")
             {
                 if (p == 0)
                 {
@@ -568,7 +568,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns19-1")
+            if (ansimg == "40MLetterAns19-1")
             {
                 if (p == 0)
                 {
@@ -582,7 +582,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns18-1")
+            if (ansimg == "40MLetterAns18-1")
             {
                 if (p == 0)
                 {
@@ -596,7 +596,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns17-1")
+            if (ansimg == "40MLetterAns17-1")
             {
                 if (p == 0)
                 {
@@ -610,7 +610,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns16-1")
+            if (ansimg == "40MLetterAns16-1")
             {
                 if (p == 0)
                 {
@@ -624,7 +624,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns15-1")
+            if (ansimg == "40MLetterAns15-1")
             {
                 if (p == 0)
                 {
@@ -638,7 +638,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns14-1")
+            if (ansimg == "40MLetterAns14-1")
             {
                 if (p == 0)
                 {
@@ -652,7 +652,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns13-1")
+            if (ansimg == "40MLetterAns13-1")
             {
                 if (p == 0)
                 {
@@ -667,7 +667,7 @@ namespace TypingSpeed
             }
 
 
-            if (a == "40MLetterAns12-1")
+            if (ansimg == "40MLetterAns12-1")
             {
                 if (p == 0)
                 {
@@ -681,7 +681,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns11-1")
+            if (ansimg == "40MLetterAns11-1")
             {
                 if (p == 0)
                 {
@@ -695,7 +695,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns10-1")
+            if (ansimg == "40MLetterAns10-1")
             {
                 if (p == 0)
                 {
@@ -709,7 +709,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns9-1")
+            if (ansimg == "40MLetterAns9-1")
             {
                 if (p == 0)
                 {
@@ -723,7 +723,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns8-1")
+            if (ansimg == "40MLetterAns8-1")
             {
                 if (p == 0)
                 {
@@ -737,7 +737,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns7-1")
+            if (ansimg == "40MLetterAns7-1")
             {
                 if (p == 0)
                 {
@@ -751,7 +751,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns6-1")
+            if (ansimg == "40MLetterAns6-1")
             {
                 if (p == 0)
                 {
@@ -765,7 +765,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns5-1")
+            if (ansimg == "40MLetterAns5-1")
             {
                 if (p == 0)
                 {
@@ -779,7 +779,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns4-1")
+            if (ansimg == "40MLetterAns4-1")
             {
                 if (p == 0)
                 {
@@ -793,7 +793,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns3-1")
+            if (ansimg == "40MLetterAns3-1")
             {
                 if (p == 0)
                 {
@@ -807,7 +807,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns2-1")
+            if (ansimg == "40MLetterAns2-1")
             {
                 if (p == 0)
                 {
@@ -821,7 +821,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40MLetterAns1-1")
+            if (ansimg == "40MLetterAns1-1")
             {
                 if (p == 0)
                 {
@@ -840,7 +840,7 @@ namespace TypingSpeed
 
             // This key has no "-1" suffix, yet it still has a second page. The blocks in this
             // method decide which answers have two pages, not the suffix.
-            if (a == "40ELetterAns14")
+            if (ansimg == "40ELetterAns14")
             {
                 if (p == 0)
                 {
@@ -854,7 +854,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40ELetter20-1")
+            if (ansimg == "40ELetter20-1")
             {
                 if (p == 0)
                 {
@@ -868,7 +868,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40ELetter18-1")
+            if (ansimg == "40ELetter18-1")
             {
                 if (p == 0)
                 {
@@ -882,7 +882,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40ELetterAns12(1)")
+            if (ansimg == "40ELetterAns12(1)")
             {
                 if (p == 0)
                 {
@@ -896,7 +896,7 @@ namespace TypingSpeed
                 }
             }
 
-            if (a == "40ELetterAns16-1")
+            if (ansimg == "40ELetterAns16-1")
             {
                 if (p == 0)
                 {

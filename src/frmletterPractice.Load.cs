@@ -55,7 +55,7 @@ namespace TypingSpeed
                     cmd.Parameters.AddWithValue("@exercise", frmletters.exercise ?? "");
                     cmd.Parameters.AddWithValue("@Lang", frmlogin.lang ?? "");
                     cmd.Parameters.AddWithValue("@wpm", frmlogin.wpmc ?? "");
-                    cmd.Parameters.AddWithValue("@Lettertype", frmletters.lettername1 ?? "");
+                    cmd.Parameters.AddWithValue("@Lettertype", frmletters.lettertype ?? "");
                     button4.Visible = true;
                 }
                 // The shared connection is opened only when it is closed, and it is left open

@@ -89,14 +89,14 @@ namespace TypingSpeed
             lbl_name.Text = "Demo";
             // A test length passed in from frmletters is used once and then cleared, so the next
             // practice screen falls back to 30 minutes.
-            if (frmletters.leetertime == "")
+            if (frmletters.lettertime == "")
             {
                 ddlminute.Text = "30";
             }
             else
             {
-                ddlminute.Text = frmletters.leetertime;
-                frmletters.leetertime = "";
+                ddlminute.Text = frmletters.lettertime;
+                frmletters.lettertime = "";
             }
 
             // Countdown is held in seconds; for example, 30 minutes gives 1800. Non-numeric text

@@ -1187,10 +1187,10 @@ namespace TypingSpeed
         }
         /// <summary>
         /// xpos is the label's next left edge relative to the bottom strip. ypos is never changed,
-        /// so the label always sits at the top of the strip. timeis picks which of three notices is
+        /// so the label always sits at the top of the strip. notice picks which of three notices is
         /// shown and starts at 1, so notice 1 scrolls from the first tick, beginning at x = 0.
         /// </summary>
-        private int xpos = 0, ypos = 0, timeis = 1;
+        private int xpos = 0, ypos = 0, notice = 1;
         /// <summary>
         /// Tick counter for the marquee; only its remainder modulo 60 is used.
         /// </summary>
@@ -1218,9 +1218,9 @@ namespace TypingSpeed
                 {
                     Rectangle ScreenSize;
                     ScreenSize = Screen.PrimaryScreen.Bounds;                    
-                    if (timeis == 0)
+                    if (notice == 0)
                     {
-                        timeis += 1;
+                        notice += 1;
                         // Restarts the label 300 pixels short of the right edge of the whole
                         // primary screen, not of the strip. The strip is only as wide as the form,
                         // about half the screen. On a 1920-pixel screen the label starts at x =
@@ -1229,37 +1229,37 @@ namespace TypingSpeed
                         xpos = ScreenSize.Width - 300;
                         lblMarquee.Location = new Point(xpos, ypos);
                     }
-                    else if (timeis == 1)
+                    else if (notice == 1)
                     {
-                        timeis += 1;
+                        notice += 1;
                         xpos = ScreenSize.Width - 300;
                         lblMarquee.Location = new Point(xpos, ypos);
                     }
-                    else if (timeis == 2)
+                    else if (notice == 2)
                     {
-                        timeis += 1;
+                        notice += 1;
                         xpos = ScreenSize.Width - 300;
                         lblMarquee.Location = new Point(xpos, ypos);
                         
                     }
-                    else if (timeis == 3)
+                    else if (notice == 3)
                     {
                         // After the third notice the rotation returns to 1, giving 1, 2, 3, 1
                         // every 30 seconds.
-                        timeis = 1;
+                        notice = 1;
                         xpos = ScreenSize.Width - 300;
                         lblMarquee.Location = new Point(xpos, ypos);                        
                     }
                     else 
                     {
-                        timeis = 1;
+                        notice = 1;
                         xpos = ScreenSize.Width - 300;
                         lblMarquee.Location = new Point(xpos, ypos);
                     }
                 }
-                // This is notice 1 of 3. The text is set on every tick, so changing timeis alone
+                // This is notice 1 of 3. The text is set on every tick, so changing notice alone
                 // switches the message.
-                if (timeis == 1)
+                if (notice == 1)
                 {
                     lblMarquee.Text = "ऑफिस ऑटोमेशन, डी. टी. पि., फिनांशियल एकाउंटिंग, डाटा एंट्री व इतर डिप्लोमा कोर्सेज च्या (आय. एस. ओ. सर्टिफाइड) 'परीक्षा आणि प्रमाणपत्रा' करीता के. एल. एन. टीम किंवा इंस्टिट्यूट प्राचार्यां कड़े संपर्क करावा.";
                     Rectangle ScreenSize;
@@ -1293,7 +1293,7 @@ namespace TypingSpeed
                     }
                 }
                 // This is notice 2; it follows the same placement and wrap rules as notice 1.
-                if (timeis == 2)
+                if (notice == 2)
                 {
                     lblMarquee.Text = "“ऑब्जेक्टिव” प्रश्नावली च्या सतत सरावा करीता, “मोबाइल ऍप” साठी के. एल. एन. टीम किंवा इंस्टिट्यूट प्राचार्यां कड़े संपर्क करावा.";
                     Rectangle ScreenSize;
@@ -1317,7 +1317,7 @@ namespace TypingSpeed
                     }
                 }
                 // This is notice 3; it follows the same placement and wrap rules as notice 1.
-                if (timeis == 3)
+                if (notice == 3)
                 {
                     lblMarquee.Text = "अधिक सराव परीक्षा (प्री. टेस्ट) करीता के. एल. एन. टीम किंवा इंस्टिट्यूट प्राचार्यां कड़े संपर्क करावा.";
                     Rectangle ScreenSize;

@@ -39,12 +39,12 @@ namespace TypingSpeed
         /// <summary>
         /// Set only for speed 40: "Business" when the letter type is Block, otherwise "Personal".
         /// </summary>
-        public static string lettername1 = "";
+        public static string lettertype = "";
         /// <summary>
         /// The time limit exactly as typed in txt_time, digits only. It stays empty until saved,
         /// and it keeps its last saved value across visits because Load does not clear it.
         /// </summary>
-        public static string leetertime = "";
+        public static string lettertime = "";
         private OleDbCommand cmd;
         private ListBox lb_exercise;
         private GroupBox groupBox1;
@@ -224,7 +224,7 @@ namespace TypingSpeed
         {
             frmletters.ansimg = "";
             frmletters.queimg = "";
-            // Only the text box is cleared here. leetertime keeps any value saved on an earlier
+            // Only the text box is cleared here. lettertime keeps any value saved on an earlier
             // visit.
             this.txt_time.Text = "";
             this.groupBox1_time.Visible = false;
@@ -243,12 +243,12 @@ namespace TypingSpeed
                     if (frmmain.lettername == "Block")
                     {
                         str = "Business";
-                        frmletters.lettername1 = "Business";
+                        frmletters.lettertype = "Business";
                     }
                     else
                     {
                         str = "Personal";
-                        frmletters.lettername1 = "Personal";
+                        frmletters.lettertype = "Personal";
                     }
                     this.cmd = new OleDbCommand("Select exercise from tb_wordExcel where sub='Word' and Lang=? and wpm=? and Lettertype=? ", this.con);
                     this.cmd.Parameters.AddWithValue("@lang", frmlogin.lang ?? "");
@@ -443,12 +443,12 @@ namespace TypingSpeed
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
         {
-            frmletters.leetertime = this.txt_time.Text;
+            frmletters.lettertime = this.txt_time.Text;
             this.groupBox1_time.Visible = false;
         }
 
         /// <summary>
-        /// Cancel hides the dialog without touching leetertime, so any earlier saved value remains.
+        /// Cancel hides the dialog without touching lettertime, so any earlier saved value remains.
         /// </summary>
         private void button5_Click(object sender, EventArgs e)
         {

@@ -259,11 +259,11 @@ namespace TypingSpeed.Tests
         [InlineData("40", "English", "Block", "Letter 1", "Business")]
         [InlineData("40", "English", "Indent", "Letter 2", "Personal")]
         [InlineData("50", "English", "", "Letter 1", "Personal")]
-        public void TheExerciseListFollowsSpeedLanguageAndLetterType(string wpm, string lang, string lettertype, string exercise, string lettername1)
+        public void TheExerciseListFollowsSpeedLanguageAndLetterType(string wpm, string lang, string lettertype, string exercise, string storedLettertype)
         {
             frmletters letters = Letters(wpm, lang, lettertype);
             Assert.Equal(new[] { exercise }, Work.Get<ListBox>(letters, "lb_exercise").Items.Cast<string>());
-            if (wpm == "40") Assert.Equal(lettername1, frmletters.lettername1);
+            if (wpm == "40") Assert.Equal(storedLettertype, frmletters.lettertype);
             Assert.True(File.Exists(Path.Combine(Copies, "VALTETRALetter10.docx")));
         }
 
@@ -281,7 +281,7 @@ namespace TypingSpeed.Tests
             Letters("40", "English", "Block").Close();
             File.Copy(Path.Combine("files", "E40BLetter1.docx"), Path.Combine(Copies, "VALTETRALetter2.docx"), true);
             frmletters.exercise = "Letter 1";
-            frmletters.lettername1 = "Business";
+            frmletters.lettertype = "Business";
             frmletterPractice practice;
             using (new FileStream(Path.Combine(Copies, "VALTETRALetter1.docx"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             {
