@@ -99,13 +99,13 @@ namespace TypingSpeed.ExamModule
         /// Question on screen. It picks the answer slot CheckedChanged writes to and the number
         /// label takecolor() greens. It is set together with qunno whenever a question is shown.
         /// </summary>
-        int lablidis = 1;
+        int currentque = 1;
 
         /// <summary>
         /// Question text in all three languages for the question on screen. comboBox1 switches
         /// label2 between them.
         /// </summary>
-        string marathhique = "";
+        string marathique = "";
         string hindique = "";
         string englishque = "";
 
@@ -222,7 +222,7 @@ namespace TypingSpeed.ExamModule
             // The buffers are refilled straight after by the caller. Until then, a language switch
             // would show empty text.
             hindique = "";
-            marathhique = "";
+            marathique = "";
             englishque = "";
             radioButton1.Text = "";
             radioButton2.Text = "";
@@ -266,109 +266,109 @@ namespace TypingSpeed.ExamModule
 
 
         /// <summary>
-        /// Turns the number label of question lablidis green. Labels start red in the designer, and
+        /// Turns the number label of question currentque green. Labels start red in the designer, and
         /// no code in this form sets them back, so a question stays green once it has been
         /// answered. Values outside 1..25 change nothing.
         /// </summary>
         void takecolor()
         {
-            if (lablidis == 1)
+            if (currentque == 1)
             {
                 lblbtn1.ForeColor = Color.Green;
             }
-            else if (lablidis == 2)
+            else if (currentque == 2)
             {
                 lblbtn2.ForeColor = Color.Green;
             }
-            else if (lablidis == 3)
+            else if (currentque == 3)
             {
                 lblbtn3.ForeColor = Color.Green;
             }
-            else if (lablidis == 4)
+            else if (currentque == 4)
             {
                 lblbtn4.ForeColor = Color.Green;
             }
-            else if (lablidis == 5)
+            else if (currentque == 5)
             {
                 lblbtn5.ForeColor = Color.Green;
             }
-            else if (lablidis == 6)
+            else if (currentque == 6)
             {
                 lblbtn6.ForeColor = Color.Green;
             }
-            else if (lablidis == 7)
+            else if (currentque == 7)
             {
                 lblbtn7.ForeColor = Color.Green;
             }
-            else if (lablidis == 8)
+            else if (currentque == 8)
             {
                 lblbtn8.ForeColor = Color.Green;
             }
-            else if (lablidis == 9)
+            else if (currentque == 9)
             {
                 lblbtn9.ForeColor = Color.Green;
             }
-            else if (lablidis == 10)
+            else if (currentque == 10)
             {
                 lblbtn10.ForeColor = Color.Green;
             }
-            else if (lablidis == 11)
+            else if (currentque == 11)
             {
                 lblbtn11.ForeColor = Color.Green;
             }
-            else if (lablidis == 12)
+            else if (currentque == 12)
             {
                 lblbtn12.ForeColor = Color.Green;
             }
-            else if (lablidis == 13)
+            else if (currentque == 13)
             {
                 lblbtn13.ForeColor = Color.Green;
             }
-            else if (lablidis == 14)
+            else if (currentque == 14)
             {
                 lblbtn14.ForeColor = Color.Green;
             }
-            else if (lablidis == 15)
+            else if (currentque == 15)
             {
                 lblbtn15.ForeColor = Color.Green;
             }
-            else if (lablidis == 16)
+            else if (currentque == 16)
             {
                 lblbtn16.ForeColor = Color.Green;
             }
-            else if (lablidis == 17)
+            else if (currentque == 17)
             {
                 lblbtn17.ForeColor = Color.Green;
             }
-            else if (lablidis == 18)
+            else if (currentque == 18)
             {
                 lblbtn18.ForeColor = Color.Green;
             }
-            else if (lablidis == 19)
+            else if (currentque == 19)
             {
                 lblbtn19.ForeColor = Color.Green;
             }
-            else if (lablidis == 20)
+            else if (currentque == 20)
             {
                 lblbtn20.ForeColor = Color.Green;
             }
-            else if (lablidis == 21)
+            else if (currentque == 21)
             {
                 lblbtn21.ForeColor = Color.Green;
             }
-            else if (lablidis == 22)
+            else if (currentque == 22)
             {
                 lblbtn22.ForeColor = Color.Green;
             }
-            else if (lablidis == 23)
+            else if (currentque == 23)
             {
                 lblbtn23.ForeColor = Color.Green;
             }
-            else if (lablidis == 24)
+            else if (currentque == 24)
             {
                 lblbtn24.ForeColor = Color.Green;
             }
-            else if (lablidis == 25)
+            else if (currentque == 25)
             {
                 lblbtn25.ForeColor = Color.Green;
             }
@@ -1012,7 +1012,7 @@ namespace TypingSpeed.ExamModule
             if (qunno == 1)
             {
 
-                // The number turns green only when some option is checked. lablidis still names
+                // The number turns green only when some option is checked. currentque still names
                 // the question on screen.
                 if (radioButton1.Checked == true || radioButton2.Checked == true || radioButton3.Checked == true || radioButton4.Checked == true)
                 {
@@ -1655,7 +1655,7 @@ namespace TypingSpeed.ExamModule
                 radioButton2.Checked = false;
                 radioButton3.Checked = false;
                 radioButton4.Checked = false;
-                // Each loader also sets qunno and lablidis to its own number.
+                // Each loader also sets qunno and currentque to its own number.
                 if (qunno == 1)
                 {
                     lblbtn1_Click(sender, e);
@@ -1773,7 +1773,7 @@ namespace TypingSpeed.ExamModule
                 if (qunno == 1)
                 {
 
-                    // Keyed by qunno. Once a question is shown, qunno equals lablidis, so this is
+                    // Keyed by qunno. Once a question is shown, qunno equals currentque, so this is
                     // the same slot CheckedChanged fills.
                     if (radioButton1.Checked == true || radioButton2.Checked == true || radioButton3.Checked == true || radioButton4.Checked == true)
                     {
@@ -2545,7 +2545,7 @@ namespace TypingSpeed.ExamModule
             }
             else if (comboBox1.SelectedIndex == 1)
             {
-                label2.Text =marathhique;
+                label2.Text =marathique;
                 label2.Font = new Font("Times New Roman", 13, FontStyle.Bold);
             }
 
@@ -2557,7 +2557,7 @@ namespace TypingSpeed.ExamModule
         }
 
         /// <summary>
-        /// Stores option 1's text as the answer of question lablidis as soon as it is checked.
+        /// Stores option 1's text as the answer of question currentque as soon as it is checked.
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
@@ -2567,105 +2567,105 @@ namespace TypingSpeed.ExamModule
             if (radioButton1.Checked == true)
             {
 
-                // The slot is picked by lablidis, the question on screen, not by qunno. A value
+                // The slot is picked by currentque, the question on screen, not by qunno. A value
                 // outside 1..25 stores nothing.
-                if (lablidis == 1)
+                if (currentque == 1)
                 {
                     ansid1 = radioButton1.Text;
                 }
-                else if (lablidis == 2)
+                else if (currentque == 2)
                 {
                     ansid2 = radioButton1.Text;
                 }
-                else if (lablidis == 3)
+                else if (currentque == 3)
                 {
                     ansid3 = radioButton1.Text;
                 }
-                else if (lablidis == 4)
+                else if (currentque == 4)
                 {
                     ansid4 = radioButton1.Text;
                 }
-                else if (lablidis == 5)
+                else if (currentque == 5)
                 {
                     ansid5 = radioButton1.Text;
                 }
-                else if (lablidis == 6)
+                else if (currentque == 6)
                 {
                     ansid6 = radioButton1.Text;
                 }
-                else if (lablidis == 7)
+                else if (currentque == 7)
                 {
                     ansid7 = radioButton1.Text;
                 }
-                else if (lablidis == 8)
+                else if (currentque == 8)
                 {
                     ansid8 = radioButton1.Text;
                 }
-                else if (lablidis == 9)
+                else if (currentque == 9)
                 {
                     ansid9 = radioButton1.Text;
                 }
-                else if (lablidis == 10)
+                else if (currentque == 10)
                 {
                     ansid10 = radioButton1.Text;
                 }
-                else if (lablidis == 11)
+                else if (currentque == 11)
                 {
                     ansid11 = radioButton1.Text;
                 }
-                else if (lablidis == 12)
+                else if (currentque == 12)
                 {
                     ansid12 = radioButton1.Text;
                 }
-                else if (lablidis == 13)
+                else if (currentque == 13)
                 {
                     ansid13 = radioButton1.Text;
                 }
-                else if (lablidis == 14)
+                else if (currentque == 14)
                 {
                     ansid14 = radioButton1.Text;
                 }
-                else if (lablidis == 15)
+                else if (currentque == 15)
                 {
                     ansid15 = radioButton1.Text;
                 }
-                else if (lablidis == 16)
+                else if (currentque == 16)
                 {
                     ansid16 = radioButton1.Text;
                 }
-                else if (lablidis == 17)
+                else if (currentque == 17)
                 {
                     ansid17 = radioButton1.Text;
                 }
-                else if (lablidis == 18)
+                else if (currentque == 18)
                 {
                     ansid18 = radioButton1.Text;
                 }
-                else if (lablidis == 19)
+                else if (currentque == 19)
                 {
                     ansid19 = radioButton1.Text;
                 }
-                else if (lablidis == 20)
+                else if (currentque == 20)
                 {
                     ansid20 = radioButton1.Text;
                 }
-                else if (lablidis == 21)
+                else if (currentque == 21)
                 {
                     ansid21 = radioButton1.Text;
                 }
-                else if (lablidis == 22)
+                else if (currentque == 22)
                 {
                     ansid22 = radioButton1.Text;
                 }
-                else if (lablidis == 23)
+                else if (currentque == 23)
                 {
                     ansid23 = radioButton1.Text;
                 }
-                else if (lablidis == 24)
+                else if (currentque == 24)
                 {
                     ansid24 = radioButton1.Text;
                 }
-                else if (lablidis == 25)
+                else if (currentque == 25)
                 {
                     ansid25 = radioButton1.Text;
                 }
@@ -2673,7 +2673,7 @@ namespace TypingSpeed.ExamModule
         }
 
         /// <summary>
-        /// Stores option 2's text as the answer of question lablidis as soon as it is checked.
+        /// Stores option 2's text as the answer of question currentque as soon as it is checked.
         /// Unchecking is ignored.
         /// </summary>
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
@@ -2681,103 +2681,103 @@ namespace TypingSpeed.ExamModule
             // Skips the unchecked call that comes from choosing another option or from uncheck().
             if (radioButton2.Checked == true)
             {
-                if (lablidis == 1)
+                if (currentque == 1)
                 {
                     ansid1 = radioButton2.Text;
                 }
-                else if (lablidis == 2)
+                else if (currentque == 2)
                 {
                     ansid2 = radioButton2.Text;
                 }
-                else if (lablidis == 3)
+                else if (currentque == 3)
                 {
                     ansid3 = radioButton2.Text;
                 }
-                else if (lablidis == 4)
+                else if (currentque == 4)
                 {
                     ansid4 = radioButton2.Text;
                 }
-                else if (lablidis == 5)
+                else if (currentque == 5)
                 {
                     ansid5 = radioButton2.Text;
                 }
-                else if (lablidis == 6)
+                else if (currentque == 6)
                 {
                     ansid6 = radioButton2.Text;
                 }
-                else if (lablidis == 7)
+                else if (currentque == 7)
                 {
                     ansid7 = radioButton2.Text;
                 }
-                else if (lablidis == 8)
+                else if (currentque == 8)
                 {
                     ansid8 = radioButton2.Text;
                 }
-                else if (lablidis == 9)
+                else if (currentque == 9)
                 {
                     ansid9 = radioButton2.Text;
                 }
-                else if (lablidis == 10)
+                else if (currentque == 10)
                 {
                     ansid10 = radioButton2.Text;
                 }
-                else if (lablidis == 11)
+                else if (currentque == 11)
                 {
                     ansid11 = radioButton2.Text;
                 }
-                else if (lablidis == 12)
+                else if (currentque == 12)
                 {
                     ansid12 = radioButton2.Text;
                 }
-                else if (lablidis == 13)
+                else if (currentque == 13)
                 {
                     ansid13 = radioButton2.Text;
                 }
-                else if (lablidis == 14)
+                else if (currentque == 14)
                 {
                     ansid14 = radioButton2.Text;
                 }
-                else if (lablidis == 15)
+                else if (currentque == 15)
                 {
                     ansid15 = radioButton2.Text;
                 }
-                else if (lablidis == 16)
+                else if (currentque == 16)
                 {
                     ansid16 = radioButton2.Text;
                 }
-                else if (lablidis == 17)
+                else if (currentque == 17)
                 {
                     ansid17 = radioButton2.Text;
                 }
-                else if (lablidis == 18)
+                else if (currentque == 18)
                 {
                     ansid18 = radioButton2.Text;
                 }
-                else if (lablidis == 19)
+                else if (currentque == 19)
                 {
                     ansid19 = radioButton2.Text;
                 }
-                else if (lablidis == 20)
+                else if (currentque == 20)
                 {
                     ansid20 = radioButton2.Text;
                 }
-                else if (lablidis == 21)
+                else if (currentque == 21)
                 {
                     ansid21 = radioButton2.Text;
                 }
-                else if (lablidis == 22)
+                else if (currentque == 22)
                 {
                     ansid22 = radioButton2.Text;
                 }
-                else if (lablidis == 23)
+                else if (currentque == 23)
                 {
                     ansid23 = radioButton2.Text;
                 }
-                else if (lablidis == 24)
+                else if (currentque == 24)
                 {
                     ansid24 = radioButton2.Text;
                 }
-                else if (lablidis == 25)
+                else if (currentque == 25)
                 {
                     ansid25 = radioButton2.Text;
                 }
@@ -2785,110 +2785,110 @@ namespace TypingSpeed.ExamModule
         }
 
         /// <summary>
-        /// Stores option 3's text as the answer of question lablidis as soon as it is checked.
+        /// Stores option 3's text as the answer of question currentque as soon as it is checked.
         /// Unchecking is ignored.
         /// </summary>
         private void radioButton3_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton3.Checked == true)
             {
-                if (lablidis == 1)
+                if (currentque == 1)
                 {
                     ansid1 = radioButton3.Text;
                 }
-                else if (lablidis == 2)
+                else if (currentque == 2)
                 {
                     ansid2 = radioButton3.Text;
                 }
-                else if (lablidis == 3)
+                else if (currentque == 3)
                 {
                     ansid3 = radioButton3.Text;
                 }
-                else if (lablidis == 4)
+                else if (currentque == 4)
                 {
                     ansid4 = radioButton3.Text;
                 }
-                else if (lablidis == 5)
+                else if (currentque == 5)
                 {
                     ansid5 = radioButton3.Text;
                 }
-                else if (lablidis == 6)
+                else if (currentque == 6)
                 {
                     ansid6 = radioButton3.Text;
                 }
-                else if (lablidis == 7)
+                else if (currentque == 7)
                 {
                     ansid7 = radioButton3.Text;
                 }
-                else if (lablidis == 8)
+                else if (currentque == 8)
                 {
                     ansid8 = radioButton3.Text;
                 }
-                else if (lablidis == 9)
+                else if (currentque == 9)
                 {
                     ansid9 = radioButton3.Text;
                 }
-                else if (lablidis == 10)
+                else if (currentque == 10)
                 {
                     ansid10 = radioButton3.Text;
                 }
-                else if (lablidis == 11)
+                else if (currentque == 11)
                 {
                     ansid11 = radioButton3.Text;
                 }
-                else if (lablidis == 12)
+                else if (currentque == 12)
                 {
                     ansid12 = radioButton3.Text;
                 }
-                else if (lablidis == 13)
+                else if (currentque == 13)
                 {
                     ansid13 = radioButton3.Text;
                 }
-                else if (lablidis == 14)
+                else if (currentque == 14)
                 {
                     ansid14 = radioButton3.Text;
                 }
-                else if (lablidis == 15)
+                else if (currentque == 15)
                 {
                     ansid15 = radioButton3.Text;
                 }
-                else if (lablidis == 16)
+                else if (currentque == 16)
                 {
                     ansid16 = radioButton3.Text;
                 }
-                else if (lablidis == 17)
+                else if (currentque == 17)
                 {
                     ansid17 = radioButton3.Text;
                 }
-                else if (lablidis == 18)
+                else if (currentque == 18)
                 {
                     ansid18 = radioButton3.Text;
                 }
-                else if (lablidis == 19)
+                else if (currentque == 19)
                 {
                     ansid19 = radioButton3.Text;
                 }
-                else if (lablidis == 20)
+                else if (currentque == 20)
                 {
                     ansid20 = radioButton3.Text;
                 }
-                else if (lablidis == 21)
+                else if (currentque == 21)
                 {
                     ansid21 = radioButton3.Text;
                 }
-                else if (lablidis == 22)
+                else if (currentque == 22)
                 {
                     ansid22 = radioButton3.Text;
                 }
-                else if (lablidis == 23)
+                else if (currentque == 23)
                 {
                     ansid23 = radioButton3.Text;
                 }
-                else if (lablidis == 24)
+                else if (currentque == 24)
                 {
                     ansid24 = radioButton3.Text;
                 }
-                else if (lablidis == 25)
+                else if (currentque == 25)
                 {
                     ansid25 = radioButton3.Text;
                 }
@@ -2896,110 +2896,110 @@ namespace TypingSpeed.ExamModule
         }
 
         /// <summary>
-        /// Stores option 4's text as the answer of question lablidis as soon as it is checked.
+        /// Stores option 4's text as the answer of question currentque as soon as it is checked.
         /// Unchecking is ignored.
         /// </summary>
         private void radioButton4_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton4.Checked == true)
             {
-                if (lablidis == 1)
+                if (currentque == 1)
                 {
                     ansid1 = radioButton4.Text;
                 }
-                else if (lablidis == 2)
+                else if (currentque == 2)
                 {
                     ansid2 = radioButton4.Text;
                 }
-                else if (lablidis == 3)
+                else if (currentque == 3)
                 {
                     ansid3 = radioButton4.Text;
                 }
-                else if (lablidis == 4)
+                else if (currentque == 4)
                 {
                     ansid4 = radioButton4.Text;
                 }
-                else if (lablidis == 5)
+                else if (currentque == 5)
                 {
                     ansid5 = radioButton4.Text;
                 }
-                else if (lablidis == 6)
+                else if (currentque == 6)
                 {
                     ansid6 = radioButton4.Text;
                 }
-                else if (lablidis == 7)
+                else if (currentque == 7)
                 {
                     ansid7 = radioButton4.Text;
                 }
-                else if (lablidis == 8)
+                else if (currentque == 8)
                 {
                     ansid8 = radioButton4.Text;
                 }
-                else if (lablidis == 9)
+                else if (currentque == 9)
                 {
                     ansid9 = radioButton4.Text;
                 }
-                else if (lablidis == 10)
+                else if (currentque == 10)
                 {
                     ansid10 = radioButton4.Text;
                 }
-                else if (lablidis == 11)
+                else if (currentque == 11)
                 {
                     ansid11 = radioButton4.Text;
                 }
-                else if (lablidis == 12)
+                else if (currentque == 12)
                 {
                     ansid12 = radioButton4.Text;
                 }
-                else if (lablidis == 13)
+                else if (currentque == 13)
                 {
                     ansid13 = radioButton4.Text;
                 }
-                else if (lablidis == 14)
+                else if (currentque == 14)
                 {
                     ansid14 = radioButton4.Text;
                 }
-                else if (lablidis == 15)
+                else if (currentque == 15)
                 {
                     ansid15 = radioButton4.Text;
                 }
-                else if (lablidis == 16)
+                else if (currentque == 16)
                 {
                     ansid16 = radioButton4.Text;
                 }
-                else if (lablidis == 17)
+                else if (currentque == 17)
                 {
                     ansid17 = radioButton4.Text;
                 }
-                else if (lablidis == 18)
+                else if (currentque == 18)
                 {
                     ansid18 = radioButton4.Text;
                 }
-                else if (lablidis == 19)
+                else if (currentque == 19)
                 {
                     ansid19 = radioButton4.Text;
                 }
-                else if (lablidis == 20)
+                else if (currentque == 20)
                 {
                     ansid20 = radioButton4.Text;
                 }
-                else if (lablidis == 21)
+                else if (currentque == 21)
                 {
                     ansid21 = radioButton4.Text;
                 }
-                else if (lablidis == 22)
+                else if (currentque == 22)
                 {
                     ansid22 = radioButton4.Text;
                 }
-                else if (lablidis == 23)
+                else if (currentque == 23)
                 {
                     ansid23 = radioButton4.Text;
                 }
-                else if (lablidis == 24)
+                else if (currentque == 24)
                 {
                     ansid24 = radioButton4.Text;
                 }
-                else if (lablidis == 25)
+                else if (currentque == 25)
                 {
                     ansid25 = radioButton4.Text;
                 }
@@ -3013,7 +3013,7 @@ namespace TypingSpeed.ExamModule
         private void lblbtn25_Click(object sender, EventArgs e)
         {
 
-            // Runs while lablidis still names the previous question, so that question's number is
+            // Runs while currentque still names the previous question, so that question's number is
             // the one greened.
             if (radioButton1.Checked == true || radioButton2.Checked == true || radioButton3.Checked == true || radioButton4.Checked == true)
             {
@@ -3046,7 +3046,7 @@ namespace TypingSpeed.ExamModule
 
 
             // Question 25 is only loaded when at least 25 rows were loaded. Otherwise the screen,
-            // qunno and lablidis stay as they were.
+            // qunno and currentque stay as they were.
             for (int i = 1; i <= ds.Tables[0].Rows.Count; i++)
             {
 
@@ -3056,9 +3056,9 @@ namespace TypingSpeed.ExamModule
                     uncheck();
                     // Set before the restore below, so that re-checking an option writes into
                     // ansid25.
-                    lablidis = 25;
+                    currentque = 25;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3082,7 +3082,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3161,9 +3161,9 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     // Set before the restore so re-checking writes into ansid24.
-                    lablidis = 24;
+                    currentque = 24;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3184,7 +3184,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3261,7 +3261,7 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     uncheck();
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3271,7 +3271,7 @@ namespace TypingSpeed.ExamModule
                     // Assigned here after the captions rather than straight after uncheck().
                     // Setting a caption raises no CheckedChanged, so it only needs to come before
                     // the restore below.
-                    lablidis = 23;
+                    currentque = 23;
                     if (radioButton3.Text == "")
                     {
                         radioButton3.Visible = false;
@@ -3286,7 +3286,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3361,9 +3361,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 22;
+                    currentque = 22;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3384,7 +3384,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3394,7 +3394,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid22 != "" || ansid22 == ans22)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid22 because
-                        // lablidis is already 22.
+                        // currentque is already 22.
                         if (radioButton1.Text == ansid22)
                         {
                             radioButton1.Checked = true;
@@ -3460,9 +3460,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 21;
+                    currentque = 21;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3483,7 +3483,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3493,7 +3493,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid21 != "" || ansid21 == ans21)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid21 because
-                        // lablidis is already 21.
+                        // currentque is already 21.
                         if (radioButton1.Text == ansid21)
                         {
                             radioButton1.Checked = true;
@@ -3559,9 +3559,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 20;
+                    currentque = 20;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3583,7 +3583,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3593,7 +3593,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid20 != "" || ansid20 == ans20)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid20 because
-                        // lablidis is already 20.
+                        // currentque is already 20.
                         if (radioButton1.Text == ansid20)
                         {
                             radioButton1.Checked = true;
@@ -3659,9 +3659,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 19;
+                    currentque = 19;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3683,7 +3683,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3693,7 +3693,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid19 != "" || ansid19 == ans19)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid19 because
-                        // lablidis is already 19.
+                        // currentque is already 19.
                         if (radioButton1.Text == ansid19)
                         {
                             radioButton1.Checked = true;
@@ -3759,9 +3759,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 18;
+                    currentque = 18;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3783,7 +3783,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3793,7 +3793,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid18 != "" || ansid18 == ans18)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid18 because
-                        // lablidis is already 18.
+                        // currentque is already 18.
                         if (radioButton1.Text == ansid18)
                         {
                             radioButton1.Checked = true;
@@ -3859,9 +3859,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 17;
+                    currentque = 17;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3883,7 +3883,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3893,7 +3893,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid17 != "" || ansid17 == ans17)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid17 because
-                        // lablidis is already 17.
+                        // currentque is already 17.
                         if (radioButton1.Text == ansid17)
                         {
                             radioButton1.Checked = true;
@@ -3959,9 +3959,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 16;
+                    currentque = 16;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -3983,7 +3983,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -3993,7 +3993,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid16 != "" || ansid16 == ans16)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid16 because
-                        // lablidis is already 16.
+                        // currentque is already 16.
                         if (radioButton1.Text == ansid16)
                         {
                             radioButton1.Checked = true;
@@ -4060,9 +4060,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 15;
+                    currentque = 15;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4084,7 +4084,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4094,7 +4094,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid15 != "" || ansid15 == ans15)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid15 because
-                        // lablidis is already 15.
+                        // currentque is already 15.
                         if (radioButton1.Text == ansid15)
                         {
                             radioButton1.Checked = true;
@@ -4160,9 +4160,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 14;
+                    currentque = 14;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4184,7 +4184,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4194,7 +4194,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid14 != "" || ansid14 == ans14)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid14 because
-                        // lablidis is already 14.
+                        // currentque is already 14.
                         if (radioButton1.Text == ansid14)
                         {
                             radioButton1.Checked = true;
@@ -4260,9 +4260,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 13;
+                    currentque = 13;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4284,7 +4284,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4294,7 +4294,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid13 != "" || ansid13 == ans13)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid13 because
-                        // lablidis is already 13.
+                        // currentque is already 13.
                         if (radioButton1.Text == ansid13)
                         {
                             radioButton1.Checked = true;
@@ -4360,9 +4360,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 12;
+                    currentque = 12;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4384,7 +4384,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4394,7 +4394,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid12 != "" || ansid12 == ans12)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid12 because
-                        // lablidis is already 12.
+                        // currentque is already 12.
                         if (radioButton1.Text == ansid12)
                         {
                             radioButton1.Checked = true;
@@ -4460,9 +4460,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 11;
+                    currentque = 11;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4484,7 +4484,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4494,7 +4494,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid11 != "" || ansid11 == ans11)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid11 because
-                        // lablidis is already 11.
+                        // currentque is already 11.
                         if (radioButton1.Text == ansid11)
                         {
                             radioButton1.Checked = true;
@@ -4560,9 +4560,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 10;
+                    currentque = 10;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4584,7 +4584,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4594,7 +4594,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid10 != "" || ansid10 == ans10)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid10 because
-                        // lablidis is already 10.
+                        // currentque is already 10.
                         if (radioButton1.Text == ansid10)
                         {
                             radioButton1.Checked = true;
@@ -4660,9 +4660,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 9;
+                    currentque = 9;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4684,7 +4684,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4694,7 +4694,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid9 != "" || ansid9 == ans9)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid9 because
-                        // lablidis is already 9.
+                        // currentque is already 9.
                         if (radioButton1.Text == ansid9)
                         {
                             radioButton1.Checked = true;
@@ -4760,9 +4760,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 8;
+                    currentque = 8;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4784,7 +4784,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4794,7 +4794,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid8 != "" || ansid8 == ans8)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid8 because
-                        // lablidis is already 8.
+                        // currentque is already 8.
                         if (radioButton1.Text == ansid8)
                         {
                             radioButton1.Checked = true;
@@ -4860,9 +4860,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 7;
+                    currentque = 7;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4884,7 +4884,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4894,7 +4894,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid7 != "" || ansid7 == ans7)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid7 because
-                        // lablidis is already 7.
+                        // currentque is already 7.
                         if (radioButton1.Text == ansid7)
                         {
                             radioButton1.Checked = true;
@@ -4960,9 +4960,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 6;
+                    currentque = 6;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -4984,7 +4984,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -4994,7 +4994,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid6 != "" || ansid6 == ans6)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid6 because
-                        // lablidis is already 6.
+                        // currentque is already 6.
                         if (radioButton1.Text == ansid6)
                         {
                             radioButton1.Checked = true;
@@ -5060,9 +5060,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 5;
+                    currentque = 5;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -5084,7 +5084,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -5094,7 +5094,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid5 != "" || ansid5 == ans5)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid5 because
-                        // lablidis is already 5.
+                        // currentque is already 5.
                         if (radioButton1.Text == ansid5)
                         {
                             radioButton1.Checked = true;
@@ -5160,9 +5160,9 @@ namespace TypingSpeed.ExamModule
                 {
                     label1.Text = "Que " + i.ToString();
                     uncheck();
-                    lablidis = 4;
+                    currentque = 4;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -5184,7 +5184,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -5194,7 +5194,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid4 != "" || ansid4 == ans4)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid4 because
-                        // lablidis is already 4.
+                        // currentque is already 4.
                         if (radioButton1.Text == ansid4)
                         {
                             radioButton1.Checked = true;
@@ -5259,9 +5259,9 @@ namespace TypingSpeed.ExamModule
                 {
                     uncheck();
                     label1.Text = "Que " + i.ToString();
-                    lablidis = 3;
+                    currentque = 3;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -5283,7 +5283,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -5293,7 +5293,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid3 != "" || ansid3 == ans3)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid3 because
-                        // lablidis is already 3.
+                        // currentque is already 3.
                         if (radioButton1.Text == ansid3)
                         {
                             radioButton1.Checked = true;
@@ -5359,9 +5359,9 @@ namespace TypingSpeed.ExamModule
                 {
                     uncheck();
                     label1.Text = "Que " + i.ToString();
-                    lablidis = 2;
+                    currentque = 2;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -5383,7 +5383,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -5393,7 +5393,7 @@ namespace TypingSpeed.ExamModule
                     if (ansid2 != "" || ansid2 == ans2)
                     {
                         // Re-checking raises CheckedChanged, which writes into ansid2 because
-                        // lablidis is already 2.
+                        // currentque is already 2.
                         if (radioButton1.Text == ansid2)
                         {
                             radioButton1.Checked = true;
@@ -5424,9 +5424,9 @@ namespace TypingSpeed.ExamModule
         /// </summary>
         private void lblbtn1_Click(object sender, EventArgs e)
         {
-            // lablidis still names the question being left, so takecolor() turns that question's
+            // currentque still names the question being left, so takecolor() turns that question's
             // number green when one of its options is checked. This must run before uncheck() and
-            // before lablidis changes.
+            // before currentque changes.
             if (radioButton1.Checked == true || radioButton2.Checked == true || radioButton3.Checked == true || radioButton4.Checked == true)
             {
                 takecolor();
@@ -5471,9 +5471,9 @@ namespace TypingSpeed.ExamModule
                     label1.Text = "Que " + i.ToString();
                     // Must be set before the restore below. From here on, CheckedChanged writes
                     // into ansid1.
-                    lablidis = 1;
+                    currentque = 1;
                     englishque = ds.Tables[0].Rows[i - 1]["questionE"].ToString();
-                    marathhique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
+                    marathique = ds.Tables[0].Rows[i - 1]["questionM"].ToString();
                     hindique = ds.Tables[0].Rows[i - 1]["questionH"].ToString();
                     radioButton1.Text = ds.Tables[0].Rows[i - 1]["a"].ToString();
                     radioButton2.Text = ds.Tables[0].Rows[i - 1]["b"].ToString();
@@ -5500,7 +5500,7 @@ namespace TypingSpeed.ExamModule
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Marathi")
                     {
-                        label2.Text = marathhique;
+                        label2.Text = marathique;
                     }
                     else if (comboBox1.SelectedItem.ToString() == "Hindi")
                     {
@@ -5514,7 +5514,7 @@ namespace TypingSpeed.ExamModule
                     {
                         // Setting Checked here raises that button's CheckedChanged, which writes
                         // ansid1 again with the same text. That only lands in the right slot
-                        // because lablidis was set to 1 above, so keep that assignment ahead of
+                        // because currentque was set to 1 above, so keep that assignment ahead of
                         // this restore.
                         if (radioButton1.Text == ansid1)
                         {

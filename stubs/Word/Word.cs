@@ -294,9 +294,9 @@ namespace Microsoft.Office.Interop.Word
         {
             get
             {
-                return (WdUnderline)One(r => r.Underline == null ? 0 : r.Underline.Val == null ? 1 :
-                    (int)(r.Underline.Val.InnerText == "none" ? WdUnderline.wdUnderlineNone : r.Underline.Val.InnerText == "words" ? WdUnderline.wdUnderlineWords
-                    : r.Underline.Val.InnerText == "double" ? WdUnderline.wdUnderlineDouble : WdUnderline.wdUnderlineSingle), 0);
+                return (WdUnderline)One(r => (int)(r.Underline == null ? WdUnderline.wdUnderlineNone : r.Underline.Val == null ? WdUnderline.wdUnderlineSingle :
+                    r.Underline.Val.InnerText == "none" ? WdUnderline.wdUnderlineNone : r.Underline.Val.InnerText == "words" ? WdUnderline.wdUnderlineWords
+                    : r.Underline.Val.InnerText == "double" ? WdUnderline.wdUnderlineDouble : WdUnderline.wdUnderlineSingle), (int)WdUnderline.wdUnderlineNone);
             }
         }
         public float Size { get { return One(r => r.FontSize == null ? size : float.Parse(r.FontSize.Val.Value) / 2, size); } }
