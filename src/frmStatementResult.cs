@@ -24,16 +24,16 @@ namespace TypingSpeed
         /// <summary>
         /// Used only at level 50, both in a grid row and in the second score group.
         /// </summary>
-        string _sfssubh;
-        public string sfssubh
+        string _rupeesfontsize;
+        public string rupeesfontsize
         {
             get
             {
-                return this._sfssubh;
+                return this._rupeesfontsize;
             }
             set
             {
-                this._sfssubh = value;
+                this._rupeesfontsize = value;
             }
         }
 
@@ -73,16 +73,16 @@ namespace TypingSpeed
         /// </summary>
         string _rightword; public string rightword { get { return this._rightword; } set { this._rightword = value; } }
         string _wrongword; public string wrongword { get { return this._wrongword; } set { this._wrongword = value;} }
-        string _subfontfam;
-        public string subfontfam
+        string _subvalign;
+        public string subvalign
         {
             get
             {
-                return this._subfontfam;
+                return this._subvalign;
             }
             set
             {
-                this._subfontfam = value;
+                this._subvalign = value;
             }
         }
         string _subfontsize;
@@ -111,64 +111,64 @@ namespace TypingSpeed
         }
         string _subunderline; public string subunderline { get { return this._subunderline; } set { this._subunderline = value; } }
         string _subAlignment; public string subAlignment { get { return this._subAlignment; } set { this._subAlignment = value; } }
-        string _subrangem; public string subrangem { get { return this._subrangem; } set { this._subrangem = value; } }
+        string _submerge; public string submerge { get { return this._submerge; } set { this._submerge = value; } }
         string _subtext; public string subtext { get { return this._subtext; } set { this._subtext = value; } }
         string _subborder; public string subborder { get { return this._subborder; } set { this._subborder = value;} }
-        string _subfontfam1; public string subfontfam1 { get { return this._subfontfam1; } set { this._subfontfam1 = value; } }
+        string _subvalign1; public string subvalign1 { get { return this._subvalign1; } set { this._subvalign1 = value; } }
         string _subbold1; public string subbold1 { get { return this._subbold1; } set { this._subbold1 = value; } }
         string _subunderline1; public string subunderline1 { get { return this._subunderline1; } set { this._subunderline1 = value;} }
         string _subAlignment1; public string subAlignment1 { get { return this._subAlignment1; } set { this._subAlignment1 = value; } }
-        string _subrangem1; public string subrangem1 { get { return this._subrangem1; } set { this._subrangem1 = value;} }
+        string _submerge1; public string submerge1 { get { return this._submerge1; } set { this._submerge1 = value;} }
         string _subtext1; public string subtext1 { get { return this._subtext1; } set { this._subtext1 = value; } }
         string _subborder1; public string subborder1 { get { return this._subborder1; } set { this._subborder1 = value;} }
-        string _subfontfam2; public string subfontfam2 { get { return this._subfontfam2; } set { this._subfontfam2 = value; } }
+        string _subvalign2; public string subvalign2 { get { return this._subvalign2; } set { this._subvalign2 = value; } }
         string _subbold2; public string subbold2 { get { return this._subbold2; } set { this._subbold2 = value; } }
         string _subunderline2; public string subunderline2 { get { return this._subunderline2; } set { this._subunderline2 = value;} }
         string _subAlignment2; public string subAlignment2 { get { return this._subAlignment2; } set { this._subAlignment2 = value;} }
-        string _subrangem2; public string subrangem2 { get { return this._subrangem2; } set { this._subrangem2 = value; } }
+        string _submerge2; public string submerge2 { get { return this._submerge2; } set { this._submerge2 = value; } }
         string _subtext2; public string subtext2 { get { return this._subtext2; } set { this._subtext2 = value;} }
         string _subborder2; public string subborder2 { get { return this._subborder2; } set { this._subborder2 = value; } }
-        string _markst; public string markst { get { return this._markst; } set { this._markst = value; } }
-        string _markst1; public string markst1 { get { return _markst1; } set { this._markst1 = value; } }
-        string _markst2; public string markst2 { get { return this._markst2; } set { this._markst2 = value; } }
-        string _markst3; public string markst3 { get { return this._markst3; } set { this._markst3 = value; } }
-        string _markst4; public string markst4 { get { return this._markst4; } set { this._markst4 = value;} }
-        string _subh1;
-        public string subh1
+        string _columnwidth; public string columnwidth { get { return this._columnwidth; } set { this._columnwidth = value; } }
+        string _answer1; public string answer1 { get { return _answer1; } set { this._answer1 = value; } }
+        string _answer2; public string answer2 { get { return this._answer2; } set { this._answer2 = value; } }
+        string _answer3; public string answer3 { get { return this._answer3; } set { this._answer3 = value; } }
+        string _answer4; public string answer4 { get { return this._answer4; } set { this._answer4 = value;} }
+        string _rupeesmerge;
+        public string rupeesmerge
         {
             get
             {
-                return this._subh1;
+                return this._rupeesmerge;
             }
             set
             {
-                this._subh1 = value;
+                this._rupeesmerge = value;
             }
         }
-        string _subh2;
-        public string subh2
+        string _rupeesalign;
+        public string rupeesalign
         {
             get
             {
-                return this._subh2;
+                return this._rupeesalign;
             }
             set
             {
-                this._subh2 = value;
+                this._rupeesalign = value;
             }
         }
         /// <summary>
         /// Formula results per question, shown in the grid only; none of them affect the score.
         /// </summary>
-        string _markst11; public string markst11 { get { return this._markst11; } set { this._markst11 = value; } }
-        string _markst22; public string markst22 { get { return this._markst22; } set { this._markst22 = value; } }
-        string _markst33; public string markst33 { get { return this._markst33; } set { this._markst33 = value; } }
-        string _markst44; public string markst44 { get { return this._markst44; } set { this._markst44 = value;} }
+        string _formula1; public string formula1 { get { return this._formula1; } set { this._formula1 = value; } }
+        string _formula2; public string formula2 { get { return this._formula2; } set { this._formula2 = value; } }
+        string _formula3; public string formula3 { get { return this._formula3; } set { this._formula3 = value; } }
+        string _formula4; public string formula4 { get { return this._formula4; } set { this._formula4 = value;} }
         /// <summary>
         /// Shown at level 40 only and not scored.
         /// </summary>
         string _rowheight; public string rowheight { get { return this._rowheight; } set { this._rowheight = value; } }
-        string _incorrectwprd; public string incorrectwprd { get { return this._incorrectwprd; } set { this._incorrectwprd = value; } }
+        string _incorrectwords; public string incorrectwords { get { return this._incorrectwords; } set { this._incorrectwords = value; } }
         /// <summary>
         /// Shown in the level-50 result section only and not scored.
         /// </summary>
@@ -233,23 +233,23 @@ namespace TypingSpeed
             this.dataGridView1.Rows.Add(new object[] {"1] Statement Subject : Bold,Underline,Alignment,Merge","",""});
             this.dataGridView1.Rows.Add(new object[] { "            1.1]  Check Bold style of Subject of Statement ",subbold});
             this.dataGridView1.Rows.Add(new object[] { "            1.2]  Check underline of Subject of Statement ", subunderline});
-            this.dataGridView1.Rows.Add(new object[] { "            1.3]  Check Vertical Alignment of Subject of Statement ", subfontfam });
+            this.dataGridView1.Rows.Add(new object[] { "            1.3]  Check Vertical Alignment of Subject of Statement ", subvalign });
             this.dataGridView1.Rows.Add(new object[] { "            1.4]  Check Horizontal Alignment of Subject of Statement ", subAlignment});
-            this.dataGridView1.Rows.Add(new object[] { "            1.5]  Check Cell Mearge of Subject of Statement ", subrangem});
+            this.dataGridView1.Rows.Add(new object[] { "            1.5]  Check Cell Mearge of Subject of Statement ", submerge});
             this.dataGridView1.Rows.Add(new object[] { "2] Statement Column Heading:Bold,Alignment,Merge,Border", "", "" });
             this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Bold style of Column Heading of Statement ", subbold1 });
-            this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Column Heading of Statement ", subfontfam1});
+            this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Column Heading of Statement ", subvalign1});
             this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Horizontal Alignment of Column Heading of Statement ", subAlignment1});
-            this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Mearge of Column Heading of Statement ", subrangem1});
+            this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Mearge of Column Heading of Statement ", submerge1});
             this.dataGridView1.Rows.Add(new object[] { "            1.5] Check The Border of the Statement Column Heading", subborder1});
             this.dataGridView1.Rows.Add(new object[] { "3] Statement Body :Bold,Border,Alignment,Merge", "", "" });
             this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Bold style of Statement Body", subbold2 });
-            this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Statement Body", subfontfam2 });
+            this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Statement Body", subvalign2 });
             this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Horizontal Alignment of Statement Body ", subAlignment2});
-            this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Range of Statement Body ", subrangem2});
+            this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Range of Statement Body ", submerge2});
             this.dataGridView1.Rows.Add(new object[] { "            1.5] Check The Border of Statement Body ", subborder2});
-            this.dataGridView1.Rows.Add(new object[] { "            1.6] Check The Column Width", markst});
-            richTextBox1.Text = incorrectwprd;
+            this.dataGridView1.Rows.Add(new object[] { "            1.6] Check The Column Width", columnwidth});
+            richTextBox1.Text = incorrectwords;
 
             // If Convert cannot parse wrongword, for example when it is "", it throws inside this
             // try. The empty catch then leaves label5 showing its designer text and no score. The
@@ -280,16 +280,16 @@ namespace TypingSpeed
                 if (Convert.ToInt32(wrongword) >= 10)
                 {
                     marks = 0;
-                    if (subbold == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                    if (subbold == "Correct" && submerge == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                     { marks += 1; }
 
-                    if (subbold1 == "Correct" && subrangem1 == "Correct" && subAlignment1 == "Correct" && subfontfam1 == "Correct")
+                    if (subbold1 == "Correct" && submerge1 == "Correct" && subAlignment1 == "Correct" && subvalign1 == "Correct")
                     { marks += 1; }
 
-                    if (subAlignment2 == "Correct" && subfontfam2 == "Correct")
+                    if (subAlignment2 == "Correct" && subvalign2 == "Correct")
                     { marks += 1; }
 
-                    if (markst == "Correct")
+                    if (columnwidth == "Correct")
                     { marks += 1; }
 
                     if (subborder1 == "Correct" && subborder2 == "Correct")
@@ -297,16 +297,16 @@ namespace TypingSpeed
                 }
                 else
                 {
-                    if (subbold == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                    if (subbold == "Correct" && submerge == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                     { marks += 1; }
 
-                    if (subbold1 == "Correct" && subrangem1 == "Correct" && subAlignment1 == "Correct" && subfontfam1 == "Correct")
+                    if (subbold1 == "Correct" && submerge1 == "Correct" && subAlignment1 == "Correct" && subvalign1 == "Correct")
                     { marks += 1; }
 
-                    if (subAlignment2 == "Correct" && subfontfam2 == "Correct")
+                    if (subAlignment2 == "Correct" && subvalign2 == "Correct")
                     { marks += 1; }
 
-                    if (markst == "Correct")
+                    if (columnwidth == "Correct")
                     { marks += 1; }
 
                     if (subborder1 == "Correct" && subborder2 == "Correct")
@@ -339,47 +339,47 @@ namespace TypingSpeed
                 this.dataGridView1.Rows.Add(new object[] { "            1.1]  Check Bold style of Subject of Statement ", subbold });
                 this.dataGridView1.Rows.Add(new object[] { "            1.2]  Check Font Size of Subject of Statement ", subfontsize });
                 this.dataGridView1.Rows.Add(new object[] { "            1.3]  Check underline of Subject of Statement ", subunderline });
-                this.dataGridView1.Rows.Add(new object[] { "            1.4]  Check Vertical Alignment of Subject of Statement ", subfontfam });
+                this.dataGridView1.Rows.Add(new object[] { "            1.4]  Check Vertical Alignment of Subject of Statement ", subvalign });
                 this.dataGridView1.Rows.Add(new object[] { "            1.5]  Check Horizontal Alignment of Subject of Statement ", subAlignment });
-                this.dataGridView1.Rows.Add(new object[] { "            1.6]  Check Cell Mearge of Subject of Statement ", subrangem });
+                this.dataGridView1.Rows.Add(new object[] { "            1.6]  Check Cell Mearge of Subject of Statement ", submerge });
                 this.dataGridView1.Rows.Add(new object[] { "2] Figures in Rupees :Mearge,Alignment ", "", "" });
-                this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Cell Mearge of Figures in Rupees : ",subh1 });
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Horizontal Alignment of Figures in Rupees : ", subh2});
+                this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Cell Mearge of Figures in Rupees : ",rupeesmerge });
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Horizontal Alignment of Figures in Rupees : ", rupeesalign});
                 this.dataGridView1.Rows.Add(new object[] { "2] Statement Column Heading:Bold,Alignment,Merge,Border", "", "" });
                 this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Bold style of Column Heading of Statement ", subbold1 });
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Column Heading of Statement ", subfontfam1});
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Column Heading of Statement ", subvalign1});
                 this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Horizontal Alignment of Column Heading of Statement ", subAlignment1});
-                this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Mearge of Column Heading of Statement ", subrangem1});
+                this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Mearge of Column Heading of Statement ", submerge1});
                 this.dataGridView1.Rows.Add(new object[] { "            1.5] Check The Border of the Statement Column Heading", subborder1});
                 this.dataGridView1.Rows.Add(new object[] { "3] Statement Body :Bold,Underline,Border,Alignment,Merge", "", "" });
                 this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Bold style of Statement Body", subbold2 });
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Statement Body", subfontfam2 });
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Statement Body", subvalign2 });
                 this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Horizontal Alignment of Statement Body ", subAlignment2});
-                this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Range of Statement Body ", subrangem2});
+                this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Cell Range of Statement Body ", submerge2});
                 this.dataGridView1.Rows.Add(new object[] { "            1.5] Check The Border of Statement Body ", subborder2});
-                this.dataGridView1.Rows.Add(new object[] { "            1.6] Check The Column Width", markst});
+                this.dataGridView1.Rows.Add(new object[] { "            1.6] Check The Column Width", columnwidth});
                 // Row height is reported at this level but left out of the score.
                 this.dataGridView1.Rows.Add(new object[] { "            1.7] Check The Row Height from Row 3 To Row 15 ", rowheight});
                 // A blank question result is turned into "Incorrect", so it shows red and never
                 // counts as Correct. A null value is not replaced and shows as an empty cell.
-                if (markst1 == "") { markst1 = "Incorrect"; }
-                if (markst2 == "") { markst2 = "Incorrect"; }
-                if (markst3 == "") { markst3 = "Incorrect"; }
-                if (markst4 == "") { markst4 = "Incorrect"; }
+                if (answer1 == "") { answer1 = "Incorrect"; }
+                if (answer2 == "") { answer2 = "Incorrect"; }
+                if (answer3 == "") { answer3 = "Incorrect"; }
+                if (answer4 == "") { answer4 = "Incorrect"; }
 
                 this.dataGridView1.Rows.Add(new object[] { "4] Statements Result : ", "", "" });
-                this.dataGridView1.Rows.Add(new object[] { "            1.1] Question No. 1 :", markst1});
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Question No. 2 :", markst2});
-                this.dataGridView1.Rows.Add(new object[] { "            1.3] Question No. 3 :", markst3});
-                this.dataGridView1.Rows.Add(new object[] { "            1.4] Question No. 4 :", markst4});
+                this.dataGridView1.Rows.Add(new object[] { "            1.1] Question No. 1 :", answer1});
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Question No. 2 :", answer2});
+                this.dataGridView1.Rows.Add(new object[] { "            1.3] Question No. 3 :", answer3});
+                this.dataGridView1.Rows.Add(new object[] { "            1.4] Question No. 4 :", answer4});
                 // Formula results are listed for information only; the score below does not read
                 // them.
                 this.dataGridView1.Rows.Add(new object[] { "5] Formula Used Or Not For Calculation : ", "", "" });
-                this.dataGridView1.Rows.Add(new object[] { "            1.1]For Question No. 1  Formula Used Or Not : ", markst11});
-                this.dataGridView1.Rows.Add(new object[] { "            1.2]For Question No. 2  Formula Used Or Not : ", markst22});
-                this.dataGridView1.Rows.Add(new object[] { "            1.3]For Question No. 3  Formula Used Or Not : ", markst33});
-                this.dataGridView1.Rows.Add(new object[] { "            1.4]For Question No. 4  Formula Used Or Not : ", markst44});
-                richTextBox1.Text = incorrectwprd;
+                this.dataGridView1.Rows.Add(new object[] { "            1.1]For Question No. 1  Formula Used Or Not : ", formula1});
+                this.dataGridView1.Rows.Add(new object[] { "            1.2]For Question No. 2  Formula Used Or Not : ", formula2});
+                this.dataGridView1.Rows.Add(new object[] { "            1.3]For Question No. 3  Formula Used Or Not : ", formula3});
+                this.dataGridView1.Rows.Add(new object[] { "            1.4]For Question No. 4  Formula Used Or Not : ", formula4});
+                richTextBox1.Text = incorrectwords;
 
                 // As at level 30, a wrongword that cannot be parsed ends up in the empty catch
                 // with no score shown.
@@ -411,34 +411,34 @@ namespace TypingSpeed
                     if (Convert.ToInt32(wrongword) >= 10)
                     {
                         marks = 0;
-                        if (subbold == "Correct" && subfontsize == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subbold == "Correct" && subfontsize == "Correct" && submerge == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subh2 == "Correct" && subh1 == "Correct")
+                        if (rupeesalign == "Correct" && rupeesmerge == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subAlignment1 == "Correct" && subfontfam1 == "Correct")
+                        if (subAlignment1 == "Correct" && subvalign1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subAlignment2 == "Correct" && subfontfam2 == "Correct")
+                        if (subAlignment2 == "Correct" && subvalign2 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst == "Correct")
+                        if (columnwidth == "Correct")
                         { marks = marks + 0.5; }
 
                         if (subborder2 == "Correct" && subborder1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst1 == "Correct")
+                        if (answer1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst2 == "Correct")
+                        if (answer2 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst3 == "Correct")
+                        if (answer3 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst4 == "Correct")
+                        if (answer4 == "Correct")
                         { marks = marks + 0.5; }
                         if (wrongword == "0" && rightword == "0")
                         {
@@ -448,34 +448,34 @@ namespace TypingSpeed
                     else
                     {
                         marks = 0;
-                        if (subbold == "Correct" && subfontsize == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subbold == "Correct" && subfontsize == "Correct" && submerge == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subh2 == "Correct" && subh1 == "Correct")
+                        if (rupeesalign == "Correct" && rupeesmerge == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subAlignment1 == "Correct" && subfontfam1 == "Correct")
+                        if (subAlignment1 == "Correct" && subvalign1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subAlignment2 == "Correct" && subfontfam2 == "Correct")
+                        if (subAlignment2 == "Correct" && subvalign2 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst == "Correct")
+                        if (columnwidth == "Correct")
                         { marks = marks + 0.5; }
 
                         if (subborder2 == "Correct" && subborder1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst1 == "Correct")
+                        if (answer1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst2 == "Correct")
+                        if (answer2 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst3 == "Correct")
+                        if (answer3 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst4 == "Correct")
+                        if (answer4 == "Correct")
                         { marks = marks + 0.5; }
                         // Same word part as level 30. For example, 6 wrong words add 5 - 3 = 2 to
                         // the format marks.
@@ -505,44 +505,44 @@ namespace TypingSpeed
                 this.dataGridView1.Rows.Add(new object[] { "            1.1]  Check Bold style of Subject of Statement ", subbold });
                 this.dataGridView1.Rows.Add(new object[] { "            1.2]  Check Font Size of Subject of Statement ", subfontsize });
                 this.dataGridView1.Rows.Add(new object[] { "            1.3]  Check underline of Subject of Statement ", subunderline });
-                this.dataGridView1.Rows.Add(new object[] { "            1.4]  Check Vertical Alignment of Subject of Statement ", subfontfam });
+                this.dataGridView1.Rows.Add(new object[] { "            1.4]  Check Vertical Alignment of Subject of Statement ", subvalign });
                 this.dataGridView1.Rows.Add(new object[] { "            1.5]  Check Horizontal Alignment of Subject of Statement ", subAlignment });
-                this.dataGridView1.Rows.Add(new object[] { "            1.6]  Check Cell Mearge of Subject of Statement ", subrangem });
+                this.dataGridView1.Rows.Add(new object[] { "            1.6]  Check Cell Mearge of Subject of Statement ", submerge });
                 this.dataGridView1.Rows.Add(new object[] { "2] Figures in Rupees : ", "", "" });
-                this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Cell Mearge of Figures in Rupees : ", subh1});
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Horizontal Alignment of Figures in Rupees : ", subh2});
-                this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Font Size of Subject of Figures in Rupees : ", sfssubh});
+                this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Cell Mearge of Figures in Rupees : ", rupeesmerge});
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Horizontal Alignment of Figures in Rupees : ", rupeesalign});
+                this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Font Size of Subject of Figures in Rupees : ", rupeesfontsize});
                 this.dataGridView1.Rows.Add(new object[] { "2] Statement Column Heading:Bold,Alignment,Border", "", "" });
                 this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Bold style of Column Heading of Statement ", subbold1 });
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Column Heading of Statement ", subfontfam1 });
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Vertical Alignment of Column Heading of Statement ", subvalign1 });
                 this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Horizontal Alignment of Column Heading of Statement ", subAlignment1 });
                 this.dataGridView1.Rows.Add(new object[] { "            1.4] Check The Border of the Statement Column Heading", subborder1 });
                 this.dataGridView1.Rows.Add(new object[] { "3] Statement Body :Bold,Border,Alignment,Column Width ", "", "" });
                 this.dataGridView1.Rows.Add(new object[] { "            1.1] Check Bold style of Statement Body", subbold2 });
                 this.dataGridView1.Rows.Add(new object[] { "            1.2] Check Horizontal Alignment of Statement Body ", subAlignment2 });
                 this.dataGridView1.Rows.Add(new object[] { "            1.2] Check The Border of Statement Body ", subborder2 });
-                this.dataGridView1.Rows.Add(new object[] { "            1.3] Check The Column Width", markst});
+                this.dataGridView1.Rows.Add(new object[] { "            1.3] Check The Column Width", columnwidth});
                 // These two totals are shown as given and take no part in the score.
                 this.dataGridView1.Rows.Add(new object[] { "            1.4] No. Of Question Used Correct Formula(Out of 6) :", TotalBodyFormulac});
                 this.dataGridView1.Rows.Add(new object[] { "            1.5] No. Of Question Correct(Out of 6) :", TotalBodyQueAnsM});
 
                 // Same rule as level 40. Blank results become "Incorrect" before their rows are
                 // added and before scoring.
-                if (markst1 == "") { markst1 = "Incorrect"; }
-                if (markst2 == "") { markst2 = "Incorrect"; }
-                if (markst3 == "") { markst3 = "Incorrect"; }
-                if (markst4 == "") { markst4 = "Incorrect"; }
+                if (answer1 == "") { answer1 = "Incorrect"; }
+                if (answer2 == "") { answer2 = "Incorrect"; }
+                if (answer3 == "") { answer3 = "Incorrect"; }
+                if (answer4 == "") { answer4 = "Incorrect"; }
                 this.dataGridView1.Rows.Add(new object[] { "4] Statements Result :Bold,Alignment,Merge ", "", "" });
-                this.dataGridView1.Rows.Add(new object[] { "            1.1] Question No. 1 :", markst1});
-                this.dataGridView1.Rows.Add(new object[] { "            1.2] Question No. 2 :", markst2});
+                this.dataGridView1.Rows.Add(new object[] { "            1.1] Question No. 1 :", answer1});
+                this.dataGridView1.Rows.Add(new object[] { "            1.2] Question No. 2 :", answer2});
                 this.dataGridView1.Rows.Add(new object[] { "            1.3] Check Bold style of Statements Result  :", statbodyBold });
                 this.dataGridView1.Rows.Add(new object[] { "            1.4] Check Alignment of Statements Result :", statbodyalign });
                 this.dataGridView1.Rows.Add(new object[] { "            1.5] Check Cell Range of Statements Result :", statbodymerge });
                 this.dataGridView1.Rows.Add(new object[] { "5] Formula Used Or Not For Calculation : ", "", "" });
-                this.dataGridView1.Rows.Add(new object[] { "            1.1]For Question No. 1  Formula Used Or Not : ", markst11});
-                this.dataGridView1.Rows.Add(new object[] { "            1.2]For Question No. 2  Formula Used Or Not : ", markst22});
+                this.dataGridView1.Rows.Add(new object[] { "            1.1]For Question No. 1  Formula Used Or Not : ", formula1});
+                this.dataGridView1.Rows.Add(new object[] { "            1.2]For Question No. 2  Formula Used Or Not : ", formula2});
   
-                richTextBox1.Text = incorrectwprd;
+                richTextBox1.Text = incorrectwords;
 
                 // As at level 30, a wrongword that cannot be parsed ends up in the empty catch
                 // with no score shown.
@@ -574,10 +574,10 @@ namespace TypingSpeed
                     if (Convert.ToInt32(wrongword) >= 15)
                     {
                         marks = 0;
-                        if (subbold == "Correct" && subfontsize == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subbold == "Correct" && subfontsize == "Correct" && submerge == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                         { marks = marks + 1; }
 
-                        if (subh2 == "Correct" && subh1 == "Correct" && sfssubh == "Correct")
+                        if (rupeesalign == "Correct" && rupeesmerge == "Correct" && rupeesfontsize == "Correct")
                         { marks = marks + 1; }
 
                         if (subAlignment1 == "Correct" && subbold1 == "Correct")
@@ -589,22 +589,22 @@ namespace TypingSpeed
                         // These two half-mark groups reuse subject checks already counted in the
                         // first group. A fully correct subject therefore earns 1 + 0.5 + 0.5 = 2
                         // marks in this level.
-                        if (subbold == "Correct" && subrangem == "Correct" && subunderline == "Correct")
+                        if (subbold == "Correct" && submerge == "Correct" && subunderline == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subfontsize == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subfontsize == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst == "Correct")
+                        if (columnwidth == "Correct")
                         { marks = marks + 1; }
 
                         if (subborder2 == "Correct" && subborder1 == "Correct")
                         { marks = marks + 1; }
 
-                        if (markst1 == "Correct")
+                        if (answer1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst2 == "Correct")
+                        if (answer2 == "Correct")
                         { marks = marks + 0.5; }
                         if (wrongword == "0" && rightword == "0")
                         {
@@ -614,10 +614,10 @@ namespace TypingSpeed
                     else
                     {
                         marks = 0;
-                        if (subbold == "Correct" && subfontsize == "Correct" && subrangem == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subbold == "Correct" && subfontsize == "Correct" && submerge == "Correct" && subunderline == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                         { marks = marks + 1; }
 
-                        if (subh2 == "Correct" && subh1 == "Correct" && sfssubh == "Correct")
+                        if (rupeesalign == "Correct" && rupeesmerge == "Correct" && rupeesfontsize == "Correct")
                         { marks = marks + 1; }
 
                         if (subAlignment1 == "Correct" && subbold1 == "Correct")
@@ -626,22 +626,22 @@ namespace TypingSpeed
                         if (subAlignment2 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subbold == "Correct" && subrangem == "Correct" && subunderline == "Correct")
+                        if (subbold == "Correct" && submerge == "Correct" && subunderline == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (subfontsize == "Correct" && subAlignment == "Correct" && subfontfam == "Correct")
+                        if (subfontsize == "Correct" && subAlignment == "Correct" && subvalign == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst == "Correct")
+                        if (columnwidth == "Correct")
                         { marks = marks + 1; }
 
                         if (subborder2 == "Correct" && subborder1 == "Correct")
                         { marks = marks + 1; }
 
-                        if (markst1 == "Correct")
+                        if (answer1 == "Correct")
                         { marks = marks + 0.5; }
 
-                        if (markst2 == "Correct")
+                        if (answer2 == "Correct")
                         { marks = marks + 0.5; }
                         // For example, 4 wrong words add 7.5 - 2 = 5.5. With all format marks that
                         // gives 13 /15.
@@ -668,10 +668,10 @@ namespace TypingSpeed
 
         /// <summary>
         /// This clears the labels and the inputs listed here so a later result starts blank.
-        /// Properties not listed, such as subfontsize, subh1, subh2, sfssubh's neighbours and the
+        /// Properties not listed, such as subfontsize, rupeesmerge, rupeesalign, rupeesfontsize's neighbours and the
         /// formula results, keep their values.
         /// </summary>
-        private void clearr()
+        private void clear()
         {
              marks = 0;       
              label4.Text = "";
@@ -680,34 +680,34 @@ namespace TypingSpeed
 
              rightword = "";
              wrongword = "";
-             sfssubh = "";
-             subfontfam = "";
+             rupeesfontsize = "";
+             subvalign = "";
              subbold = "";
              subunderline = "";
              subAlignment = "";
-             subrangem = "";
+             submerge = "";
              subtext = "";
              subborder = "";
-             subfontfam1 = "";
+             subvalign1 = "";
              subbold1 = "";
              subunderline1 = "";
              subAlignment1 = "";
-             subrangem1 = "";
+             submerge1 = "";
              subtext1 = "";
              subborder1 = "";
-             subfontfam2 = "";
+             subvalign2 = "";
              subbold2 = "";
              subunderline2 = "";
              subAlignment2 = "";
-             subrangem2 = "";
+             submerge2 = "";
              subtext2 = "";
              subborder2 = "";
-             markst = "";
-             markst1 = "";
-             markst2 = "";
-             markst3 = "";
-             markst4 = "";
-             incorrectwprd = "";
+             columnwidth = "";
+             answer1 = "";
+             answer2 = "";
+             answer3 = "";
+             answer4 = "";
+             incorrectwords = "";
         }
 
         /// <summary>
@@ -775,8 +775,8 @@ namespace TypingSpeed
         /// </summary>
         private void frmStatementResult_FormClosed(object sender, FormClosedEventArgs e)
         {
-            clearr();
-            frmStatementsPractice.imagenamess = "";
+            clear();
+            frmStatementsPractice.imagenames = "";
             frmStatements.exercise = "";
             // Application.OpenForms looks forms up by Name and returns null for a form that is not
             // open.
@@ -822,8 +822,8 @@ namespace TypingSpeed
         {
             // this.Close() below raises FormClosed, which runs these same resets and restores a
             // second time.
-            clearr();
-            frmStatementsPractice.imagenamess = "";
+            clear();
+            frmStatementsPractice.imagenames = "";
             frmStatements.exercise = "";
             Form ms = Application.OpenForms["frmmain"];
             Form ma = Application.OpenForms["frmStatements"];

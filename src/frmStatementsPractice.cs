@@ -23,7 +23,7 @@ namespace TypingSpeed
         /// Picture of the statement being practised; frmletterform shows it when no letter picture
         /// is set.
         /// </summary>
-        public static string imagenamess = "";
+        public static string imagenames = "";
         OleDbConnection con = new OleDbConnection(Program.con());
         OleDbCommand cmd;
         Excel.Application excelApp = new Excel.Application();
@@ -65,7 +65,7 @@ namespace TypingSpeed
             catch (Exception)
             {
             }
-            imagenamess = imagename;
+            imagenames = imagename;
             flf = new frmletterform();
             flf.Show();
             // The copies are tried in order; the first one no other program holds is laid anew
@@ -176,30 +176,30 @@ namespace TypingSpeed
             result.rightword = Convert.ToString(correct);
             // The typed words outside the line-up, and the model's words beyond the typed count.
             result.wrongword = Convert.ToString(wrong.Count + Math.Max(0, want.Count - typed.Count));
-            result.incorrectwprd = string.Join(", ", wrong);
+            result.incorrectwords = string.Join(", ", wrong);
 
             List<int[]> cells = part(new[] { subject }, false);
             result.subbold = check(cells, bold);
             result.subunderline = check(cells, c => c.Font.Underline);
             result.subfontsize = check(cells, c => c.Font.Size);
-            result.subfontfam = check(cells, valign);
+            result.subvalign = check(cells, valign);
             result.subAlignment = check(cells, halign);
-            result.subrangem = check(cells, merge);
-            result.subh1 = check(rupeesRow, merge);
-            result.subh2 = check(rupeesRow, halign);
-            result.sfssubh = check(rupeesRow, c => c.Font.Size);
+            result.submerge = check(cells, merge);
+            result.rupeesmerge = check(rupeesRow, merge);
+            result.rupeesalign = check(rupeesRow, halign);
+            result.rupeesfontsize = check(rupeesRow, c => c.Font.Size);
             cells = part(new[] { heading }, false);
             result.subbold1 = check(cells, bold);
-            result.subfontfam1 = check(cells, valign);
+            result.subvalign1 = check(cells, valign);
             result.subAlignment1 = check(cells, halign);
-            result.subrangem1 = check(cells, merge);
+            result.submerge1 = check(cells, merge);
             result.subborder1 = check(part(new[] { heading }, true), border);
-            result.markst = check(part(new[] { heading }, true), c => c.ColumnWidth);
+            result.columnwidth = check(part(new[] { heading }, true), c => c.ColumnWidth);
             cells = part(body, false);
             result.subbold2 = check(cells, bold);
-            result.subfontfam2 = check(cells, valign);
+            result.subvalign2 = check(cells, valign);
             result.subAlignment2 = check(cells, halign);
-            result.subrangem2 = check(cells, merge);
+            result.submerge2 = check(cells, merge);
             result.subborder2 = check(part(body, true), border);
             result.rowheight = check(part(Enumerable.Range(3, 13), true), c => c.RowHeight);
             result.statbodyBold = check(results, bold);
@@ -215,8 +215,8 @@ namespace TypingSpeed
                 value[n] = Convert.ToString(m.Value2) == Convert.ToString(y.Value2) ? "Correct" : "Incorrect";
                 formula[n] = (bool)y.HasFormula ? "Correct" : "Not Used";
             }
-            result.markst1 = value[0]; result.markst2 = value[1]; result.markst3 = value[2]; result.markst4 = value[3];
-            result.markst11 = formula[0]; result.markst22 = formula[1]; result.markst33 = formula[2]; result.markst44 = formula[3];
+            result.answer1 = value[0]; result.answer2 = value[1]; result.answer3 = value[2]; result.answer4 = value[3];
+            result.formula1 = formula[0]; result.formula2 = formula[1]; result.formula3 = formula[2]; result.formula4 = formula[3];
             result.TotalBodyFormulac = Convert.ToString(formula.Count(f => f == "Correct"));
             result.TotalBodyQueAnsM = Convert.ToString(value.Count(v => v == "Correct"));
             model.Close(false);
@@ -237,7 +237,7 @@ namespace TypingSpeed
             timer1.Stop();
             if (flf != null) flf.Close();
             excelApp.Quit();
-            imagenamess = "";
+            imagenames = "";
             frmStatements.exercise = "";
             foreach (string name in new[] { "frmmain", "frmStatements" })
             {

@@ -125,7 +125,7 @@ namespace TypingSpeed
                     imagen =  frmletterPractice.imagenames;
                     if (imagen == "")
                     {
-                        imagen = frmStatementsPractice.imagenamess;
+                        imagen = frmStatementsPractice.imagenames;
                     }                    
                     // Each test uses ordinal, case-sensitive string equality, so callers must send
                     // the exact spelling listed here; "Eletter8" is a key but "ELetter8" is not.
@@ -1172,7 +1172,7 @@ namespace TypingSpeed
             {
                 // The two practice forms hand the name over through these shared fields; clearing
                 // both here means each name is used by exactly one opening of this form.
-                frmStatementsPractice.imagenamess = "";
+                frmStatementsPractice.imagenames = "";
                 frmletterPractice.imagenames = "";
             }
         }

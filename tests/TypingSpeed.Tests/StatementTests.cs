@@ -128,15 +128,15 @@ namespace TypingSpeed.Tests
         public void ClosingTheResultSheetResetsItsFields()
         {
             frmStatements.exercise = "Statement 1";
-            frmStatementsPractice.imagenamess = "statement1english";
+            frmStatementsPractice.imagenames = "statement1english";
             Marks("30", "5", "1", "");
             frmStatementResult sheet = (frmStatementResult)Application.OpenForms["frmStatementResult"];
             Work.Click(sheet, "button3_Click");
             Assert.Equal("", sheet.rightword);
             Assert.Equal("", sheet.subbold);
-            Assert.Equal("", sheet.markst1);
+            Assert.Equal("", sheet.answer1);
             Assert.Equal("", frmStatements.exercise);
-            Assert.Equal("", frmStatementsPractice.imagenamess);
+            Assert.Equal("", frmStatementsPractice.imagenames);
         }
     }
 }
