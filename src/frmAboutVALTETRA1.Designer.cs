@@ -23,7 +23,7 @@ namespace TypingSpeed
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Namesss = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.video = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.available = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
@@ -79,7 +79,7 @@ namespace TypingSpeed
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.id,
-            this.Namesss,
+            this.video,
             this.available});
             this.dataGridView1.Location = new System.Drawing.Point(12, 31);
             this.dataGridView1.Name = "dataGridView1";
@@ -92,11 +92,11 @@ namespace TypingSpeed
             this.id.HeaderText = "ID";
             this.id.Name = "id";
             // 
-            // Namesss
+            // video
             // 
-            this.Namesss.HeaderText = "Video";
-            this.Namesss.Name = "Namesss";
-            this.Namesss.Width = 300;
+            this.video.HeaderText = "Video";
+            this.video.Name = "video";
+            this.video.Width = 300;
             // 
             // available
             // 
@@ -133,7 +133,7 @@ namespace TypingSpeed
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridViewTextBoxColumn id;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Namesss;
+        private System.Windows.Forms.DataGridViewTextBoxColumn video;
         private System.Windows.Forms.DataGridViewTextBoxColumn available;
     }
 }

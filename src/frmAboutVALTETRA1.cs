@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using System.Net;
 using System.IO;
 
@@ -9,15 +8,13 @@ namespace TypingSpeed
 {
     public partial class frmAboutVALTETRA1 : Form
     {
-        OleDbConnection con = new OleDbConnection(Program.con());
-        OleDbCommand cmd;
         private WebClient webClient;
         /// <summary>
-        /// d lists the video file names found missing or empty, joined by '/'. The tick handler
+        /// missingvideos lists the video file names found missing or empty, joined by '/'. The tick handler
         /// splits it and downloads only names that match its own literals exactly, so a name
         /// spelled differently here will never be downloaded.
         /// </summary>
-        string d = "";
+        string missingvideos = "";
 
         public frmAboutVALTETRA1()
         {
@@ -34,13 +31,13 @@ namespace TypingSpeed
             {
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
                 // Only a length of exactly zero counts as empty. A partly written file of any
-                // nonzero size is listed as Available and is left out of d, so it is not
+                // nonzero size is listed as Available and is left out of missingvideos, so it is not
                 // downloaded again.
                 if (Convert.ToDouble(fi.Length.ToString()) == 0)
                 {
                     // A plain assignment matches the appends below because this is the first check
-                    // and d starts out as "".
-                    d = "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
+                    // and missingvideos starts out as "".
+                    missingvideos = "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
                     // Removing the empty file means the next File.Exists check fails and a
                     // download writes a new file in its place.
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
@@ -55,7 +52,7 @@ namespace TypingSpeed
             }
             else
             {
-                d = d + "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
+                missingvideos = missingvideos + "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
                 dataGridView1.Rows.Add("1", " 30 WPM SPEED PASSAGE ", "Not Available");
                
             }
@@ -65,7 +62,7 @@ namespace TypingSpeed
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
                 if (Convert.ToDouble(fi.Length.ToString()) == 0)
                 {
-                    d = d + "VALTETRA - 30 WPM LETTER.mp4/";
+                    missingvideos = missingvideos + "VALTETRA - 30 WPM LETTER.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
                     dataGridView1.Rows.Add("2", " 30 WPM LETTER ", "Not Available");
                 }
@@ -78,7 +75,7 @@ namespace TypingSpeed
             }
             else
             {
-                d = d + "VALTETRA - 30 WPM LETTER.mp4/";
+                missingvideos = missingvideos + "VALTETRA - 30 WPM LETTER.mp4/";
                 dataGridView1.Rows.Add("2", " 30 WPM LETTER ", "Not Available");
                
             }
@@ -87,7 +84,7 @@ namespace TypingSpeed
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
                 if (Convert.ToDouble(fi.Length.ToString()) == 0)
                 {
-                    d = d + "VALTETRA - 30 WPM STATEMENT.mp4/";
+                    missingvideos = missingvideos + "VALTETRA - 30 WPM STATEMENT.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
                     dataGridView1.Rows.Add("3", " 30 WPM STATEMENT ", "Not Available");
                 }
@@ -100,7 +97,7 @@ namespace TypingSpeed
             }
             else
             {
-                d = d + "VALTETRA - 30 WPM STATEMENT.mp4/";
+                missingvideos = missingvideos + "VALTETRA - 30 WPM STATEMENT.mp4/";
                 dataGridView1.Rows.Add("3", " 30 WPM STATEMENT ", "Not Available");
                
             }
@@ -110,7 +107,7 @@ namespace TypingSpeed
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
                 if (Convert.ToDouble(fi.Length.ToString()) == 0)
                 {
-                    d = d + "VALTETRA - 30 WPM EMAIL.mp4/";
+                    missingvideos = missingvideos + "VALTETRA - 30 WPM EMAIL.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
                     dataGridView1.Rows.Add("4", " 30 WPM EMAIL ", "Not Available");
                 }
@@ -123,7 +120,7 @@ namespace TypingSpeed
             }
             else
             {
-                d = d + "VALTETRA - 30 WPM EMAIL.mp4/";
+                missingvideos = missingvideos + "VALTETRA - 30 WPM EMAIL.mp4/";
                 dataGridView1.Rows.Add("4", " 30 WPM EMAIL ", "Not Available");
                
             }
@@ -133,7 +130,7 @@ namespace TypingSpeed
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
                 if (Convert.ToDouble(fi.Length.ToString()) == 0)
                 {
-                    d = d + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
+                    missingvideos = missingvideos + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
                     dataGridView1.Rows.Add("5", " 40 WPM SPEED PASSAGE ", "Not Available");
                 }
@@ -146,7 +143,7 @@ namespace TypingSpeed
             }
             else
             {
-                d = d + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
+                missingvideos = missingvideos + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
                 dataGridView1.Rows.Add("5", " 40 WPM SPEED PASSAGE ", "Not Available");
                
             }
@@ -155,7 +152,7 @@ namespace TypingSpeed
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
                 if (Convert.ToDouble(fi.Length.ToString()) == 0)
                 {
-                    d = d + "VALTETRA - 40 WPM EMAIL.mp4/";
+                    missingvideos = missingvideos + "VALTETRA - 40 WPM EMAIL.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
                     dataGridView1.Rows.Add("6", " 40 WPM EMAIL ", "Not Available");
                 }
@@ -168,12 +165,12 @@ namespace TypingSpeed
             }
             else
             {
-                d = d + "VALTETRA - 40 WPM EMAIL.mp4/";
+                missingvideos = missingvideos + "VALTETRA - 40 WPM EMAIL.mp4/";
                 dataGridView1.Rows.Add("6", " 40 WPM EMAIL ", "Not Available");
                
             }
        
-            // These rows have no file check and never go into d, so no tick tries to download
+            // These rows have no file check and never go into missingvideos, so no tick tries to download
             // them.
             dataGridView1.Rows.Add("7", " 40 WPM STATEMENT ", "will be coming soon");
         
@@ -184,9 +181,9 @@ namespace TypingSpeed
 
             // Only the trailing separator is removed. For example, with 30 WPM LETTER and 40 WPM
             // EMAIL missing, "VALTETRA - 30 WPM LETTER.mp4/VALTETRA - 40 WPM EMAIL.mp4/" becomes "VALTETRA - 30
-            // WPM LETTER.mp4/VALTETRA - 40 WPM EMAIL.mp4". If nothing is missing, d stays "" and Split
+            // WPM LETTER.mp4/VALTETRA - 40 WPM EMAIL.mp4". If nothing is missing, missingvideos stays "" and Split
             // yields one empty entry that matches no name.
-            d = d.TrimEnd(new char[] { '/' });
+            missingvideos = missingvideos.TrimEnd(new char[] { '/' });
 
             // Column 1 is the Video column and column 2 is the status. Colours are chosen by exact
             // comparison with the status strings added above.
@@ -263,10 +260,10 @@ namespace TypingSpeed
                         try
                         {
                             // Each check runs on one tick only and downloads one file, and only if
-                            // its name is in d.
+                            // its name is in missingvideos.
                             if (progressBar1.Value == 10)
                             {
-                                string[] files = d.Split('/');
+                                string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
                                     if (files[i].ToString() == "VALTETRA - 30 WPM EMAIL.mp4")
@@ -283,7 +280,7 @@ namespace TypingSpeed
                             }
                             if (progressBar1.Value == 25)
                             {
-                                string[] files = d.Split('/');
+                                string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
                                     if (files[i].ToString() == "VALTETRA - 40 WPM EMAIL.mp4")
@@ -306,7 +303,7 @@ namespace TypingSpeed
                         {
                             if (progressBar1.Value == 35)
                             {
-                                string[] files = d.Split('/');
+                                string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
                                     if (files[i].ToString() == "VALTETRA - 30 WPM SPEED PASSAGE.mp4")
@@ -322,7 +319,7 @@ namespace TypingSpeed
                             }
                             if (progressBar1.Value == 50)
                             {
-                                string[] files = d.Split('/');
+                                string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
                                     if (files[i].ToString() == "VALTETRA - 40 WPM SPEED PASSAGE.mp4")
@@ -343,7 +340,7 @@ namespace TypingSpeed
                         {
                             if (progressBar1.Value == 65)
                             {
-                                string[] files = d.Split('/');
+                                string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
                                     if (files[i].ToString() == "VALTETRA - 30 WPM LETTER.mp4")
@@ -358,7 +355,7 @@ namespace TypingSpeed
                             }
                             if (progressBar1.Value == 70)
                             {
-                                string[] files = d.Split('/');
+                                string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
                                     if (files[i].ToString() == "VALTETRA - 30 WPM STATEMENT.mp4")
@@ -391,9 +388,9 @@ namespace TypingSpeed
                             timer1.Stop();
                             try
                             {
-                                // d is rebuilt from scratch so that a later run only fetches what
+                                // missingvideos is rebuilt from scratch so that a later run only fetches what
                                 // is still missing after this one.
-                                d = "";
+                                missingvideos = "";
                                 // Clearing the rows first prevents duplicates. The coming-soon
                                 // rows are not added back in this refresh.
                                 dataGridView1.Rows.Clear();
@@ -402,7 +399,7 @@ namespace TypingSpeed
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
                                     if (Convert.ToDouble(fi.Length.ToString()) == 0)
                                     {
-                                        d = "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
+                                        missingvideos = "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
                                         dataGridView1.Rows.Add("1", " 30 WPM SPEED PASSAGE ", "Not Available");
                                     }
@@ -414,7 +411,7 @@ namespace TypingSpeed
                                 }
                                 else
                                 {
-                                    d = d + "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
+                                    missingvideos = missingvideos + "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
                                     dataGridView1.Rows.Add("1", " 30 WPM SPEED PASSAGE ", "Not Available");
                                 }
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4"))
@@ -422,7 +419,7 @@ namespace TypingSpeed
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
                                     if (Convert.ToDouble(fi.Length.ToString()) == 0)
                                     {
-                                        d = d + "VALTETRA - 30 WPM EMAIL.mp4/";
+                                        missingvideos = missingvideos + "VALTETRA - 30 WPM EMAIL.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
                                         dataGridView1.Rows.Add("2", " 30 WPM EMAIL ", "Not Available");
                                     }
@@ -434,7 +431,7 @@ namespace TypingSpeed
                                 }
                                 else
                                 {
-                                    d = d + "VALTETRA - 30 WPM EMAIL.mp4/";
+                                    missingvideos = missingvideos + "VALTETRA - 30 WPM EMAIL.mp4/";
                                     dataGridView1.Rows.Add("2", " 30 WPM EMAIL ", "Not Available");
                                 }
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4"))
@@ -442,7 +439,7 @@ namespace TypingSpeed
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
                                     if (Convert.ToDouble(fi.Length.ToString()) == 0)
                                     {
-                                        d = d + "VALTETRA - 30 WPM LETTER.mp4/";
+                                        missingvideos = missingvideos + "VALTETRA - 30 WPM LETTER.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
                                         dataGridView1.Rows.Add("3", " 30 WPM LETTER ", "Not Available");
                                     }
@@ -454,7 +451,7 @@ namespace TypingSpeed
                                 }
                                 else
                                 {
-                                    d = d + "VALTETRA - 30 WPM LETTER.mp4/";
+                                    missingvideos = missingvideos + "VALTETRA - 30 WPM LETTER.mp4/";
                                     dataGridView1.Rows.Add("3", " 30 WPM LETTER ", "Not Available");
                                 }
 
@@ -463,7 +460,7 @@ namespace TypingSpeed
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
                                     if (Convert.ToDouble(fi.Length.ToString()) == 0)
                                     {
-                                        d = d + "VALTETRA - 30 WPM STATEMENT.mp4/";
+                                        missingvideos = missingvideos + "VALTETRA - 30 WPM STATEMENT.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
                                         dataGridView1.Rows.Add("4", " 30 WPM STATEMENT ", "Not Available");
                                     }
@@ -475,7 +472,7 @@ namespace TypingSpeed
                                 }
                                 else
                                 {
-                                    d = d + "VALTETRA - 30 WPM STATEMENT.mp4/";
+                                    missingvideos = missingvideos + "VALTETRA - 30 WPM STATEMENT.mp4/";
                                     dataGridView1.Rows.Add("4", " 30 WPM STATEMENT ", "Not Available");
                                 }
                               
@@ -484,7 +481,7 @@ namespace TypingSpeed
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
                                     if (Convert.ToDouble(fi.Length.ToString()) == 0)
                                     {
-                                        d = d + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
+                                        missingvideos = missingvideos + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
                                         dataGridView1.Rows.Add("5", " 40 WPM SPEED PASSAGE ", "Not Available");
                                     }
@@ -497,7 +494,7 @@ namespace TypingSpeed
                                 }
                                 else
                                 {
-                                    d = d + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
+                                    missingvideos = missingvideos + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
                                     dataGridView1.Rows.Add("5", " 40 WPM SPEED PASSAGE ", "Not Available");
                                     
                                 }
@@ -506,7 +503,7 @@ namespace TypingSpeed
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
                                     if (Convert.ToDouble(fi.Length.ToString()) == 0)
                                     {
-                                        d = d + "VALTETRA - 40 WPM EMAIL.mp4/";
+                                        missingvideos = missingvideos + "VALTETRA - 40 WPM EMAIL.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
                                         dataGridView1.Rows.Add("6", " 40 WPM EMAIL ", "Not Available");
                                     }
@@ -519,7 +516,7 @@ namespace TypingSpeed
                                 }
                                 else
                                 {
-                                    d = d + "VALTETRA - 40 WPM EMAIL.mp4/";
+                                    missingvideos = missingvideos + "VALTETRA - 40 WPM EMAIL.mp4/";
                                     dataGridView1.Rows.Add("6", " 40 WPM EMAIL ", "Not Available");
                                    
                                 }
@@ -543,7 +540,7 @@ namespace TypingSpeed
                                 }
                                 // This is the same trim as on load and keeps the '/'-joined format
                                 // that the split in the tick handler expects.
-                                d = d.TrimEnd(new char[] { '/' });
+                                missingvideos = missingvideos.TrimEnd(new char[] { '/' });
                             }
                             catch (Exception)
                             {

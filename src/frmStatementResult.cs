@@ -18,7 +18,6 @@ namespace TypingSpeed
         /// position.
         /// </summary>
         const uint SW_RESTORE = 0x0009;
-        frmmain m;
         string path = "";
 
         /// <summary>

@@ -12,11 +12,11 @@ namespace TypingSpeed
         /// <summary>
         /// Button lit by the previous key, reset to white before the next one is lit.
         /// </summary>
-        Button t;
+        Button litbutton;
         /// <summary>
-        /// se counts timer ticks, which are seconds.
+        /// seconds counts timer ticks, one a second.
         /// </summary>
-        int se, correct, incorrect;
+        int seconds, correct, incorrect;
         /// <summary>
         /// Index in the lesson text of the character being typed, or -1 until the first key press.
         /// </summary>
@@ -151,14 +151,14 @@ namespace TypingSpeed
             // Lowest tab index, so textBox1 gets focus and receives the key presses. It is
             // read-only, but KeyPress still fires.
             textBox1.TabIndex = 0;
-            se = 0;
+            seconds = 0;
             correct = 0;
             incorrect = 0;
             // The relative path is looked up in the current working directory; a missing file
             // throws out of Load.
             txtbox.Text = loadtext("lesson1.txt");
 
-            // With 1000 ms ticks, se counts seconds from form load rather than from the first key.
+            // With 1000 ms ticks, seconds counts from form load rather than from the first key.
             timer1.Interval = 1000;
             timer1.Start();
             sp = new SoundPlayer("/BUZZ.WAV");
@@ -177,21 +177,21 @@ namespace TypingSpeed
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            se++;
-            txttime.Text = se.ToString();
+            seconds++;
+            txttime.Text = seconds.ToString();
         }
 
         /// <summary>
-        /// Judges one key against the lesson character at next. It lights con, colours that
+        /// Judges one key against the lesson character at next. It lights button, colours that
         /// character green or red, and bumps the matching count.
         /// </summary>
-        private void highligh(Button con, char[] c, int next, char key)
+        private void highlight(Button button, char[] c, int next, char key)
         {
-            // On the first key t is still null, and the empty catch lets the reset pass so the key
+            // On the first key litbutton is still null, and the empty catch lets the reset pass so the key
             // is still judged.
             try
             {
-                t.BackColor = Color.White;
+                litbutton.BackColor = Color.White;
             }
             catch
             {
@@ -203,8 +203,8 @@ namespace TypingSpeed
             {
                 if (key == c[next])
                 {
-                    con.BackColor = Color.Green;
-                    t = con;
+                    button.BackColor = Color.Green;
+                    litbutton = button;
                     txtbox.SelectionStart = next;
                     txtbox.SelectionLength = 1;
                     txtbox.SelectionColor = Color.Green;
@@ -213,14 +213,14 @@ namespace TypingSpeed
                 else if (key == '\r' && c[next] == '\n')
                 {
                     bntenter.BackColor = Color.Green;
-                    t = bntenter;
+                    litbutton = bntenter;
                     correct++;
                 }
                 else if (key != c[next]) 
                 {
                     
-                    con.BackColor = Color.Red;
-                    t = con;
+                    button.BackColor = Color.Red;
+                    litbutton = button;
                     txtbox.SelectionStart = next;
                     txtbox.SelectionLength = 1;
                     txtbox.SelectionColor = Color.Red;
@@ -275,55 +275,55 @@ namespace TypingSpeed
                 // key, lowercased so 'A' and 'a' both light bnta. The length limit of 4 keeps
                 // longer names such as bntaccent out.
                 if (panel1.Controls[i].Name.Substring(0, 4).ToLower().CompareTo((("bnt" + key.ToString()).ToLower())) == 0 && panel1.Controls[i].Name.Length <= 4)
-                    highligh((Button)panel1.Controls[i], c, next, key);
+                    highlight((Button)panel1.Controls[i], c, next, key);
             }
             /*  Extra keys */
             if (key == '!')
-                highligh(bnt1, c, next, key);
+                highlight(bnt1, c, next, key);
             if (key == '@')
-                highligh(bnt2, c, next, key);
+                highlight(bnt2, c, next, key);
             if (key == '#')
-                highligh(bnt3, c, next, key);
+                highlight(bnt3, c, next, key);
             if (key == '$')
-                highligh(bnt4, c, next, key);
+                highlight(bnt4, c, next, key);
             if (key == '%')
-                highligh(bnt5, c, next, key);
+                highlight(bnt5, c, next, key);
             if (key == '^')
-                highligh(bnt6, c, next, key);
+                highlight(bnt6, c, next, key);
             if (key == '&')
-                highligh(bnt7, c, next, key);
+                highlight(bnt7, c, next, key);
             if (key == '*')
-                highligh(bnt8, c, next, key);
+                highlight(bnt8, c, next, key);
             if (key == '(')
-                highligh(bnt9, c, next, key);
+                highlight(bnt9, c, next, key);
             if (key == ')')
-                highligh(bnt0, c, next, key);
+                highlight(bnt0, c, next, key);
             if (key == '~' || key == '`')
-                highligh(bntaccent, c, next, key);
+                highlight(bntaccent, c, next, key);
             if (key == '{' || key == '[')
-                highligh(bntopenbrace, c, next, key);
+                highlight(bntopenbrace, c, next, key);
             if (key == '}' || key == ']')
-                highligh(bntclosebrace, c, next, key);
+                highlight(bntclosebrace, c, next, key);
             if (key == ':' || key == ';')
-                highligh(bntsemi, c, next, key);
+                highlight(bntsemi, c, next, key);
             if (key == '\"' || key == '\'')
-                highligh(bntquote, c, next, key);
+                highlight(bntquote, c, next, key);
             if (key == '<' || key == ',')
-                highligh(bntcomma, c, next, key);
+                highlight(bntcomma, c, next, key);
             if (key == '>' || key == '.')
-                highligh(bntpoint, c, next, key);
+                highlight(bntpoint, c, next, key);
             if (key == '?' || key == '/')
-                highligh(bntbackslash, c, next, key);
+                highlight(bntbackslash, c, next, key);
             if (key == '|' || key == '\\')
-                highligh(bntforwardslash, c, next, key);
+                highlight(bntforwardslash, c, next, key);
             if (key == '_' || key == '-')
-                highligh(bntminus, c, next, key);
+                highlight(bntminus, c, next, key);
             if (key == '+' || key == '=')
-                highligh(bntequal, c, next, key);
+                highlight(bntequal, c, next, key);
             if (key == ' ')
-                highligh(bntspacebar, c, next, key);
+                highlight(bntspacebar, c, next, key);
             if (key == '\r')
-                highligh(bntenter, c, next, key);
+                highlight(bntenter, c, next, key);
             // Finishes on the key that reaches the last character; a 5-character lesson ends when
             // next is 4.
             if (c.Length == next + 1)
