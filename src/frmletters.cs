@@ -120,7 +120,7 @@ namespace TypingSpeed
                     {
                         // If the practice form cannot be created, the whole process ends here with
                         // exit code 0, after the message.
-                        int num = (int)MessageBox.Show("Issue with .NetFramework 4.5 / MS-Office.");
+                        MessageBox.Show("Issue with .NetFramework 4.5 / MS-Office.");
                         Environment.Exit(0);
                     }
                 }
@@ -131,7 +131,7 @@ namespace TypingSpeed
                 // when nothing was chosen.
                 if (!(frmletters.exercise == ""))
                     return;
-                int num = (int)MessageBox.Show("Select Exercise First.");
+                MessageBox.Show("Select Exercise First.");
             }
         }
 
@@ -190,7 +190,7 @@ namespace TypingSpeed
                 }
                 catch (Exception ex)
                 {
-                    int num = (int)MessageBox.Show("Select Exercise");
+                    MessageBox.Show("Select Exercise");
                     return;
                 }
             }
@@ -207,7 +207,7 @@ namespace TypingSpeed
                 }
                 catch (Exception ex)
                 {
-                    int num3 = (int)MessageBox.Show("Select Exercise");
+                    MessageBox.Show("Select Exercise");
                 }
             }
         }
@@ -262,8 +262,8 @@ namespace TypingSpeed
                         // The query returns one row per record, and several records can share an
                         // exercise name. Repeats and blank names are skipped so each exercise is
                         // listed once.
-                        if (!this.lb_exercise.Items.Contains((object)oleDbDataReader[0].ToString()) && !(Convert.ToString(oleDbDataReader[0].ToString()) == ""))
-                            this.lb_exercise.Items.Add((object)oleDbDataReader[0].ToString());
+                        if (!this.lb_exercise.Items.Contains(oleDbDataReader[0].ToString()) && !(oleDbDataReader[0].ToString() == ""))
+                            this.lb_exercise.Items.Add(oleDbDataReader[0].ToString());
                     }
                     oleDbDataReader.Close();
                 }
@@ -277,8 +277,8 @@ namespace TypingSpeed
                     OleDbDataReader oleDbDataReader = this.cmd.ExecuteReader();
                     while (oleDbDataReader.Read())
                     {
-                        if (!this.lb_exercise.Items.Contains((object)oleDbDataReader[0].ToString()) && !(Convert.ToString(oleDbDataReader[0].ToString()) == ""))
-                            this.lb_exercise.Items.Add((object)oleDbDataReader[0].ToString());
+                        if (!this.lb_exercise.Items.Contains(oleDbDataReader[0].ToString()) && !(oleDbDataReader[0].ToString() == ""))
+                            this.lb_exercise.Items.Add(oleDbDataReader[0].ToString());
                     }
                     oleDbDataReader.Close();
                 }
@@ -287,49 +287,33 @@ namespace TypingSpeed
             {
                 MessageBox.Show(ex.Message);
             }
-            Image image;
             if (frmlogin.wpmc == "30")
             {
                 // English and Marathi share one picture set. Every other language gets the Hindi
                 // set.
                 if (frmlogin.lang == "English" || frmlogin.lang == "Marathi")
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_1;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_1;
                 }
                 else
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources.HINDI_LETTER_INST_1;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources.HINDI_LETTER_INST_1;
                 }
             }
             else if (frmlogin.wpmc == "40")
             {
                 if (frmmain.lettername == "Block")
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources.BUSINESS_LETTER_INST__1;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__1;
                 }
                 else if (frmmain.lettername == "Indent")
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources.PERSONAL_LETTER_INST__1;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__1;
                 }
             }
             else if (frmlogin.wpmc == "50")
             {
-                PictureBox pictureBox = this.pictureBox1;
-                Bitmap bitmap = Resources._50_1letter;
-                image = (Image)bitmap;
-                pictureBox.Image = (Image)bitmap;
+                this.pictureBox1.Image = Resources._50_1letter;
             }
             string[] strArray;
             int index;
@@ -464,7 +448,7 @@ namespace TypingSpeed
             if (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar))
                 return;
             e.Handled = true;
-            int num = (int)MessageBox.Show("Enter Number ");
+            MessageBox.Show("Enter Number ");
         }
 
         private void btn_timeselect_Click(object sender, EventArgs e)
@@ -485,7 +469,6 @@ namespace TypingSpeed
         /// </summary>
         private void button1_Click_1(object sender, EventArgs e)
         {
-            Image image;
             if (frmlogin.wpmc == "30")
             {
                 if (frmlogin.lang == "English" || frmlogin.lang == "Marathi")
@@ -496,38 +479,23 @@ namespace TypingSpeed
                         ++this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_4;
                     }
                     if (this.imno == 5)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_5;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_5;
                         // Zero marks "last page shown". The next click increments it back to 1, so
                         // Next wraps around. For example, with five pages the sequence runs 5 → 0
                         // (still showing page 5) → 1.
@@ -540,38 +508,23 @@ namespace TypingSpeed
                         ++this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_4;
                     }
                     if (this.imno == 5)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_5;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_5;
                         this.imno = 0;
                     }
                 }
@@ -585,45 +538,27 @@ namespace TypingSpeed
                         ++this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__4;
                     }
                     if (this.imno == 5)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__5;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__5;
                     }
                     if (this.imno == 6)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__6;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__6;
                         this.imno = 0;
                     }
                 }
@@ -634,52 +569,31 @@ namespace TypingSpeed
                         ++this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__4;
                     }
                     if (this.imno == 5)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__5;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__5;
                     }
                     if (this.imno == 6)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__6;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__6;
                     }
                     if (this.imno == 7)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__7;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__7;
                         this.imno = 0;
                     }
                 }
@@ -691,24 +605,15 @@ namespace TypingSpeed
                     ++this.imno;
                 if (this.imno == 1)
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources._50_1letter;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources._50_1letter;
                 }
                 if (this.imno == 2)
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources._50_2letter;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources._50_2letter;
                 }
                 if (this.imno != 3)
                     return;
-                PictureBox pictureBox3 = this.pictureBox1;
-                Bitmap bitmap3 = Resources._50_3letter;
-                image = (Image)bitmap3;
-                pictureBox3.Image = (Image)bitmap3;
+                this.pictureBox1.Image = Resources._50_3letter;
                 this.imno = 0;
             }
         }
@@ -719,7 +624,6 @@ namespace TypingSpeed
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            Image image;
             if (frmlogin.wpmc == "30")
             {
                 if (frmlogin.lang == "English" || frmlogin.lang == "Marathi")
@@ -735,38 +639,23 @@ namespace TypingSpeed
                         --this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.LETTER_MAR_INSTRUCTION_4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_4;
                     }
                     if (this.imno != 5)
                         return;
-                    PictureBox pictureBox2 = this.pictureBox1;
-                    Bitmap bitmap2 = Resources.LETTER_MAR_INSTRUCTION_5;
-                    image = (Image)bitmap2;
-                    pictureBox2.Image = (Image)bitmap2;
+                    this.pictureBox1.Image = Resources.LETTER_MAR_INSTRUCTION_5;
                 }
                 else
                 {
@@ -779,38 +668,23 @@ namespace TypingSpeed
                         --this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.HINDI_LETTER_INST_4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.HINDI_LETTER_INST_4;
                     }
                     if (this.imno != 5)
                         return;
-                    PictureBox pictureBox2 = this.pictureBox1;
-                    Bitmap bitmap2 = Resources.HINDI_LETTER_INST_5;
-                    image = (Image)bitmap2;
-                    pictureBox2.Image = (Image)bitmap2;
+                    this.pictureBox1.Image = Resources.HINDI_LETTER_INST_5;
                 }
             }
             else if (frmlogin.wpmc == "40")
@@ -827,45 +701,27 @@ namespace TypingSpeed
                         --this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__4;
                     }
                     if (this.imno == 5)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.BUSINESS_LETTER_INST__5;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__5;
                     }
                     if (this.imno != 6)
                         return;
-                    PictureBox pictureBox2 = this.pictureBox1;
-                    Bitmap bitmap2 = Resources.BUSINESS_LETTER_INST__6;
-                    image = (Image)bitmap2;
-                    pictureBox2.Image = (Image)bitmap2;
+                    this.pictureBox1.Image = Resources.BUSINESS_LETTER_INST__6;
                 }
                 else if (frmmain.lettername == "Indent")
                 {
@@ -879,52 +735,31 @@ namespace TypingSpeed
                         --this.imno;
                     if (this.imno == 1)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__1;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__1;
                     }
                     if (this.imno == 2)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__2;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__2;
                     }
                     if (this.imno == 3)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__3;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__3;
                     }
                     if (this.imno == 4)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__4;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__4;
                     }
                     if (this.imno == 5)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__5;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__5;
                     }
                     if (this.imno == 6)
                     {
-                        PictureBox pictureBox = this.pictureBox1;
-                        Bitmap bitmap = Resources.PERSONAL_LETTER_INST__6;
-                        image = (Image)bitmap;
-                        pictureBox.Image = (Image)bitmap;
+                        this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__6;
                     }
                     if (this.imno != 7)
                         return;
-                    PictureBox pictureBox2 = this.pictureBox1;
-                    Bitmap bitmap2 = Resources.PERSONAL_LETTER_INST__7;
-                    image = (Image)bitmap2;
-                    pictureBox2.Image = (Image)bitmap2;
+                    this.pictureBox1.Image = Resources.PERSONAL_LETTER_INST__7;
                     this.imno = 1;
                 }
             }
@@ -939,24 +774,15 @@ namespace TypingSpeed
                     --this.imno;
                 if (this.imno == 1)
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources._50_1letter;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources._50_1letter;
                 }
                 if (this.imno == 2)
                 {
-                    PictureBox pictureBox = this.pictureBox1;
-                    Bitmap bitmap = Resources._50_2letter;
-                    image = (Image)bitmap;
-                    pictureBox.Image = (Image)bitmap;
+                    this.pictureBox1.Image = Resources._50_2letter;
                 }
                 if (this.imno != 3)
                     return;
-                PictureBox pictureBox2 = this.pictureBox1;
-                Bitmap bitmap2 = Resources._50_3letter;
-                image = (Image)bitmap2;
-                pictureBox2.Image = (Image)bitmap2;
+                this.pictureBox1.Image = Resources._50_3letter;
                 this.imno = 1;
             }
         }
@@ -1029,9 +855,9 @@ namespace TypingSpeed
             this.lb_exercise.TabIndex = 23;
             this.lb_exercise.SelectedIndexChanged += new EventHandler(this.lb_exercise_SelectedIndexChanged);
             this.groupBox1.BackColor = SystemColors.ButtonHighlight;
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.button1);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.button2);
-            this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.panel1);
+            this.groupBox1.Controls.Add(this.button1);
+            this.groupBox1.Controls.Add(this.button2);
+            this.groupBox1.Controls.Add(this.panel1);
             this.groupBox1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.groupBox1.Location = new Point(177, 2);
             this.groupBox1.Name = "groupBox1";
@@ -1057,17 +883,17 @@ namespace TypingSpeed
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new EventHandler(this.button2_Click);
             this.panel1.AutoScroll = true;
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.groupBox1_time);
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.pictureBox1);
-            this.panel1.Controls.Add((System.Windows.Forms.Control)this.label1);
+            this.panel1.Controls.Add(this.groupBox1_time);
+            this.panel1.Controls.Add(this.pictureBox1);
+            this.panel1.Controls.Add(this.label1);
             this.panel1.Location = new Point(6, 22);
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(920, 525);
             this.panel1.TabIndex = 0;
             this.groupBox1_time.BackColor = Color.AliceBlue;
-            this.groupBox1_time.Controls.Add((System.Windows.Forms.Control)this.button5);
-            this.groupBox1_time.Controls.Add((System.Windows.Forms.Control)this.button6);
-            this.groupBox1_time.Controls.Add((System.Windows.Forms.Control)this.panel3);
+            this.groupBox1_time.Controls.Add(this.button5);
+            this.groupBox1_time.Controls.Add(this.button6);
+            this.groupBox1_time.Controls.Add(this.panel3);
             this.groupBox1_time.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.groupBox1_time.ForeColor = SystemColors.InfoText;
             this.groupBox1_time.Location = new Point(213, 230);
@@ -1076,7 +902,7 @@ namespace TypingSpeed
             this.groupBox1_time.TabIndex = 55;
             this.groupBox1_time.TabStop = false;
             this.groupBox1_time.Text = "Enter Time";
-            this.button5.BackgroundImage = (Image)Resources.Exit;
+            this.button5.BackgroundImage = Resources.Exit;
             this.button5.BackgroundImageLayout = ImageLayout.Stretch;
             this.button5.Cursor = Cursors.Hand;
             this.button5.Location = new Point(224, 125);
@@ -1086,7 +912,7 @@ namespace TypingSpeed
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new EventHandler(this.button5_Click);
             this.button6.BackColor = Color.Transparent;
-            this.button6.BackgroundImage = (Image)Resources.@add;
+            this.button6.BackgroundImage = Resources.@add;
             this.button6.BackgroundImageLayout = ImageLayout.Stretch;
             this.button6.Cursor = Cursors.Hand;
             this.button6.Location = new Point(99, 125);
@@ -1096,9 +922,9 @@ namespace TypingSpeed
             this.button6.UseVisualStyleBackColor = false;
             this.button6.Click += new EventHandler(this.button6_Click);
             this.panel3.BackColor = Color.DarkGray;
-            this.panel3.Controls.Add((System.Windows.Forms.Control)this.label26);
-            this.panel3.Controls.Add((System.Windows.Forms.Control)this.txt_time);
-            this.panel3.Controls.Add((System.Windows.Forms.Control)this.label27);
+            this.panel3.Controls.Add(this.label26);
+            this.panel3.Controls.Add(this.txt_time);
+            this.panel3.Controls.Add(this.label27);
             this.panel3.Location = new Point(6, 43);
             this.panel3.Name = "panel3";
             this.panel3.Size = new Size(425, 70);
@@ -1176,12 +1002,12 @@ namespace TypingSpeed
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.AliceBlue;
             this.ClientSize = new Size(1109, 590);
-            this.Controls.Add((System.Windows.Forms.Control)this.label7);
-            this.Controls.Add((System.Windows.Forms.Control)this.btn_start);
-            this.Controls.Add((System.Windows.Forms.Control)this.label24);
-            this.Controls.Add((System.Windows.Forms.Control)this.btn_timeselect);
-            this.Controls.Add((System.Windows.Forms.Control)this.groupBox1);
-            this.Controls.Add((System.Windows.Forms.Control)this.lb_exercise);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.btn_start);
+            this.Controls.Add(this.label24);
+            this.Controls.Add(this.btn_timeselect);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.lb_exercise);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
