@@ -33,7 +33,7 @@ namespace TypingSpeed
                 // Only a length of exactly zero counts as empty. A partly written file of any
                 // nonzero size is listed as Available and is left out of missingvideos, so it is not
                 // downloaded again.
-                if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                if (fi.Length == 0)
                 {
                     // A plain assignment matches the appends below because this is the first check
                     // and missingvideos starts out as "".
@@ -60,7 +60,7 @@ namespace TypingSpeed
             if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4"))
             {
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
-                if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                if (fi.Length == 0)
                 {
                     missingvideos = missingvideos + "VALTETRA - 30 WPM LETTER.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
@@ -82,7 +82,7 @@ namespace TypingSpeed
             if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4"))
             {
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
-                if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                if (fi.Length == 0)
                 {
                     missingvideos = missingvideos + "VALTETRA - 30 WPM STATEMENT.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
@@ -105,7 +105,7 @@ namespace TypingSpeed
             if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4"))
             {
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
-                if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                if (fi.Length == 0)
                 {
                     missingvideos = missingvideos + "VALTETRA - 30 WPM EMAIL.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
@@ -128,7 +128,7 @@ namespace TypingSpeed
             if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4"))
             {
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
-                if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                if (fi.Length == 0)
                 {
                     missingvideos = missingvideos + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
@@ -150,7 +150,7 @@ namespace TypingSpeed
             if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4"))
             {
                 FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
-                if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                if (fi.Length == 0)
                 {
                     missingvideos = missingvideos + "VALTETRA - 40 WPM EMAIL.mp4/";
                     File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
@@ -266,7 +266,7 @@ namespace TypingSpeed
                                 string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
-                                    if (files[i].ToString() == "VALTETRA - 30 WPM EMAIL.mp4")
+                                    if (files[i] == "VALTETRA - 30 WPM EMAIL.mp4")
                                     {
                                         string remoteUri = "http://www.videos.example/VALTETRA - 30 WPM EMAIL.mp4";
                                         webClient = new WebClient();
@@ -283,7 +283,7 @@ namespace TypingSpeed
                                 string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
-                                    if (files[i].ToString() == "VALTETRA - 40 WPM EMAIL.mp4")
+                                    if (files[i] == "VALTETRA - 40 WPM EMAIL.mp4")
                                     {
                                         string remoteUri = "http://www.videos.example/VALTETRA - 40 WPM EMAIL.mp4";
                                         webClient = new WebClient();
@@ -306,7 +306,7 @@ namespace TypingSpeed
                                 string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
-                                    if (files[i].ToString() == "VALTETRA - 30 WPM SPEED PASSAGE.mp4")
+                                    if (files[i] == "VALTETRA - 30 WPM SPEED PASSAGE.mp4")
                                     {
                                         string remoteUri = "http://www.videos.example/VALTETRA - 30 WPM SPEED PASSAGE.mp4";
                                         webClient = new WebClient();
@@ -322,7 +322,7 @@ namespace TypingSpeed
                                 string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
-                                    if (files[i].ToString() == "VALTETRA - 40 WPM SPEED PASSAGE.mp4")
+                                    if (files[i] == "VALTETRA - 40 WPM SPEED PASSAGE.mp4")
                                     {
                                         string remoteUri = "http://www.videos.example/VALTETRA - 40 WPM SPEED PASSAGE.mp4";
                                         webClient = new WebClient();
@@ -343,7 +343,7 @@ namespace TypingSpeed
                                 string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
-                                    if (files[i].ToString() == "VALTETRA - 30 WPM LETTER.mp4")
+                                    if (files[i] == "VALTETRA - 30 WPM LETTER.mp4")
                                     {
                                         string remoteUri = "http://www.videos.example/VALTETRA - 30 WPM LETTER.mp4";
                                         webClient = new WebClient();
@@ -358,7 +358,7 @@ namespace TypingSpeed
                                 string[] files = missingvideos.Split('/');
                                 for (int i = 0; i < files.Length; i++)
                                 {
-                                    if (files[i].ToString() == "VALTETRA - 30 WPM STATEMENT.mp4")
+                                    if (files[i] == "VALTETRA - 30 WPM STATEMENT.mp4")
                                     {
                                         string remoteUri = "http://www.videos.example/VALTETRA - 30 WPM STATEMENT.mp4";
                                         webClient = new WebClient();
@@ -397,7 +397,7 @@ namespace TypingSpeed
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4"))
                                 {
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
-                                    if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                                    if (fi.Length == 0)
                                     {
                                         missingvideos = "VALTETRA - 30 WPM SPEED PASSAGE.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM SPEED PASSAGE.mp4");
@@ -417,7 +417,7 @@ namespace TypingSpeed
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4"))
                                 {
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
-                                    if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                                    if (fi.Length == 0)
                                     {
                                         missingvideos = missingvideos + "VALTETRA - 30 WPM EMAIL.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM EMAIL.mp4");
@@ -437,7 +437,7 @@ namespace TypingSpeed
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4"))
                                 {
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
-                                    if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                                    if (fi.Length == 0)
                                     {
                                         missingvideos = missingvideos + "VALTETRA - 30 WPM LETTER.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM LETTER.mp4");
@@ -458,7 +458,7 @@ namespace TypingSpeed
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4"))
                                 {
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
-                                    if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                                    if (fi.Length == 0)
                                     {
                                         missingvideos = missingvideos + "VALTETRA - 30 WPM STATEMENT.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 30 WPM STATEMENT.mp4");
@@ -479,7 +479,7 @@ namespace TypingSpeed
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4"))
                                 {
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
-                                    if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                                    if (fi.Length == 0)
                                     {
                                         missingvideos = missingvideos + "VALTETRA - 40 WPM SPEED PASSAGE.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM SPEED PASSAGE.mp4");
@@ -501,7 +501,7 @@ namespace TypingSpeed
                                 if (File.Exists("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4"))
                                 {
                                     FileInfo fi = new FileInfo("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");
-                                    if (Convert.ToDouble(fi.Length.ToString()) == 0)
+                                    if (fi.Length == 0)
                                     {
                                         missingvideos = missingvideos + "VALTETRA - 40 WPM EMAIL.mp4/";
                                         File.Delete("C:\\Universal Typing Master(1.8.1)\\Videos\\" + "VALTETRA - 40 WPM EMAIL.mp4");

@@ -313,7 +313,7 @@ namespace TypingSpeed
 
                     // Each wrong word costs 0.5. For example, 3 wrong words give 5 - 1.5 = 3.5, so
                     // all five groups correct scores 8.5 /10.
-                    double db = Convert.ToDouble(Convert.ToDouble(wrongword) / 2);
+                    double db = Convert.ToDouble(wrongword) / 2;
                     marks = marks + (5 - db);
                     if (wrongword == "0" && rightword == "0")
                     {
@@ -478,7 +478,7 @@ namespace TypingSpeed
                         { marks = marks + 0.5; }
                         // Same word part as level 30. For example, 6 wrong words add 5 - 3 = 2 to
                         // the format marks.
-                        double db = Convert.ToDouble(Convert.ToDouble(wrongword) / 2);
+                        double db = Convert.ToDouble(wrongword) / 2;
                         marks = marks + (5 - db);
                         if (wrongword != "0")
                         {
@@ -644,7 +644,7 @@ namespace TypingSpeed
                         { marks = marks + 0.5; }
                         // For example, 4 wrong words add 7.5 - 2 = 5.5. With all format marks that
                         // gives 13 /15.
-                        double db = Convert.ToDouble(Convert.ToDouble(wrongword) / 2);
+                        double db = Convert.ToDouble(wrongword) / 2;
                         marks = marks + (7.5 - db);
                         // This check comes after the word part is added. Wrong words with no
                         // correct words therefore leave a final score of 0.

@@ -214,7 +214,7 @@ namespace TypingSpeed
         /// Counts the time limit down each second and shows the minutes left; at zero the letter is
         /// submitted.
         /// </summary>
-        private void timer1_Tick(object ssender, EventArgs e)
+        private void timer1_Tick(object sender, EventArgs e)
         {
             t--;
             ddlminute.Text = Convert.ToString((t + 59) / 60);

@@ -1367,14 +1367,12 @@ namespace TypingSpeed
                     // blank document for typing.
                     foreach (Range wordRange in wordDoc.StoryRanges)
                     {
-                        Range rangee = (Range)wordRange;
-                        foreach (Range rg in rangee.Words)
+                        foreach (Range rg in wordRange.Words)
                         {
-                            Range rg1 = (Range)rg;
                             ans = System.Reflection.Missing.Value;
                             bbb = System.Reflection.Missing.Value;
                             // With both arguments Missing, Delete removes the whole range.
-                            rg1.Delete(ref ans, ref bbb);
+                            rg.Delete(ref ans, ref bbb);
 
                         }
                     }
@@ -1398,13 +1396,11 @@ namespace TypingSpeed
 
                     foreach (Range wordRange in wordDoc.StoryRanges)
                     {
-                        Range rangee = (Range)wordRange;
-                        foreach (Range rg in rangee.Words)
+                        foreach (Range rg in wordRange.Words)
                         {
-                            Range rg1 = (Range)rg;
                             ans = System.Reflection.Missing.Value;
                             bbb = System.Reflection.Missing.Value;
-                            rg1.Delete(ref ans, ref bbb);
+                            rg.Delete(ref ans, ref bbb);
 
                         }
                     }

@@ -225,7 +225,7 @@ namespace TypingSpeed
                 // At 15 or more errors no word marks are given, only layout marks, which top out
                 // at 7.5. The cut-off sits where the word formula below reaches zero (7.5 - 15/2 =
                 // 0), so 16 errors cannot pull the mark below the layout marks.
-                if (Convert.ToInt32(totwrng) >= 15)
+                if (totwrng >= 15)
                 {
                     // A grouped check pays only when every part is Correct. For example, the
                     // heading mark needs alignment, underline and bold all Correct. The items in
@@ -277,7 +277,7 @@ namespace TypingSpeed
                 }
                 else
                 {
-                    if (Convert.ToInt32(totwrng) < 15)
+                    if (totwrng < 15)
                     {
                         // Fewer than 5 correct words earns no word marks, however few the errors
                         // were. The layout marks below are still added on top.
@@ -288,7 +288,7 @@ namespace TypingSpeed
                         else
                         {
                             double less;
-                            less = Convert.ToDouble(Convert.ToDouble(totwrng) / 2);
+                            less = Convert.ToDouble(totwrng) / 2;
                             // The word part is 7.5 minus half a mark per error. For example, 4
                             // errors give 7.5 - 2 = 5.5 and 13 errors give 1. With every layout
                             // check correct (7.5), the best total is 15.
@@ -425,7 +425,7 @@ namespace TypingSpeed
 
                     // This level keeps the 15-error cut-off and the 7.5 + 7.5 split. Layout items
                     // here add up to 1+0.5+1+1+0.5+0.5+1+1+0.5+0.5 = 7.5.
-                    if (Convert.ToInt32(totwrng) >= 15)
+                    if (totwrng >= 15)
                     {
                         if (Alignment == "Correct" && underline == "Correct" && bold == "Correct")
                         {
@@ -472,7 +472,7 @@ namespace TypingSpeed
                     }
                     else
                     {
-                        if (Convert.ToInt32(totwrng) < 15)
+                        if (totwrng < 15)
                         {
                             // This is the same 5-correct-word minimum as at level 30. It zeroes
                             // only the word part.
@@ -483,7 +483,7 @@ namespace TypingSpeed
                             else
                             {
                                 double less;
-                                less = Convert.ToDouble(Convert.ToDouble(totwrng) / 2);
+                                less = Convert.ToDouble(totwrng) / 2;
                                 // This is the same 7.5 minus half a mark per error as at level 30.
                                 marks = marks + (15.0 / 2) - less;
                             }
@@ -604,7 +604,7 @@ namespace TypingSpeed
                         totwrng = Convert.ToInt32(wrongword) + Convert.ToInt32(untypeword);
                     }
 
-                    if (Convert.ToInt32(totwrng) >= 15)
+                    if (totwrng >= 15)
                     {
                         // In the Indent style the heading mark needs the indent and bold checks
                         // instead of alignment and underline. Layout items still add up to 7.5.
@@ -651,7 +651,7 @@ namespace TypingSpeed
                     }
                     else
                     {
-                        if (Convert.ToInt32(totwrng) < 15)
+                        if (totwrng < 15)
                         {
                             if (Convert.ToInt32(rightword) < 5)
                             {
@@ -660,7 +660,7 @@ namespace TypingSpeed
                             else
                             {
                                 double less;
-                                less = Convert.ToDouble(Convert.ToDouble(totwrng) / 2);
+                                less = Convert.ToDouble(totwrng) / 2;
                                 marks = marks + (15.0 / 2) - less;
                             }
                         }
@@ -792,7 +792,7 @@ namespace TypingSpeed
                 // This level uses 20 errors as the cut-off and a word part of 10 minus half a mark
                 // per error. For example, 6 errors give 10 - 3 = 7. There is no minimum of correct
                 // words at this level.
-                if (Convert.ToInt32(totwrng) >= 20)
+                if (totwrng >= 20)
                 {
                     // Layout items at this level add up to 10
                     // (1+1+1+1+0.5+0.5+0.5+1+0.5+1+0.5+0.5+0.5+0.5), so a perfect letter with no
@@ -856,7 +856,7 @@ namespace TypingSpeed
                 }
                 else
                 {
-                    if (Convert.ToInt32(totwrng) > 20)
+                    if (totwrng > 20)
                     {
                       marks = 0;
                     }
@@ -865,7 +865,7 @@ namespace TypingSpeed
                         // Errors here are below 20, so the word part runs from 10 at no errors
                         // down to 0.5 at 19 errors.
                         double less;
-                        less = Convert.ToDouble(Convert.ToDouble(totwrng) / 2);
+                        less = Convert.ToDouble(totwrng) / 2;
                         marks = marks + (20.0 / 2) - less;
                     }
                     if (Alignment == "Correct" && underline == "Correct" && bold == "Correct")
@@ -1018,7 +1018,7 @@ namespace TypingSpeed
             // form's bounds. What is saved depends on where windows sit on screen at that moment.
             Bitmap printscreen = new Bitmap(1400,900);
             Size s = new Size(printscreen.Width, printscreen.Height);
-            Graphics g = Graphics.FromImage(printscreen as Image);
+            Graphics g = Graphics.FromImage(printscreen);
             g.CopyFromScreen(0, 0, 0, 0, s);
 
             // path stays "" until a folder is chosen with the Location button. After that it keeps

@@ -25,7 +25,6 @@ namespace TypingSpeed
             InitializeComponent();
             Rectangle ScreenSize;
             ScreenSize = Screen.PrimaryScreen.Bounds;
-            int rwidth = ScreenSize.Width;
             // Height comes from the full screen bounds, not the working area, so a taskbar is not
             // subtracted from it.
             height1 = ScreenSize.Height;
@@ -1213,8 +1212,7 @@ namespace TypingSpeed
                 // 60 ticks of 500 ms is 30 seconds, so the notice changes twice a minute wherever
                 // the label happens to be. This check runs before the text is set below, so the
                 // new notice appears on the same tick that reaches a multiple of 60.
-                double value = p % 60;                
-                if (value == 0)
+                if (p % 60 == 0)
                 {
                     Rectangle ScreenSize;
                     ScreenSize = Screen.PrimaryScreen.Bounds;                    
@@ -1264,7 +1262,6 @@ namespace TypingSpeed
                     lblMarquee.Text = "ऑफिस ऑटोमेशन, डी. टी. पि., फिनांशियल एकाउंटिंग, डाटा एंट्री व इतर डिप्लोमा कोर्सेज च्या (आय. एस. ओ. सर्टिफाइड) 'परीक्षा आणि प्रमाणपत्रा' करीता के. एल. एन. टीम किंवा इंस्टिट्यूट प्राचार्यां कड़े संपर्क करावा.";
                     Rectangle ScreenSize;
                     ScreenSize = Screen.PrimaryScreen.Bounds;
-                    int rwidth = ScreenSize.Width;
                     if (ScreenSize.Width <= xpos)
                     {
                         lblMarquee.Location = new Point(0, ypos);
@@ -1298,7 +1295,6 @@ namespace TypingSpeed
                     lblMarquee.Text = "“ऑब्जेक्टिव” प्रश्नावली च्या सतत सरावा करीता, “मोबाइल ऍप” साठी के. एल. एन. टीम किंवा इंस्टिट्यूट प्राचार्यां कड़े संपर्क करावा.";
                     Rectangle ScreenSize;
                     ScreenSize = Screen.PrimaryScreen.Bounds;
-                    int rwidth = ScreenSize.Width;
                     if (ScreenSize.Width <= xpos)
                     {
                         lblMarquee.Location = new Point(0, ypos);
@@ -1322,7 +1318,6 @@ namespace TypingSpeed
                     lblMarquee.Text = "अधिक सराव परीक्षा (प्री. टेस्ट) करीता के. एल. एन. टीम किंवा इंस्टिट्यूट प्राचार्यां कड़े संपर्क करावा.";
                     Rectangle ScreenSize;
                     ScreenSize = Screen.PrimaryScreen.Bounds;
-                    int rwidth = ScreenSize.Width;
                     if (ScreenSize.Width <= xpos)
                     {
                         lblMarquee.Location = new Point(0, ypos);
