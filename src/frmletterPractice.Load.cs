@@ -140,11 +140,11 @@ namespace TypingSpeed
             }
 
 
-            // ans and bbb are reused as by-ref arguments throughout. ans is false wherever
-            // SaveChanges or ReadOnly is passed, and bbb is Missing for arguments left at Word's
+            // ans and missing are reused as by-ref arguments throughout. ans is false wherever
+            // SaveChanges or ReadOnly is passed, and missing is Missing for arguments left at Word's
             // default. Both are overwritten with Missing before each word is deleted further down.
             object ans;
-            object bbb;
+            object missing;
 
             try
             {
@@ -179,14 +179,14 @@ namespace TypingSpeed
                     ans = false;
                     // Missing.Value leaves out an optional COM argument that must still be passed
                     // by ref.
-                    bbb = System.Reflection.Missing.Value;
+                    missing = System.Reflection.Missing.Value;
                     object ccc = System.Reflection.Missing.Value;
-                    ((Microsoft.Office.Interop.Word._Document)wordDoc).Close(ref ans, ref bbb, ref ccc);
+                    ((Microsoft.Office.Interop.Word._Document)wordDoc).Close(ref ans, ref missing, ref ccc);
                     // Quit takes the same three arguments and again does not save.
                     ans = false;
-                    bbb = System.Reflection.Missing.Value;
+                    missing = System.Reflection.Missing.Value;
                     ccc = System.Reflection.Missing.Value;
-                    ((Microsoft.Office.Interop.Word._Application)wordApp).Quit(ref ans, ref bbb, ref ccc);
+                    ((Microsoft.Office.Interop.Word._Application)wordApp).Quit(ref ans, ref missing, ref ccc);
                     Marshal.ReleaseComObject(wordDoc);
                     if (wordApp != null) Marshal.ReleaseComObject(wordApp);
                     Marshal.FinalReleaseComObject(wordApp);
@@ -252,7 +252,7 @@ namespace TypingSpeed
                 }
 
                 ans = false;
-                bbb = System.Reflection.Missing.Value;
+                missing = System.Reflection.Missing.Value;
                 oMissing = System.Reflection.Missing.Value;
                 // The copies are tried strictly in order, VALTETRALetter1 to VALTETRALetter10 and then
                 // demoo1. Each step finds the file by name, probes it for exclusive access and
@@ -300,7 +300,7 @@ namespace TypingSpeed
                         // document opens writable, and Missing leaves most of the others at Word's
                         // defaults. If this call throws, the plain Open below is tried with the
                         // same arguments before this copy is given up.
-                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                         getwordApp = wordApp;
                         getWordDoc = wordDoc;
 
@@ -316,7 +316,7 @@ namespace TypingSpeed
                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                         // This is the fallback for when OpenNoRepairDialog throws. If it throws as
                         // well, the handler after the probe takes over and moves to the next copy.
-                        wordDoc = wordApp.Documents.Open(ref NewTemplate, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                        wordDoc = wordApp.Documents.Open(ref NewTemplate, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                         getwordApp = wordApp;
                         getWordDoc = wordDoc;
                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -374,7 +374,7 @@ namespace TypingSpeed
                         }
                     }
 
-                    // Only the path changes between copies. ans, bbb and DocumentType keep the
+                    // Only the path changes between copies. ans, missing and DocumentType keep the
                     // values set before the first attempt.
                     Original = key;
                     object NewTemplate1 = Original;
@@ -400,7 +400,7 @@ namespace TypingSpeed
                         try
                         {
                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate1, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate1, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                             getwordApp = wordApp;
                             getWordDoc = wordDoc;
                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -410,7 +410,7 @@ namespace TypingSpeed
                         catch (Exception)
                         {
                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                            wordDoc = wordApp.Documents.Open(ref NewTemplate1, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                            wordDoc = wordApp.Documents.Open(ref NewTemplate1, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                             getwordApp = wordApp;
                             getWordDoc = wordDoc;
                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -490,7 +490,7 @@ namespace TypingSpeed
                             try
                             {
                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate2, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate2, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                 getwordApp = wordApp;
                                 getWordDoc = wordDoc;
                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -500,7 +500,7 @@ namespace TypingSpeed
                             catch (Exception)
                             {
                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                wordDoc = wordApp.Documents.Open(ref NewTemplate2, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                wordDoc = wordApp.Documents.Open(ref NewTemplate2, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                 getwordApp = wordApp;
                                 getWordDoc = wordDoc;
                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -577,7 +577,7 @@ namespace TypingSpeed
                                 try
                                 {
                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate3, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate3, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                     getwordApp = wordApp;
                                     getWordDoc = wordDoc;
                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -587,7 +587,7 @@ namespace TypingSpeed
                                 catch (Exception)
                                 {
                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                    wordDoc = wordApp.Documents.Open(ref NewTemplate3, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                    wordDoc = wordApp.Documents.Open(ref NewTemplate3, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                     getwordApp = wordApp;
                                     getWordDoc = wordDoc;
                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -664,7 +664,7 @@ namespace TypingSpeed
                                     try
                                     {
                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate4, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate4, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                         getwordApp = wordApp;
                                         getWordDoc = wordDoc;
                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -674,7 +674,7 @@ namespace TypingSpeed
                                     catch (Exception)
                                     {
                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                        wordDoc = wordApp.Documents.Open(ref NewTemplate4, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                        wordDoc = wordApp.Documents.Open(ref NewTemplate4, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                         getwordApp = wordApp;
                                         getWordDoc = wordDoc;
                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -751,7 +751,7 @@ namespace TypingSpeed
                                         try
                                         {
                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate5, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate5, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                             getwordApp = wordApp;
                                             getWordDoc = wordDoc;
                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -761,7 +761,7 @@ namespace TypingSpeed
                                         catch (Exception)
                                         {
                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                            wordDoc = wordApp.Documents.Open(ref NewTemplate5, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                            wordDoc = wordApp.Documents.Open(ref NewTemplate5, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                             getwordApp = wordApp;
                                             getWordDoc = wordDoc;
                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -838,7 +838,7 @@ namespace TypingSpeed
                                             try
                                             {
                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate6, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate6, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                 getwordApp = wordApp;
                                                 getWordDoc = wordDoc;
                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -848,7 +848,7 @@ namespace TypingSpeed
                                             catch (Exception)
                                             {
                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                wordDoc = wordApp.Documents.Open(ref NewTemplate6, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                wordDoc = wordApp.Documents.Open(ref NewTemplate6, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                 getwordApp = wordApp;
                                                 getWordDoc = wordDoc;
                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -926,7 +926,7 @@ namespace TypingSpeed
                                                 try
                                                 {
                                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate7, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate7, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                     getwordApp = wordApp;
                                                     getWordDoc = wordDoc;
                                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -936,7 +936,7 @@ namespace TypingSpeed
                                                 catch (Exception)
                                                 {
                                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                    wordDoc = wordApp.Documents.Open(ref NewTemplate7, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                    wordDoc = wordApp.Documents.Open(ref NewTemplate7, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                     getwordApp = wordApp;
                                                     getWordDoc = wordDoc;
                                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1013,7 +1013,7 @@ namespace TypingSpeed
                                                     try
                                                     {
                                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate8, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate8, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                         getwordApp = wordApp;
                                                         getWordDoc = wordDoc;
                                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1023,7 +1023,7 @@ namespace TypingSpeed
                                                     catch (Exception)
                                                     {
                                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                        wordDoc = wordApp.Documents.Open(ref NewTemplate8, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                        wordDoc = wordApp.Documents.Open(ref NewTemplate8, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                         getwordApp = wordApp;
                                                         getWordDoc = wordDoc;
                                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1105,7 +1105,7 @@ namespace TypingSpeed
                                                         try
                                                         {
                                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate9, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate9, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                             getwordApp = wordApp;
                                                             getWordDoc = wordDoc;
                                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1115,7 +1115,7 @@ namespace TypingSpeed
                                                         catch (Exception)
                                                         {
                                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                            wordDoc = wordApp.Documents.Open(ref NewTemplate9, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                            wordDoc = wordApp.Documents.Open(ref NewTemplate9, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                             getwordApp = wordApp;
                                                             getWordDoc = wordDoc;
                                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1199,7 +1199,7 @@ namespace TypingSpeed
                                                             try
                                                             {
                                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate10, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate10, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                                 getwordApp = wordApp;
                                                                 getWordDoc = wordDoc;
                                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1209,7 +1209,7 @@ namespace TypingSpeed
                                                             catch (Exception)
                                                             {
                                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                                wordDoc = wordApp.Documents.Open(ref NewTemplate10, ref bbb, ref ans, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb, ref DocumentType, ref bbb, ref bbb, ref bbb, ref bbb, ref bbb);
+                                                                wordDoc = wordApp.Documents.Open(ref NewTemplate10, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                                 getwordApp = wordApp;
                                                                 getWordDoc = wordDoc;
                                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1265,80 +1265,80 @@ namespace TypingSpeed
                 // This scans every running Word process. handle ends up as the main window of the
                 // last process whose title contains one of the copy names. If no title matches,
                 // handle keeps its earlier value.
-                Process[] proceses = Process.GetProcessesByName("winword");
-                foreach (Process Bproc in proceses)
+                Process[] processes = Process.GetProcessesByName("winword");
+                foreach (Process proc in processes)
                 {
 
                     // A title containing "VALTETRALetter10" also passes this "VALTETRALetter1" test, so for
                     // that copy both checks assign the same handle.
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter1"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter1"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter1"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter1"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter2"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter2"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter2"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter2"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter3"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter3"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter3"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter3"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter4"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter4"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter4"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter4"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter5"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter5"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter5"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter5"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter6"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter6"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter6"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter6"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter7"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter7"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter7"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter7"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter8"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter8"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter8"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter8"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter9"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter9"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter9"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter9"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
-                    if (Bproc.MainWindowTitle.Contains("VALTETRALetter10"))
+                    if (proc.MainWindowTitle.Contains("VALTETRALetter10"))
                     {
-                        if (Bproc.MainWindowTitle.Contains("VALTETRALetter10"))
+                        if (proc.MainWindowTitle.Contains("VALTETRALetter10"))
                         {
-                            handle = Bproc.MainWindowHandle;
+                            handle = proc.MainWindowHandle;
                         }
                     }
                 }
@@ -1370,9 +1370,9 @@ namespace TypingSpeed
                         foreach (Range rg in wordRange.Words)
                         {
                             ans = System.Reflection.Missing.Value;
-                            bbb = System.Reflection.Missing.Value;
+                            missing = System.Reflection.Missing.Value;
                             // With both arguments Missing, Delete removes the whole range.
-                            rg.Delete(ref ans, ref bbb);
+                            rg.Delete(ref ans, ref missing);
 
                         }
                     }
@@ -1399,8 +1399,8 @@ namespace TypingSpeed
                         foreach (Range rg in wordRange.Words)
                         {
                             ans = System.Reflection.Missing.Value;
-                            bbb = System.Reflection.Missing.Value;
-                            rg.Delete(ref ans, ref bbb);
+                            missing = System.Reflection.Missing.Value;
+                            rg.Delete(ref ans, ref missing);
 
                         }
                     }

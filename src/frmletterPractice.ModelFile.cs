@@ -144,8 +144,7 @@ namespace TypingSpeed
                 }
                 #endregion
 
-                string srcstrding = filepath;
-                object fileName = srcstrding;
+                object fileName = filepath;
                 object visible = true;
 
                 modelApp = new Microsoft.Office.Interop.Word.Application();
