@@ -259,10 +259,9 @@ namespace TypingSpeed
                 // opens it in Word. Any exception in the probe or the open moves on to the next
                 // name, and the first copy that opens ends the chain. If no file name matched, the
                 // probe below throws and the next name is tried.
-                object Original = key;
                 // Word's interop methods take every argument by ref object, so the path has to sit
                 // in an object variable.
-                object NewTemplate = Original;
+                object copy = key;
                 object DocumentType = true;
                 try
                 {
@@ -300,7 +299,7 @@ namespace TypingSpeed
                         // document opens writable, and Missing leaves most of the others at Word's
                         // defaults. If this call throws, the plain Open below is tried with the
                         // same arguments before this copy is given up.
-                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                         getwordApp = wordApp;
                         getWordDoc = wordDoc;
 
@@ -316,7 +315,7 @@ namespace TypingSpeed
                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
                         // This is the fallback for when OpenNoRepairDialog throws. If it throws as
                         // well, the handler after the probe takes over and moves to the next copy.
-                        wordDoc = wordApp.Documents.Open(ref NewTemplate, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                        wordDoc = wordApp.Documents.Open(ref copy, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                         getwordApp = wordApp;
                         getWordDoc = wordDoc;
                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -376,8 +375,7 @@ namespace TypingSpeed
 
                     // Only the path changes between copies. ans, missing and DocumentType keep the
                     // values set before the first attempt.
-                    Original = key;
-                    object NewTemplate1 = Original;
+                    object copy1 = key;
                     try
                     {
                         using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -400,7 +398,7 @@ namespace TypingSpeed
                         try
                         {
                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate1, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy1, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                             getwordApp = wordApp;
                             getWordDoc = wordDoc;
                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -410,7 +408,7 @@ namespace TypingSpeed
                         catch (Exception)
                         {
                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                            wordDoc = wordApp.Documents.Open(ref NewTemplate1, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                            wordDoc = wordApp.Documents.Open(ref copy1, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                             getwordApp = wordApp;
                             getWordDoc = wordDoc;
                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -466,8 +464,7 @@ namespace TypingSpeed
                         }
 
 
-                        object Original1 = key;
-                        object NewTemplate2 = Original1;
+                        object copy2 = key;
                         try
                         {
                             using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -490,7 +487,7 @@ namespace TypingSpeed
                             try
                             {
                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate2, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy2, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                 getwordApp = wordApp;
                                 getWordDoc = wordDoc;
                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -500,7 +497,7 @@ namespace TypingSpeed
                             catch (Exception)
                             {
                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                wordDoc = wordApp.Documents.Open(ref NewTemplate2, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                wordDoc = wordApp.Documents.Open(ref copy2, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                 getwordApp = wordApp;
                                 getWordDoc = wordDoc;
                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -553,8 +550,7 @@ namespace TypingSpeed
                                     }
                                 }
                             }
-                            object Original2 = key;
-                            object NewTemplate3 = Original2;
+                            object copy3 = key;
                             try
                             {
                                 using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -577,7 +573,7 @@ namespace TypingSpeed
                                 try
                                 {
                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate3, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy3, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                     getwordApp = wordApp;
                                     getWordDoc = wordDoc;
                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -587,7 +583,7 @@ namespace TypingSpeed
                                 catch (Exception)
                                 {
                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                    wordDoc = wordApp.Documents.Open(ref NewTemplate3, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                    wordDoc = wordApp.Documents.Open(ref copy3, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                     getwordApp = wordApp;
                                     getWordDoc = wordDoc;
                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -640,8 +636,7 @@ namespace TypingSpeed
                                         }
                                     }
                                 }
-                                object Original3 = key;
-                                object NewTemplate4 = Original3;
+                                object copy4 = key;
                                 try
                                 {
                                     using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -664,7 +659,7 @@ namespace TypingSpeed
                                     try
                                     {
                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate4, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy4, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                         getwordApp = wordApp;
                                         getWordDoc = wordDoc;
                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -674,7 +669,7 @@ namespace TypingSpeed
                                     catch (Exception)
                                     {
                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                        wordDoc = wordApp.Documents.Open(ref NewTemplate4, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                        wordDoc = wordApp.Documents.Open(ref copy4, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                         getwordApp = wordApp;
                                         getWordDoc = wordDoc;
                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -727,8 +722,7 @@ namespace TypingSpeed
                                             }
                                         }
                                     }
-                                    object Original4 = key;
-                                    object NewTemplate5 = Original4;
+                                    object copy5 = key;
                                     try
                                     {
                                         using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -751,7 +745,7 @@ namespace TypingSpeed
                                         try
                                         {
                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate5, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy5, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                             getwordApp = wordApp;
                                             getWordDoc = wordDoc;
                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -761,7 +755,7 @@ namespace TypingSpeed
                                         catch (Exception)
                                         {
                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                            wordDoc = wordApp.Documents.Open(ref NewTemplate5, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                            wordDoc = wordApp.Documents.Open(ref copy5, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                             getwordApp = wordApp;
                                             getWordDoc = wordDoc;
                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -814,8 +808,7 @@ namespace TypingSpeed
                                                 }
                                             }
                                         }
-                                        object Original5 = key;
-                                        object NewTemplate6 = Original5;
+                                        object copy6 = key;
                                         try
                                         {
                                             using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -838,7 +831,7 @@ namespace TypingSpeed
                                             try
                                             {
                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate6, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy6, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                 getwordApp = wordApp;
                                                 getWordDoc = wordDoc;
                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -848,7 +841,7 @@ namespace TypingSpeed
                                             catch (Exception)
                                             {
                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                wordDoc = wordApp.Documents.Open(ref NewTemplate6, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                wordDoc = wordApp.Documents.Open(ref copy6, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                 getwordApp = wordApp;
                                                 getWordDoc = wordDoc;
                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -902,8 +895,7 @@ namespace TypingSpeed
                                                 }
                                             }
 
-                                            object Original6 = key;
-                                            object NewTemplate7 = Original6;
+                                            object copy7 = key;
                                             try
                                             {
                                                 using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -926,7 +918,7 @@ namespace TypingSpeed
                                                 try
                                                 {
                                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate7, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                    wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy7, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                     getwordApp = wordApp;
                                                     getWordDoc = wordDoc;
                                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -936,7 +928,7 @@ namespace TypingSpeed
                                                 catch (Exception)
                                                 {
                                                     wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                    wordDoc = wordApp.Documents.Open(ref NewTemplate7, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                    wordDoc = wordApp.Documents.Open(ref copy7, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                     getwordApp = wordApp;
                                                     getWordDoc = wordDoc;
                                                     wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -989,8 +981,7 @@ namespace TypingSpeed
                                                         }
                                                     }
                                                 }
-                                                object Original7 = key;
-                                                object NewTemplate8 = Original7;
+                                                object copy8 = key;
                                                 try
                                                 {
                                                     using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -1013,7 +1004,7 @@ namespace TypingSpeed
                                                     try
                                                     {
                                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate8, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                        wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy8, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                         getwordApp = wordApp;
                                                         getWordDoc = wordDoc;
                                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1023,7 +1014,7 @@ namespace TypingSpeed
                                                     catch (Exception)
                                                     {
                                                         wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                        wordDoc = wordApp.Documents.Open(ref NewTemplate8, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                        wordDoc = wordApp.Documents.Open(ref copy8, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                         getwordApp = wordApp;
                                                         getWordDoc = wordDoc;
                                                         wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1081,8 +1072,7 @@ namespace TypingSpeed
                                                             }
                                                         }
                                                     }
-                                                    object Original8 = key;
-                                                    object NewTemplate9 = Original8;
+                                                    object copy9 = key;
                                                     try
                                                     {
                                                         using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -1105,7 +1095,7 @@ namespace TypingSpeed
                                                         try
                                                         {
                                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate9, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                            wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy9, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                             getwordApp = wordApp;
                                                             getWordDoc = wordDoc;
                                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1115,7 +1105,7 @@ namespace TypingSpeed
                                                         catch (Exception)
                                                         {
                                                             wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                            wordDoc = wordApp.Documents.Open(ref NewTemplate9, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                            wordDoc = wordApp.Documents.Open(ref copy9, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                             getwordApp = wordApp;
                                                             getWordDoc = wordDoc;
                                                             wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1175,8 +1165,7 @@ namespace TypingSpeed
                                                                 }
                                                             }
                                                         }
-                                                        object Original9 = key;
-                                                        object NewTemplate10 = Original9;
+                                                        object copy10 = key;
                                                         try
                                                         {
                                                             using (System.IO.FileStream fs = new FileStream(key, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None))
@@ -1199,7 +1188,7 @@ namespace TypingSpeed
                                                             try
                                                             {
                                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref NewTemplate10, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                                wordDoc = wordApp.Documents.OpenNoRepairDialog(ref copy10, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                                 getwordApp = wordApp;
                                                                 getWordDoc = wordDoc;
                                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;
@@ -1209,7 +1198,7 @@ namespace TypingSpeed
                                                             catch (Exception)
                                                             {
                                                                 wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-                                                                wordDoc = wordApp.Documents.Open(ref NewTemplate10, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
+                                                                wordDoc = wordApp.Documents.Open(ref copy10, ref missing, ref ans, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref DocumentType, ref missing, ref missing, ref missing, ref missing, ref missing);
                                                                 getwordApp = wordApp;
                                                                 getWordDoc = wordDoc;
                                                                 wordApp.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateNormal;

@@ -1028,8 +1028,8 @@ namespace TypingSpeed
                 // The file name is read from textBox1 at capture time, not when the folder was
                 // picked, so editing it afterwards changes the saved name. ".jpg" is always
                 // appended, and the name is checked for being empty only by the Location button.
-                string hg = path +"/"+textBox1.Text+ ".jpg";
-                printscreen.Save(hg, ImageFormat.Jpeg);
+                string imagefile = path +"/"+textBox1.Text+ ".jpg";
+                printscreen.Save(imagefile, ImageFormat.Jpeg);
                 MessageBox.Show("Result save successfully.");
             }
             else
